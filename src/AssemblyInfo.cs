@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("3.7.1.6")]

@@ -1,0 +1,145 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class AssetBundleDownloadManager : UnityEngine.MonoBehaviour
+{
+	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// This resolves the runtime Type from the native class pointer that the static constructor
+		/// stores. Reading it runs that constructor first, so the pointer is already set.
+		/// </summary>
+		[System.ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				// The Type is built on each call from the class pointer, not cached in this
+				// property.
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr));
+			}
+		}
+
+		/// <summary>
+		/// Every lookup below takes this class's native pointer, so the order is fixed: resolve the
+		/// nested class, run its native static initializer, then bind fields and methods. Moving a
+		/// field or method lookup above the first assignment would pass it an unset class pointer.
+		/// </summary>
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique()
+		{
+			// The nested class is found by name inside the outer class's native pointer. The
+			// string has to match the native metadata character for character, so it must not be
+			// retyped or normalised.
+			Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "ǄǅǄǅǄǄǅǅǄǄǄǄǅǄǅǄǄǅǅǄǅǅǄǄǄǅǅǅǅǅǅǅǄǅǅǅǄǅǄǄǄǅǅǄǄǄǄ");
+			// This runs the native class's static initializer before any field or method of it is
+			// used through these pointers.
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr);
+			// Field pointers are looked up by native name, not by position. The accessors below
+			// read each field's offset through these pointers on every access.
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǅǅǄǅǄǅǅǅǄǄǅǄǄǄǄǄǅǅǅǄǄǄǅǄǅǄǅǅǄǄǅǅǄǅǄǅǄǄǄǅǄǅǅǄǄǄǄ");
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǅǅǅǄǄǄǄǅǄǄǄǄǅǄǄǄǄǅǄǅǄǄǅǄǅǄǄǅǄǄǅǅǄǄǄǅǅǅǅǅǄǅǅǄǅǅǄ");
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Public_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǄǄǄǄǅǄǅǅǅǄǅǄǄǄǄǄǄǅǅǅǄǄǅǅǅǅǄǄǄǄǄǅǄǄǄǅǅǅǄǅǄǄǄǄǅǄǄ");
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedBoObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǄǄǅǅǄǄǅǄǄǄǄǅǅǄǅǅǅǄǅǄǅǄǅǅǄǄǅǄǄǅǄǄǄǄǅǄǄǄǄǄǄǅǄǅǄǄǄ");
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǄǅǄǄǄǅǄǄǅǅǅǄǅǄǄǅǄǅǅǄǄǅǄǅǅǄǄǄǄǅǄǅǄǄǅǅǄǄǅǄǄǅǄǅǄǄǅ");
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_UnityWebRequest_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǄǄǅǄǄǅǅǅǅǅǅǄǄǅǄǄǄǄǄǅǅǄǅǄǅǄǅǄǅǄǅǅǄǄǅǄǄǄǅǄǄǄǅǄǄǄǄ");
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_UnityWebRequestAsyncOperation_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, "ǅǄǅǅǄǄǄǄǄǅǅǄǅǄǅǅǅǄǅǄǅǅǄǅǄǅǄǅǄǄǅǅǄǅǄǅǅǄǅǄǅǅǅǄǄǄǄ");
+			// Each method pointer is looked up by its token in the native class. The tokens run
+			// consecutively from 100675117 to 100675152, which gives 36 methods for 36
+			// assignments. Changing one token rebinds that field to a different native method.
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675117);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675118);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675119);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675120);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675121);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675122);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675123);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675124);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675125);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675126);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675127);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675128);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675129);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675130);
+			// MoveNext is bound from the same token run as the other methods, one step after the
+			// Int32-taking method.
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675131);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675132);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_7 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675133);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675134);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675135);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675136);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675137);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675138);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_8 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675139);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_9 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675140);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675141);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675142);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675143);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_10 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675144);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675145);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_11 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675146);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_9 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675147);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_12 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675148);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_13 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675149);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675150);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_10 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675151);
+			AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_14 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique>.NativeClassPtr, 100675152);
+		}
+
+		/// <summary>
+		/// This wraps an existing native object given by its pointer and allocates nothing native.
+		/// The pointer's lifetime belongs to the runtime, not to this wrapper.
+		/// </summary>
+		public ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique(IntPtr a) : base(a)
+		{
+		}
+
+		/// <summary>
+		/// This is backed directly by the native object's memory, not by a managed field, so a
+		/// value set here is seen at once by native code reading the same field.
+		/// </summary>
+		public unsafe int field_Private_Int32_0
+		{
+			get
+			{
+				// The field address is the native object's base plus the field offset. For
+				// example, with the object at base B and an offset of 16, the four bytes at B+16
+				// are read as the int. The offset is queried on every access rather than cached
+				// here.
+				IntPtr to = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_Int32_0));
+				return *(int*)(void*)to;
+			}
+			set
+			{
+				// The write goes straight into native memory at the same base plus offset used by
+				// the getter. Nothing is checked or converted besides the int store.
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_Int32_0));
+				*(int*)(void*)intPtr = value;
+			}
+		}
+
+		/// <summary>
+		/// Each read of a non-zero pointer builds a new Il2CppSystem.Object wrapper, so two reads
+		/// of the same field give two distinct managed objects. Compare them by their native
+		/// pointer, not by reference.
+		/// </summary>
+		public unsafe Il2CppSystem.Object field_Private_Object_0
+		{
+			get
+			{
+				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_Object_0));
+				// A zero native pointer comes back as null rather than as a wrapper around zero.
+				// The result is always typed as plain Il2CppSystem.Object, whatever the stored
+				// value really is.
+				return (*(IntPtr*)(void*)value != IntPtr.Zero) ? new Il2CppSystem.Object(*(IntPtr*)(void*)value) : null;
+			}
+			set
+			{
+				// A null value is stored as a zero pointer, which the getter then reads back as
+				// null.
+				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleDownloadManager.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUnObUnObObObObUnique.NativeFieldInfoPtr_field_Private_Object_0));
+				*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			}
+		}
+	}
+}

@@ -1,0 +1,251 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+using UnityEngine.Rendering;
+
+public partial class ObjectPublicCaUnique : Il2CppSystem.Object
+{
+    public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Wraps the native state object of an iterator routine; fields are read and written
+        /// straight in native memory at offsets looked up per access.
+        /// </summary>
+        public ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique(IntPtr a) : base(a)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType
+        {
+            get
+            {
+                return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr));
+            }
+        }
+
+        public unsafe Int32 field_Private_Int32_0
+        {
+            get
+            {
+                // The field's byte offset is added to the object's base address; the base call
+                // throws on a null wrapper rather than dereferencing zero.
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_Int32_0));
+                return *(int*)(void*)intPtr;
+            }
+            set
+            {
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_Int32_0)) = value;
+            }
+        }
+
+        public unsafe Il2CppSystem.Object field_Private_Object_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_Object_0));
+                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                Il2CppSystem.Object result;
+                // A zero pointer in native memory means the field is unset and maps to null
+                // instead of a wrapper around address zero.
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = new Il2CppSystem.Object(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_Object_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        /// <summary>
+        /// Together with field_Private_Int32_0 and field_Public_Int32_1 this holds raw integers
+        /// from the native routine, with no range checks here.
+        /// </summary>
+        public unsafe Int32 field_Public_Int32_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Int32_0));
+                return *(int*)(void*)intPtr;
+            }
+            set
+            {
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Int32_0)) = value;
+            }
+        }
+
+        public unsafe Int32 field_Public_Int32_1
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Int32_1));
+                return *(int*)(void*)intPtr;
+            }
+            set
+            {
+                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Int32_1)) = value;
+            }
+        }
+
+        /// <summary>
+        /// Reference to another nested native type, wrapped fresh on each read, so two reads give
+        /// different managed objects over the same pointer.
+        /// </summary>
+        public unsafe ObjectPublicCaUnique.ObjectNPrivateSealedInByInUnique field_Private_ObjectNPrivateSealedInByInUnique_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedInByInUnique_0));
+                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                ObjectPublicCaUnique.ObjectNPrivateSealedInByInUnique result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = new ObjectPublicCaUnique.ObjectNPrivateSealedInByInUnique(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedInByInUnique_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        /// <summary>
+        /// The camera the routine renders from; each read creates a new wrapper, so compare by
+        /// native pointer rather than by reference.
+        /// </summary>
+        public unsafe Camera field_Public_Camera_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Camera_0));
+                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                Camera result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = new Camera(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Camera_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        /// <summary>
+        /// Read-only: the nullable float is boxed into a new native object from the field's bytes,
+        /// so changes to the result never reach the field.
+        /// </summary>
+        public unsafe Il2CppSystem.Nullable<float> field_Public_Nullable_1_Single_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Nullable_1_Single_0));
+                // Boxing copies the value at this moment; a later write to the field is not seen
+                // by an earlier result.
+                return new Il2CppSystem.Nullable<float>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<float>>.NativeClassPtr, (IntPtr)((void*)intPtr)));
+            }
+        }
+
+        public unsafe bool field_Public_Boolean_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Boolean_0));
+                return *(bool*)(void*)intPtr;
+            }
+            set
+            {
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Public_Boolean_0)) = value;
+            }
+        }
+
+        /// <summary>
+        /// Render target that the camera draws into before the GPU readback.
+        /// </summary>
+        public unsafe RenderTexture field_Private_RenderTexture_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_RenderTexture_0));
+                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                RenderTexture result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = new RenderTexture(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_RenderTexture_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        /// <summary>
+        /// CPU-side texture that receives the data once the readback completes.
+        /// </summary>
+        public unsafe Texture2D field_Private_Texture2D_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_Texture2D_0));
+                IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                Texture2D result;
+                if (intPtr2 == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = new Texture2D(intPtr2);
+                }
+                return result;
+            }
+            set
+            {
+                *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_Texture2D_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            }
+        }
+
+        /// <summary>
+        /// The readback request is a struct copied by value; call its members on the copy, then
+        /// write it back if it must persist.
+        /// </summary>
+        public unsafe AsyncGPUReadbackRequest field_Private_AsyncGPUReadbackRequest_0
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_AsyncGPUReadbackRequest_0));
+                // Reinterprets the native bytes as the managed struct, which is only valid while
+                // both layouts match exactly.
+                return *(AsyncGPUReadbackRequest*)(void*)intPtr;
+            }
+            set
+            {
+                *(AsyncGPUReadbackRequest*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectPublicCaUnique.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique.NativeFieldInfoPtr_field_Private_AsyncGPUReadbackRequest_0)) = value;
+            }
+        }
+    }
+}

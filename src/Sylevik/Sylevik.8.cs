@@ -1,0 +1,135 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+#pragma warning disable CS0109
+
+namespace Sylevik
+{
+    public partial class Sylevik : MonoBehaviour
+    {
+	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1 : Il2CppSystem.Object
+	{
+		/// <summary>
+		/// Exposes the native object's Int32 field as a property. Every get and set goes straight
+		/// to the native object's memory, so there is no managed copy that could fall out of step
+		/// with it.
+		/// </summary>
+		public unsafe Int32 field_Private_Int32_0
+		{
+			// The field offset is looked up on every access instead of being cached. It relies on
+			// the static constructor having already stored
+			// NativeFieldInfoPtr_field_Private_Int32_0.
+			get
+			{
+				// The pointer is cast to byte* so the offset is added in bytes, and the offset
+				// counts from the start of the object, header included. For example, with an
+				// offset of 16 this reads the 4 bytes at base + 16. The NotNull pointer conversion
+				// stops a wrapper without a native object from being read through address zero.
+				return *(int*)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Private_Int32_0));
+			}
+			
+			// Writes the value at the same computed address as the getter. Nothing checks the
+			// value, so any Int32 is stored as given and the native code sees it the next time it
+			// reads the field.
+			set
+			{
+				*(int*)(((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Private_Int32_0)) = value;
+			}
+		}
+		
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				// Builds a managed Type from the stored class pointer. Touching this static
+				// property runs the static constructor first, so NativeClassPtr is already set
+				// when it is read.
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr));
+			}
+		}
+		
+		/// <summary>
+		/// Runs once, before the first use of any static member of this type. The order matters:
+		/// the class pointer must be found first, because the class init and every field and method
+		/// lookup below take it as their argument.
+		/// </summary>
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1()
+		{
+			// The nested class is found by name under the outer class's pointer, so Sylevik's own
+			// class pointer has to be set before this runs. The name must match the native
+			// metadata exactly, or no class is found.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Sylevik>.NativeClassPtr, "ǄǅǅǅǅǄǅǅǄǅǅǄǅǅǅǅǄǅǅǄǄǅǅǅǄǅǄǅǅǅǅǄǅǄǄǅǅǄǄǄǄǄǅǄǄǅǄ");
+			// Runs the native class's own static initialization before any of its fields or
+			// methods are used through the handles below.
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr);
+			// Field handles are looked up by name. This one is the handle whose offset the
+			// field_Private_Int32_0 property reads and writes.
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, "ǅǅǄǅǄǅǅǅǄǄǅǄǄǄǄǄǅǅǅǄǄǄǅǄǅǄǅǅǄǄǅǅǄǅǄǅǄǄǄǅǄǅǅǄǄǄǄ");
+			// The other field handles are stored for the members that use them. Each name string
+			// must match its native field exactly, and a mismatch only shows up when that field is
+			// used.
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, "ǅǅǅǄǄǄǄǅǄǄǄǄǅǄǄǄǄǅǄǅǄǄǅǄǅǄǄǅǄǄǅǅǄǄǄǅǅǅǅǅǄǅǅǄǅǅǄ");
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Public_Sylevik_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, "ǄǄǅǄǅǄǄǅǄǅǄǅǅǅǄǅǅǄǄǄǅǄǅǄǅǅǅǅǄǄǅǅǄǄǄǄǅǄǄǅǅǅǅǅǄǅǄ");
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Public_IEnumerable_1_ScreenFadeControl_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, "ǅǅǅǄǄǄǄǄǄǄǄǄǄǄǅǄǅǅǄǅǄǄǄǄǄǅǄǄǅǄǅǅǅǄǄǄǅǅǄǅǅǅǄǄǅǅǄ");
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, "ǄǅǅǄǅǄǄǅǄǄǅǅǄǅǄǄǄǅǄǄǅǄǄǅǄǄǄǄǅǅǄǄǅǅǄǄǄǅǄǅǄǅǄǄǄǄǄ");
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeFieldInfoPtr_field_Private_Color_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, "ǅǅǄǅǄǄǄǄǄǅǄǅǅǄǅǄǅǅǄǅǄǄǅǄǅǅǅǅǄǅǄǄǅǄǅǅǄǅǄǅǅǅǄǄǄǅǅ");
+			// Method handles are looked up by metadata token, and the handle name is not used in
+			// the lookup. The tokens run consecutively from 100734243 to 100734283, which gives 41
+			// handles. What ties a handle to its native method is the token on its line. Swapping
+			// two tokens silently swaps the methods those handles call. Moving whole lines changes
+			// nothing.
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734243);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734244);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734245);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734246);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734247);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734248);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734249);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734250);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734251);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734252);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734253);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734254);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734255);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734256);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_8 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734257);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_9 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734258);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734259);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_10 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734260);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_11 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734261);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734262);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734263);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734264);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_12 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734265);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_13 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734266);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_14 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734267);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734268);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_15 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734269);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734270);
+			// The MoveNext handle sits in the same consecutive token run as the other handles.
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734271);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734272);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_16 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734273);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734274);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_4 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734275);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_7 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734276);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734277);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_17 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734278);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_9 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734279);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_5 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734280);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_10 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734281);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_11 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734282);
+			ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_12 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1>.NativeClassPtr, 100734283);
+		}
+		
+		/// <summary>
+		/// Wraps an existing native object pointer and allocates no new native object. All field
+		/// access above goes through the pointer passed in here.
+		/// </summary>
+		public ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEyIE1ScSiCoVoOb1(IntPtr a) : base(a) {}
+	}
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Base for beam visuals; subclasses supply how the beam is drawn.
+/// </summary>
+public abstract class VRCUiBeam : MonoBehaviour
+{
+    /// <summary>
+    /// Receives the beam path points; each subclass defines how they're rendered.
+    /// </summary>
+    public abstract void SetPositions(Vector3[] positions);
+}

@@ -1,0 +1,378 @@
+using System;
+
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnhollowerRuntimeLib.XrefScans;
+
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.SceneManagement;
+using Object = UnityEngine.Object;
+using IntPtr = System.IntPtr;
+
+
+namespace VRTK
+{
+    public sealed partial class VRTK_SDKManager : MonoBehaviour
+    {
+        [ObfuscatedName("VRTK.VRTK_SDKManager/\u0145\u0144\u0144\u0144\u0145\u0144\u0144\u0145\u0145\u0144\u0145\u0144\u0144\u0145\u0144\u0144\u0144\u0145\u0145\u0144\u0144\u0144\u0145\u0144\u0145\u0145\u0144\u0145\u0145\u0144\u0145\u0145\u0144\u0145\u0144\u0144\u0145\u0145\u0144\u0145\u0145\u0145\u0144\u0144\u0144\u0144\u0144")]
+        public sealed partial class ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1 : Il2CppSystem.Object
+        {
+            /// <summary>
+            /// Each wrapper method calls through its own pointer, and the name suffix pairs them.
+            /// Sending a call through the wrong field runs a different native method with the same
+            /// signature, and no error is raised. These are static and readonly, so every instance
+            /// shares one set.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_2;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_3;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_4;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_5;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_6;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_7;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_8;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_9;
+            /// <summary>
+            /// This pointer is used only by the constructor, to run the native constructor body on
+            /// the newly allocated object.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_10;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_11;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_12;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_13;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_14;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_15;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_16;
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_17;
+            /// <summary>
+            /// CallerCount records how many native call sites reach this method. Zero means no
+            /// known caller in game code, so changes to the native behavior behind it are not
+            /// traced from here.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_2(VRTK_SDKSetup sdkSetup)
+            {
+                // The result is thrown away on purpose: this call fails fast when the wrapper no
+                // longer refers to a native object, before the argument buffer is built or
+                // anything is sent to the runtime.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // The runtime writes any thrown native exception into this. It stays zero on
+                // success.
+                IntPtr exc = default(IntPtr);
+                // il2cpp_runtime_invoke takes an array of argument slots, one per parameter. It
+                // holds one slot here because the native method takes just the setup. For a
+                // reference-type parameter the slot holds the object pointer itself, not a pointer
+                // to it. The buffer lives on the stack and is only valid during this call.
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                // A null sdkSetup is not rejected here; it reaches the native method as an empty
+                // slot, and how that is handled is up to the native side. Only this instance is
+                // required to be non-null.
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_2, intPtr, ptr, ref exc);
+                // This must run before the unbox below. When the native method throws, the
+                // returned pointer carries no boxed value, so reading it first would touch invalid
+                // memory instead of surfacing the managed exception.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                // The runtime returns value types boxed, so the bool is read from inside the box.
+                // The pointer is read once, right away, and not kept anywhere.
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// This follows the same sequence as the methods above: a null check, one argument
+            /// slot, the invoke, the exception check, then unboxing the bool. It differs only in
+            /// which native method pointer it uses.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_3(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_3, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_4(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_4, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_5(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_5, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_6(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_6, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_7(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_7, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_8(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_8, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_9(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_9, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The chained this(...) allocates the native object before this body runs. The body
+            /// then only has to run the constructor logic on that object. Dropping either step
+            /// leaves a wrapper around an object that is missing or not set up.
+            /// </summary>
+            [CallerCount(3338)]
+            public unsafe ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VRTK_SDKManager.ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1>.NativeClassPtr))
+            {
+                IntPtr exc = default(IntPtr);
+                // The constructor takes no parameters, so no argument array is built and a null
+                // array is passed.
+                void** ptr = null;
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Public_Void_0, intPtr, ptr, ref exc);
+                // If the native constructor throws, the managed exception is raised here. The
+                // native object allocated by the chained call is already in place at that point,
+                // and it is not released in this body.
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_10(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_10, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_11(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_11, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_12(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_12, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_13(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_13, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_14(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_14, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_15(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_15, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_16(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_16, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+
+            /// <summary>
+            /// The call sequence matches the other boolean wrappers; only the native method pointer
+            /// differs.
+            /// </summary>
+            [CallerCount(0)]
+            public unsafe bool Method_Internal_Boolean_VRTK_SDKSetup_PDM_17(VRTK_SDKSetup sdkSetup)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(sdkSetup);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // il2cpp_runtime_invoke
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1.NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_17, intPtr, ptr, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            }
+        }
+    }
+}
