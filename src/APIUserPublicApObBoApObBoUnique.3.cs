@@ -9,10 +9,10 @@ using VRC.Core;
 /// managed class name.
 /// </summary>
 [ObfuscatedName("ǄǅǄǅǅǄǅǅǅǅǅǅǄǅǄǅǄǅǅǄǄǅǅǅǅǅǄǄǅǄǅǄǄǄǄǄǄǄǅǅǄǅǄǄǄǅǅ")]
-public class APIUserPublicApObBoApObBoUnique : APIUser
+public partial class APIUserPublicApObBoApObBoUnique : APIUser
 {
 	[ObfuscatedName("ǄǅǄǅǅǄǅǅǅǅǅǅǄǅǄǅǄǅǅǄǄǅǅǅǅǅǄǄǅǄǅǄǄǄǄǄǄǄǅǅǄǅǄǄǄǅǅ/ǅǅǄǄǄǄǅǅǄǅǄǅǅǅǄǅǅǅǅǄǄǄǄǅǄǄǄǄǅǄǄǅǄǅǄǄǅǄǅǅǅǅǅǅǄǅǅ")]
-	public sealed class ObjectNPrivateSealedStAc1APLiAc1StAc1Unique : Il2CppSystem.Object
+	public sealed partial class ObjectNPrivateSealedStAc1APLiAc1StAc1Unique : Il2CppSystem.Object
 	{
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType

@@ -1,4 +1,5 @@
 using System;
+using UnhollowerBaseLib;
 
 #pragma warning disable
 
@@ -7,6 +8,87 @@ public partial class VRCFlowManager : global::UnityEngine.MonoBehaviour
     [global::UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("VRCFlowManager/ǄǅǄǅǅǅǄǅǄǄǄǅǅǅǅǄǅǄǅǄǄǄǅǅǅǅǅǄǄǄǄǄǄǄǄǅǄǅǅǅǄǅǄǅǄǄǅ")]
     public sealed partial class ObjectNPrivateSealedBoVRAcBoBoUnique : global::Il2CppSystem.Object
     {
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+    static ObjectNPrivateSealedBoVRAcBoBoUnique()
+    {
+        // Binds the native class, then its methods by name.
+        Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCFlowManager>.NativeClassPtr, "ǄǅǄǅǅǅǄǅǄǄǄǅǅǅǅǄǅǄǅǄǄǄǅǅǅǅǅǄǄǄǄǄǄǄǄǅǄǅǅǅǄǅǄǅǄǄǅ");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_0", "System.Void", new string[] { "VRC.Core.APIUser" });
+        NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_1", "System.Void", new string[] { "VRC.Core.APIUser" });
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_1", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_VRCUiPopup_PDM_0", "System.Void", new string[] { "VRCUiPopup" });
+        NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_VRCUiPopup_PDM_1", "System.Void", new string[] { "VRCUiPopup" });
+        NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_VRCUiPopup_PDM_2", "System.Void", new string[] { "VRCUiPopup" });
+        NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_4", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_5", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_6", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_VRCUiPopup_PDM_3", "System.Void", new string[] { "VRCUiPopup" });
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_7", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_VRCUiPopup_PDM_4", "System.Void", new string[] { "VRCUiPopup" });
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_8", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_4", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_2", "System.Void", new string[] { "VRC.Core.APIUser" });
+        NativeMethodInfoPtr_Method_Internal_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRAcBoBoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_9", "System.Void", new string[0]);
+    }
+
+    public ObjectNPrivateSealedBoVRAcBoBoUnique(IntPtr pointer) : base(pointer) { }
+
     #region Constructor
     /// <summary>
     /// Allocates a native instance of this class and wraps it, then runs the native parameterless

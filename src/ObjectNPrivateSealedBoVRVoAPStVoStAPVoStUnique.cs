@@ -12,6 +12,14 @@ public partial class VRCFlowManager : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedBoVRVoAPStVoStAPVoStUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCFlowManager_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
         /// <summary>
         /// Calls the native text callback on this object, passing the managed string converted to a
         /// runtime string in a one-slot argument array.

@@ -2,10 +2,9 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class ActionMenu : UnityEngine.MonoBehaviour
+public partial class ActionMenu : UnityEngine.MonoBehaviour
 {
-	[ObfuscatedName("ActionMenu/ǄǄǅǅǄǄǄǄǄǄǅǅǅǅǄǄǄǅǄǄǅǄǅǅǅǅǄǅǄǅǅǄǅǄǅǄǅǅǄǅǅǄǄǄǄǅǅ")]
-	public sealed class ObjectNPrivateSealedSiObUnique : Il2CppSystem.Object
+	public sealed partial class ObjectNPrivateSealedSiObUnique : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Single-precision value stored directly in the native object.
@@ -178,93 +177,5 @@ public class ActionMenu : UnityEngine.MonoBehaviour
 		public ObjectNPrivateSealedSiObUnique(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedAcInPeUnique_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_5;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_6;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_7;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_9;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_10;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_11;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_12;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_13;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_14;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_15;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_16;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_17;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_18;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_19;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_20;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_21;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_22;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_23;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_24;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_25;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_26;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_27;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_28;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_29;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_30;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_31;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_32;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_33;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_34;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_35;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_36;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_37;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_38;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_39;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_40;
 	}
 }

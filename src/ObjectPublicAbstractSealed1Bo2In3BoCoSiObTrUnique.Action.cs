@@ -12,7 +12,6 @@ using VRC.Udon.Security;
 
 public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : Il2CppSystem.Object
 {
-    [Serializable]
     public partial class Action<T> : ObjectNPublicAbstractBoUnique
     {
         static Action()

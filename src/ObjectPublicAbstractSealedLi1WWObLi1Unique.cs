@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-[ObfuscatedName("ǅǄǄǄǅǄǅǄǅǄǄǄǅǅǅǅǅǅǅǄǄǄǅǅǄǄǅǄǄǅǄǄǅǄǅǄǄǅǄǅǅǅǅǄǄǅǄ")]
 public sealed partial class ObjectPublicAbstractSealedLi1WWObLi1Unique : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_List_1_WWW_0;

@@ -85,8 +85,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
     }
     }
 
-    [NonSerialized] public static readonly IntPtr NativeFieldInfoPtr_field_Private_IntPtr_0;
-
     /// <summary>
     /// Raw pointer-sized slot in the native object. It is read and written as a plain value with no
     /// boxing and no null handling.
@@ -107,8 +105,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
         }
     }
 
-    [NonSerialized] public static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
-
     /// <summary>
     /// Holds a reference to a native object. A zero pointer reads back as null, and a new wrapper
     /// is built on each read, so two reads of the same slot give distinct managed instances.
@@ -127,8 +123,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
-
-    [NonSerialized] public static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegateNPublicSealedVoUIByByUnique_0;
 
     /// <summary>
     /// Callback slot of the first delegate type. It follows the same rules as the object slot: zero
@@ -149,8 +143,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
         }
     }
 
-    [NonSerialized] public static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegateNPublicSealedVoStUnique_0;
-
     /// <summary>
     /// Callback slot of the second delegate type, with the same null and wrapper rules as the slot
     /// above.
@@ -169,8 +161,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
-
-    [NonSerialized] public static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegateNPublicSealedVoUIByByUnique_PDM_3;
 
     [CallerCount(0)]
     [SpecialName]
@@ -194,8 +184,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    [NonSerialized] public static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegateNPublicSealedVoStUnique_PDM_2;
-
     [CallerCount(0)]
     [SpecialName]
     public unsafe void Method_Public_Void_MulticastDelegateNPublicSealedVoStUnique_PDM_2(MulticastDelegateNPublicSealedVoStUnique callback)
@@ -207,8 +195,6 @@ public partial class ObjectPublicInOb1168Vo901VoInUnique : Il2CppSystem.Object
         var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_MulticastDelegateNPublicSealedVoStUnique_PDM_2, thisPtr, (void**) args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
-
-    [NonSerialized] public static readonly IntPtr NativeMethodInfoPtr_Method_Public_UInt64_PDM_3;
 
     [CallerCount(0)]
     public unsafe ulong Method_Public_UInt64_PDM_3()

@@ -13,7 +13,6 @@ using VRC.Core;
 using VRC.SDKBase;
 using VRC.Udon;
 
-[ObfuscatedName("ǄǅǄǄǅǅǅǅǄǅǄǅǅǄǄǄǅǅǅǅǄǅǅǅǄǄǅǄǄǅǄǄǅǄǅǄǄǅǅǅǄǅǄǄǄǄǅ")]
 public partial class ObjectPublicObObObObObObObObObObUnique : Il2CppSystem.Object
 {
 	/// <summary>

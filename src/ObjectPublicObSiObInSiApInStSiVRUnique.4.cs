@@ -5,10 +5,8 @@ using UnityEngine;
 using VRC.SDKBase;
 using VRC.Udon;
 
-[ObfuscatedName("ǅǅǄǄǄǅǅǅǄǅǅǅǄǄǄǅǄǄǄǄǅǄǄǅǅǄǅǅǄǅǄǄǄǅǄǅǅǄǅǅǅǅǄǅǅǄǄ")]
 public partial class ObjectPublicObSiObInSiApInStSiVRUnique : Il2CppSystem.Object
 {
-    [ObfuscatedName("ǅǅǄǄǄǅǅǅǄǅǅǅǄǄǄǅǄǄǄǄǅǄǄǅǅǄǅǅǄǅǄǄǄǅǄǅǅǄǅǅǅǅǄǅǅǄǄ/ǄǄǄǄǄǄǄǄǄǅǄǄǅǄǅǄǄǅǅǅǄǄǄǅǄǅǅǄǄǄǅǅǄǄǅǅǄǄǄǅǅǄǄǅǄǄǄ")]
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAcObVRTrObObUnique : Il2CppSystem.Object
     {
         /// <summary>

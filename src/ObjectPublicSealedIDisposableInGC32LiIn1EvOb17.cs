@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 
-[UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("ǄǄǅǅǄǅǅǄǄǅǄǄǄǄǄǄǅǅǅǅǄǄǅǅǅǄǅǅǄǅǅǅǅǅǄǄǄǄǅǄǅǄǄǄǄǄǄ")]
 public sealed partial class ObjectPublicSealedIDisposableInGC32LiIn1EvOb17 : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_field_Internal_IntPtr_0;

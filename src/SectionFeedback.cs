@@ -14,7 +14,7 @@ using VRC.Core;
 /// method through its stored handle, and turns native exceptions into managed ones. The wrapper
 /// keeps no state of its own; all panel state lives in the native fields listed below.
 /// </summary>
-public class SectionFeedback : MonoBehaviour
+public partial class SectionFeedback : MonoBehaviour
 {
 	/// <summary>
 	/// CallerCount records how many native call sites reach this method. Zero means no native code

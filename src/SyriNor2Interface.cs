@@ -9,7 +9,7 @@ using VRC.SDKBase;
 /// native pointers, invokes the native method through its stored method info, then rethrows any
 /// native exception.
 /// </summary>
-public class SyriNor2Interface : MonoBehaviour
+public partial class SyriNor2Interface : MonoBehaviour
 {
 	/// <summary>
 	/// Native method info handles, one per wrapped method; each must be resolved before its wrapper

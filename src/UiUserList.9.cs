@@ -66,7 +66,6 @@ public partial class UiUserList : ZalvaVo
 		}
 	}
 
-	[ObfuscatedName("UiUserList/ǅǅǄǄǄǄǄǄǅǄǄǄǄǅǄǄǄǅǅǅǄǅǄǄǄǅǄǄǅǄǄǅǄǄǄǄǄǅǅǅǅǄǅǄǄǄǄ")]
 	public sealed partial class ObjectNPrivateSealedApObUnique : Il2CppSystem.Object
 	{
 		/// <summary>

@@ -7,7 +7,6 @@ using VRC.Core;
 
 public partial class UiUserList : ZalvaVo
 {
-    [ObfuscatedName("UiUserList/ǅǄǅǅǄǄǄǄǅǅǄǄǅǅǄǅǅǅǄǄǅǅǅǅǄǄǅǄǄǅǄǄǄǅǅǄǅǅǄǄǄǅǄǅǄǅǄ")]
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1APHaSt1IEUnique : Il2CppSystem.Object
     {
         /// <summary>

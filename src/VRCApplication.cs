@@ -8,6 +8,121 @@ using UnityEngine;
 
 public partial class VRCApplication : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_10;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_11;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_12;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_13;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_10;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicUIDoObDoObDoDoDoDoUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+    static VRCApplication()
+    {
+        // Binds the native class, then its fields by name.
+        Il2CppClassPointerStore<VRCApplication>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCApplication");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr);
+        NativeFieldInfoPtr_field_Internal_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Internal_Static_String_0");
+        NativeFieldInfoPtr_field_Internal_Static_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Internal_Static_String_1");
+        NativeFieldInfoPtr_field_Internal_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Internal_Static_Single_0");
+        NativeFieldInfoPtr_field_Internal_Static_String_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Internal_Static_String_2");
+        NativeFieldInfoPtr_field_Internal_Static_String_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Internal_Static_String_3");
+        NativeFieldInfoPtr_field_Internal_Static_String_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Internal_Static_String_4");
+        NativeFieldInfoPtr_field_Private_Static_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_0");
+        NativeFieldInfoPtr_field_Private_Static_Action_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_1");
+        NativeFieldInfoPtr_field_Private_Static_Action_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_2");
+        NativeFieldInfoPtr_field_Private_Static_Action_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_3");
+        NativeFieldInfoPtr_field_Private_Static_Action_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_4");
+        NativeFieldInfoPtr_field_Private_Static_Action_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_5");
+        NativeFieldInfoPtr_field_Private_Static_Action_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_6");
+        NativeFieldInfoPtr_field_Private_Static_Action_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_7");
+        NativeFieldInfoPtr_field_Private_Static_Action_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_8");
+        NativeFieldInfoPtr_field_Private_Static_Action_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_9");
+        NativeFieldInfoPtr_field_Private_Static_Action_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_10");
+        NativeFieldInfoPtr_field_Private_Static_Action_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_11");
+        NativeFieldInfoPtr_field_Private_Static_Action_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_12");
+        NativeFieldInfoPtr_field_Private_Static_Action_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Action_13");
+        NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_1");
+        NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_2");
+        NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_3");
+        NativeFieldInfoPtr_field_Private_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_4");
+        NativeFieldInfoPtr_field_Private_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_5");
+        NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_6");
+        NativeFieldInfoPtr_field_Private_Boolean_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_7");
+        NativeFieldInfoPtr_field_Private_Boolean_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_8");
+        NativeFieldInfoPtr_field_Private_Boolean_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_9");
+        NativeFieldInfoPtr_field_Private_Boolean_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Boolean_10");
+        NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0");
+        NativeFieldInfoPtr_field_Private_ObjectPublicUIDoObDoObDoDoDoDoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_ObjectPublicUIDoObDoObDoDoDoDoUnique_0");
+        NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCApplication>.NativeClassPtr, "field_Private_Static_Single_1");
+    }
+
     /// <summary>
     /// The runtime calls this constructor to wrap a native object that already exists, and the
     /// given pointer is kept as that object's identity. Building the wrapper creates no new native

@@ -8,6 +8,34 @@ public partial class VRCFlowManager : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedVRStObUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCFlowManager_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_EnumNPublicSealedvaShClTrReSkGoNoUs10Unique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_23;
+
         [CallerCount(0)]
         public unsafe void Method_Internal_Void_PDM_13()
         {

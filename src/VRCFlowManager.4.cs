@@ -11,6 +11,12 @@ public partial class VRCFlowManager : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRSiBoSiVRObObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCFlowManager_0;
+
 		/// <summary>
 		/// Static setup runs once, before the first use of this wrapper type, and fills every
 		/// native pointer the members below depend on.

@@ -9,6 +9,22 @@ public partial class VRCFlowManager : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedBoVRAcBoBoUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_Boolean_0;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique()
+        {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCFlowManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedBoVRAcBoBoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedBoVRAcBoBoUnique_0");
+            NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique>.NativeClassPtr, "field_Public_Boolean_0");
+            NativeFieldInfoPtr_field_Public_Action_1_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRBoObAc1BoObObUnique>.NativeClassPtr, "field_Public_Action_1_Boolean_0");
+        }
+
         public unsafe ObjectNPrivateSealedBoVRAcBoBoUnique field_Private_ObjectNPrivateSealedBoVRAcBoBoUnique_0
         {
             get
@@ -361,5 +377,56 @@ public partial class VRCFlowManager : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_18;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8;
+
+        static ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCFlowManager>.NativeClassPtr, "ǄǄǄǄǄǅǅǅǅǅǅǅǅǅǅǅǄǅǄǄǄǅǅǅǄǄǅǅǄǄǄǄǅǅǅǄǅǄǅǅǄǅǅǅǄǄǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, "field_Public_Boolean_0");
+            NativeFieldInfoPtr_field_Public_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, "field_Public_Boolean_1");
+            NativeFieldInfoPtr_field_Public_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, "field_Public_Boolean_2");
+            NativeFieldInfoPtr_field_Public_VRCFlowManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, "field_Public_VRCFlowManager_0");
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_0", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_0", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_1", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_1", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_2", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_2", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_3", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_4", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_5", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_6", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_7", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_8", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_9", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_3", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_4", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_10", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_11", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_12", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_5", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_13", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_6", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_1", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_2", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_14", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_7", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_5", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_6", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_15", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_7", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_16", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_17", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_8", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_18", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.APIUser]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_8", "System.Boolean", new string[0]);
+        }
+
+        public ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique(IntPtr pointer) : base(pointer) { }
     }
 }

@@ -4,6 +4,10 @@ using UnityEngine;
 
 public partial class VRCFlowManager : MonoBehaviour {
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAc1AcVRBoAc1StFuUnique : Il2CppSystem.Object {
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1AcVRBoAc1StFuUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_0;
+
 		static ObjectCompilerGeneratedNPrivateSealedObAc1AcVRBoAc1StFuUnique() {
 			// Resolves this wrapper's native class as the nested type "<>c" inside the flow
 			// manager's class. It must run first, because every field and method lookup below is

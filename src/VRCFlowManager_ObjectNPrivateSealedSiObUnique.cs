@@ -7,6 +7,10 @@ public partial class VRCFlowManager : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedSiObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedBoVRBoVoApBo1APVoApUnique_0;
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Il2CppSystem.Type Il2CppType
 		{

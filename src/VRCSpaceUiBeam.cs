@@ -28,6 +28,15 @@ public class VRCSpaceUiBeam : VRCUiBeam
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
+	/// <summary>
+	/// Implements the base class's abstract member by handing the points to the native override
+	/// above.
+	/// </summary>
+	public override void SetPositions(Vector3[] positions)
+	{
+		Method_Public_Virtual_Void_ArrayOf_Vector3_0(positions);
+	}
+
 	[CallerCount(0)]
 	public unsafe void Method_Private_Void_PDM_0()
 	{

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 /// <summary>
@@ -5,6 +6,13 @@ using UnityEngine;
 /// </summary>
 public abstract class VRCUiBeam : MonoBehaviour
 {
+    /// <summary>
+    /// Wraps an existing native object; subclasses pass their pointer on through this constructor.
+    /// </summary>
+    public VRCUiBeam(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Receives the beam path points; each subclass defines how they're rendered.
     /// </summary>

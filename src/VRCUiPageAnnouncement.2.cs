@@ -210,53 +210,8 @@ public partial class VRCUiPageAnnouncement : VRCUiPage
 		}
 	}
 
-	[ObfuscatedName("VRCUiPageAnnouncement/ǅǅǄǄǅǅǄǅǅǅǄǄǅǄǅǄǅǅǄǄǄǄǄǅǅǄǄǄǄǄǅǅǅǅǄǄǅǅǅǄǅǅǄǄǅǄǄ")]
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRWWSiObObUnique : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCUiPageAnnouncement_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_WWW_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_2;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6;
-
 		/// <summary>
 		/// CallerCount(0) records that no native code calls this method directly; it may still be
 		/// reached through the virtual table.

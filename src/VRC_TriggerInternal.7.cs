@@ -8,7 +8,7 @@ using UnityEngine;
 /// Managed proxy for a component that lives in the native game runtime; its members forward to
 /// native code rather than holding their own logic.
 /// </summary>
-public class VRC_TriggerInternal : MonoBehaviour
+public partial class VRC_TriggerInternal : MonoBehaviour
 {
     /// <summary>
     /// The attribute keeps the runtime's own name for this nested type, so the readable proxy name

@@ -133,7 +133,6 @@ public partial class VRC_TriggerInternal : MonoBehaviour
         }
     }
 
-    [ObfuscatedName("VRC_TriggerInternal/ǄǄǅǄǄǅǅǄǅǄǄǄǅǅǅǄǅǅǅǄǅǄǄǅǅǅǅǄǅǅǄǅǅǅǅǅǄǄǅǅǄǅǅǄǅǄǄ")]
     public sealed partial class ObjectNPrivateSealedInUnique : Il2CppSystem.Object
     {
         // Fields

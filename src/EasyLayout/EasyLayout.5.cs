@@ -142,56 +142,6 @@ namespace EasyLayout
 		}
 
 		/// <summary>
-		/// Field handles for this component. The property accessors below add the resolved offset
-		/// to the object's base address on every read and write.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_GroupPosition;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Stacking;
-
-		private static readonly IntPtr NativeFieldInfoPtr_LayoutType;
-
-		private static readonly IntPtr NativeFieldInfoPtr_RowAlign;
-
-		private static readonly IntPtr NativeFieldInfoPtr_InnerAlign;
-
-		private static readonly IntPtr NativeFieldInfoPtr_CellAlign;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Spacing;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Symmetric;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Margin;
-
-		private static readonly IntPtr NativeFieldInfoPtr_MarginTop;
-
-		private static readonly IntPtr NativeFieldInfoPtr_MarginBottom;
-
-		private static readonly IntPtr NativeFieldInfoPtr_MarginLeft;
-
-		private static readonly IntPtr NativeFieldInfoPtr_MarginRight;
-
-		private static readonly IntPtr NativeFieldInfoPtr_RightToLeft;
-
-		private static readonly IntPtr NativeFieldInfoPtr_TopToBottom;
-
-		private static readonly IntPtr NativeFieldInfoPtr_SkipInactive;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Filter;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector2_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector2_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EnumPublicSealedvaUpMiUpLoMi10UpLoMiUnique_Vector2_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EnumPublicSealedvaLeCeRi4vUnique_Single_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EnumPublicSealedvaToMiBo4vUnique_Single_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
-
-		/// <summary>
 		/// Wraps a native object that already exists. Nothing is allocated and no native
 		/// constructor runs, so the pointer must refer to a live object of this class.
 		/// </summary>

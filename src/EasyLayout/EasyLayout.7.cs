@@ -5,8 +5,6 @@ namespace EasyLayout
 {
     public partial class EasyLayout : UnityEngine.UI.LayoutGroup
     {
-        [global::System.Serializable]
-        [global::UnhollowerBaseLib.Attributes.ObfuscatedName("EasyLayout.EasyLayout/<>c")]
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2ReSiLiFu2ReSiUnique : global::Il2CppSystem.Object
         {
             /// <summary>

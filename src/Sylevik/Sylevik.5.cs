@@ -7,14 +7,6 @@ namespace Sylevik
     public partial class Sylevik : UnityEngine.MonoBehaviour
     {
         /// <summary>
-        /// Wraps an existing native object by pointer. This constructor allocates nothing in the
-        /// runtime, and the pointer must refer to a live instance of this class.
-        /// </summary>
-        public Sylevik(IntPtr value) : base(value)
-        {
-        }
-
-        /// <summary>
         /// Whether captured images are uploaded. This is a one-byte native bool, read and written
         /// directly at the field offset.
         /// </summary>

@@ -25,7 +25,6 @@ namespace UIWidgets
         /// </summary>
         private IEnumerator showCoroutine;
         private IEnumerator hideCoroutine;
-        public bool SlideUpOnHide;
         /// <summary>
         /// Shared pool of slide rectangles, reused across notifications when sliding remaining ones
         /// up.

@@ -16,36 +16,8 @@ namespace VRTK
 {
     public sealed partial class VRTK_SDKManager : MonoBehaviour
     {
-        [ObfuscatedName("VRTK.VRTK_SDKManager/\u0145\u0144\u0144\u0144\u0145\u0144\u0144\u0145\u0145\u0144\u0145\u0144\u0144\u0145\u0144\u0144\u0144\u0145\u0145\u0144\u0144\u0144\u0145\u0144\u0145\u0145\u0144\u0145\u0145\u0144\u0145\u0145\u0144\u0145\u0144\u0144\u0145\u0145\u0144\u0145\u0145\u0145\u0144\u0144\u0144\u0144\u0144")]
         public sealed partial class ObjectNPrivateSealedStBoVRVoBoVRBoVRBoVR1 : Il2CppSystem.Object
         {
-            /// <summary>
-            /// Each wrapper method calls through its own pointer, and the name suffix pairs them.
-            /// Sending a call through the wrong field runs a different native method with the same
-            /// signature, and no error is raised. These are static and readonly, so every instance
-            /// shares one set.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_2;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_3;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_4;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_5;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_6;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_7;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_8;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_9;
-            /// <summary>
-            /// This pointer is used only by the constructor, to run the native constructor body on
-            /// the newly allocated object.
-            /// </summary>
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_10;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_11;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_12;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_13;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_14;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_15;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_16;
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_17;
             /// <summary>
             /// CallerCount records how many native call sites reach this method. Zero means no
             /// known caller in game code, so changes to the native behavior behind it are not

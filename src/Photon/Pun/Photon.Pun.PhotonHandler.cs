@@ -69,7 +69,7 @@ namespace Photon.Pun
         /// passed by reference, so the native side sees the caller's objects.
         /// </summary>
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_0(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player, global::Il2CppSystem.Collections.Hashtable properties)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_0(global::ObjectPublicObInPlBoStBoHaStObInUnique player, global::Il2CppSystem.Collections.Hashtable properties)
         {
             // This throws before any argument is built if the wrapper no longer points at a native
             // object. A released handler fails here instead of inside the runtime.
@@ -124,7 +124,7 @@ namespace Photon.Pun
         /// is passed through unchanged.
         /// </summary>
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void OnMasterClientSwitched(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique newMasterClient)
+        public unsafe void OnMasterClientSwitched(global::ObjectPublicObInPlBoStBoHaStObInUnique newMasterClient)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -167,7 +167,7 @@ namespace Photon.Pun
         /// overloads and differs only in the native method it resolves to.
         /// </summary>
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -191,7 +191,7 @@ namespace Photon.Pun
         /// over, so the native side can read or modify it in place.
         /// </summary>
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_0(global::Il2CppSystem.Collections.Generic.List<global::Photon.Realtime.ObjectPublicStBoStBoStBoStStUnique> entries)
+        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_0(global::Il2CppSystem.Collections.Generic.List<global::ObjectPublicStBoStBoStBoStStUnique> entries)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -202,7 +202,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_1(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_1(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -235,7 +235,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_1(global::Il2CppSystem.Collections.Generic.List<global::Photon.Realtime.ObjectPublicStBoStBoStBoStStUnique> entries)
+        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_1(global::Il2CppSystem.Collections.Generic.List<global::ObjectPublicStBoStBoStBoStStUnique> entries)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -300,7 +300,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_2(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_2(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -311,7 +311,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_3(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_3(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -322,7 +322,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_4(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_4(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -355,7 +355,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_2(global::Il2CppSystem.Collections.Generic.List<global::Photon.Realtime.ObjectPublicStBoStBoStBoStStUnique> entries)
+        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_2(global::Il2CppSystem.Collections.Generic.List<global::ObjectPublicStBoStBoStBoStStUnique> entries)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -366,7 +366,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_3(global::Il2CppSystem.Collections.Generic.List<global::Photon.Realtime.ObjectPublicStBoStBoStBoStStUnique> entries)
+        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_3(global::Il2CppSystem.Collections.Generic.List<global::ObjectPublicStBoStBoStBoStStUnique> entries)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -377,7 +377,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_5(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_5(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -426,7 +426,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_6(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_6(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -437,7 +437,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_4(global::Il2CppSystem.Collections.Generic.List<global::Photon.Realtime.ObjectPublicStBoStBoStBoStStUnique> entries)
+        public unsafe void Method_Public_Virtual_Final_New_Void_List_1_ObjectPublicStBoStBoStBoStStUnique_4(global::Il2CppSystem.Collections.Generic.List<global::ObjectPublicStBoStBoStBoStStUnique> entries)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -452,7 +452,7 @@ namespace Photon.Pun
         /// different native method. The two must not be swapped.
         /// </summary>
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_1(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player, global::Il2CppSystem.Collections.Hashtable properties)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_1(global::ObjectPublicObInPlBoStBoHaStObInUnique player, global::Il2CppSystem.Collections.Hashtable properties)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -473,7 +473,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_7(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_7(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -570,7 +570,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_8(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_8(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -581,7 +581,7 @@ namespace Photon.Pun
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCountAttribute(13752)]
-        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_9(global::Photon.Realtime.ObjectPublicObInPlBoStBoHaStObInUnique player)
+        public unsafe void Method_Public_Virtual_Final_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_9(global::ObjectPublicObInPlBoStBoHaStObInUnique player)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;

@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace VRC.Core
-{
     /// <summary>
     /// The attribute keeps the native class name that the static constructor passes to
     /// GetIl2CppClass. Both must stay identical for the class lookup to succeed.
@@ -377,7 +375,7 @@ namespace VRC.Core
         /// reflects the closed generic type for T.
         /// </summary>
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<VRC.Core.ObjectPublicICollection1TIEnumerable1TIEnumerableIList1TLi1TInBoTInBoUnique<T>>.NativeClassPtr));
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ObjectPublicICollection1TIEnumerable1TIEnumerableIList1TLi1TInBoTInBoUnique<T>>.NativeClassPtr));
 
         /// <summary>
         /// Reads and writes the native list field in place, through raw pointer arithmetic, without
@@ -401,4 +399,3 @@ namespace VRC.Core
             set => *(IntPtr*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ObjectPublicICollection1TIEnumerable1TIEnumerableIList1TLi1TInBoTInBoUnique<T>.NativeFieldInfoPtr_field_Private_List_1_T_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
     }
-}

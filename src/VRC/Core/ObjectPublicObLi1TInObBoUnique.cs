@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace VRC.Core
-{
     [ObfuscatedName("ǄǄǄǅǅǄǄǅǄǅǄǅǄǅǄǄǅǄǅǅǄǄǅǅǄǅǄǄǄǄǄǄǅǄǄǅǅǄǄǄǄǅǅǄǄǅǄ")]
     public class ObjectPublicObLi1TInObBoUnique<T> : Il2CppSystem.Object
     {
@@ -736,4 +734,3 @@ namespace VRC.Core
             }
         }
     }
-}

@@ -14,7 +14,7 @@ namespace VRTK.GrabAttachMechanics
 	/// directly, so values are never cached on the managed side and changes made natively are seen
 	/// on the next read.
 	/// </summary>
-	public class VRTK_MoveTransformGrabAttach : VRTK_BaseGrabAttach
+	public partial class VRTK_MoveTransformGrabAttach : VRTK_BaseGrabAttach
 	{
 		/// <summary>
 		/// Field handles are resolved once, when the type is set up. Offsets are looked up on every

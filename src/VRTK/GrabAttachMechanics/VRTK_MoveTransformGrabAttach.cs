@@ -11,7 +11,7 @@ namespace VRTK.GrabAttachMechanics;
 /// Managed wrapper over a native IL2CPP object; each method packs its arguments into a native
 /// argument array and invokes the native method through a cached method-info pointer.
 /// </summary>
-public class VRTK_MoveTransformGrabAttach : VRTK_BaseGrabAttach
+public partial class VRTK_MoveTransformGrabAttach : VRTK_BaseGrabAttach
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb84InVoObBeIn84IA1_12;
 

@@ -11,6 +11,14 @@ namespace RenderHeads.Media.AVProVideo
 	[Serializable]
 	public partial class MediaPlayerEvent : UnityEvent<MediaPlayer, MediaPlayerEvent.EnumNPublicSealedvaMeReStFiClFiErSuUnUnique, EnumPublicSealedvaNoLoDe4vUnique>
 	{
+		/// <summary>
+		/// The kind of event the native player raises; listeners receive it as their second argument.
+		/// No code here reads its values, so none are named.
+		/// </summary>
+		public enum EnumNPublicSealedvaMeReStFiClFiErSuUnUnique
+		{
+		}
+
 		// Methods
 		[CallerCount(4)]
 		public unsafe void Method_Public_Void_UnityAction_3_MediaPlayer_EnumNPublicSealedvaMeReStFiClFiErSuUnUnique_EnumPublicSealedvaNoLoDe4vUnique_0(UnityAction<MediaPlayer, MediaPlayerEvent.EnumNPublicSealedvaMeReStFiClFiErSuUnUnique, EnumPublicSealedvaNoLoDe4vUnique> listener)

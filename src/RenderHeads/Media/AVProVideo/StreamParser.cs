@@ -12,7 +12,7 @@ namespace RenderHeads.Media.AVProVideo
 	/// constructor. The wrapper holds only the native pointer, so all state lives in the native
 	/// object.
 	/// </summary>
-	public class StreamParser : MonoBehaviour
+	public partial class StreamParser : MonoBehaviour
 	{
 		[CallerCount(0)]
 		public unsafe List<ObjectPublicAbstractInStInInUnique.ValueTypeNPublicSealedStUnique> Method_Public_List_1_ValueTypeNPublicSealedStUnique_PDM_0()

@@ -4,7 +4,6 @@ namespace SYRINOR2.Validation.Performance.Scanners
 {
     public sealed partial class ClothPerformanceScanner : AbstractPerformanceScanner
     {
-        [UnhollowerBaseLib.Attributes.ObfuscatedNameAttribute("SYRINOR2.Validation.Performance.Scanners.ClothPerformanceScanner/ǅǄǄǄǄǅǅǅǄǅǄǄǄǅǄǄǅǄǄǅǅǄǅǄǅǄǄǅǄǅǄǄǄǄǄǄǄǄǅǄǄǅǅǄǄǅǄ")]
         public sealed partial class ObjectNPrivateSealedObUnique : Il2CppSystem.Object
         {
             static ObjectNPrivateSealedObUnique()

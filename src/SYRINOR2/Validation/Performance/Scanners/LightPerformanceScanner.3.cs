@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using System.Collections.Generic;
-using ObjectPublicAbstractSealedInObInObObObObUnique = ObjectPublicAbstractSealedInObInObObObObUnique;
 using Object = UnityEngine.Object;
 using Vector3 = UnityEngine.Vector3;
 namespace SYRINOR2.Validation.Performance.Scanners

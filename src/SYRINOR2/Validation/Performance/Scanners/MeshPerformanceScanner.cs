@@ -132,7 +132,6 @@ namespace SYRINOR2.Validation.Performance.Scanners {
             }
         }
         
-        [ObfuscatedName("SYRINOR2.Validation.Performance.Scanners.MeshPerformanceScanner/ǄǄǅǄǄǄǄǄǅǅǄǅǅǄǅǄǄǄǄǄǅǄǅǅǄǄǄǄǅǄǅǄǅǅǅǄǅǅǅǅǄǄǄǅǄǄǅ")]
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObGaMeIE1ReAvLiLOUnique : Il2CppSystem.Object {
             /// <summary>
             /// Field handles for the second iterator class. Each handle is passed to the runtime to

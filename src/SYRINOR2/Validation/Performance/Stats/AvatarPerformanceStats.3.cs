@@ -4,50 +4,7 @@ namespace SYRINOR2.Validation.Performance.Stats {
     /// directly, so no value is cached here, and each read reflects the native state at that
     /// moment.
     /// </summary>
-    public class AvatarPerformanceStats : Il2CppSystem.Object {
-        /// <summary>
-        /// Each handle must hold the runtime's field info before its accessor runs. The offset of
-        /// every instance field is looked up from that handle on every access.
-        /// </summary>
-        private static readonly nint NativeFieldInfoPtr_field_Public_String_0;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_0;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Bounds_0;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_1;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_2;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_3;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_4;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_5;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_6;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_7;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_8;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_9;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Boolean_0;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Boolean_1;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_10;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_11;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_12;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_13;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_14;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_15;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_16;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_17;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_18;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_19;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Int32_20;
-        private static readonly nint NativeFieldInfoPtr_field_Public_Nullable_1_Single_0;
-        /// <summary>
-        /// Handles for the three static fields below. Those fields belong to the native class, not
-        /// to an instance, so they are shared by every record.
-        /// </summary>
-        private static readonly nint
-            NativeFieldInfoPtr_field_Private_ArrayOf_EnumPublicSealedvaNoExGoMePoVe7vUnique_0;
-        private static readonly nint
-            NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EnumPublicSealedvaNoOvDoPoAASkMeMaDyUnique_String_0;
-        private static readonly nint
-            NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EnumPublicSealedvaNoExGoMePoVe7vUnique_String_0;
-
-        private static readonly nint NativeFieldInfoPtr_field_Private_Static_AvatarPerformanceStatsLevelSet_0;
-
+    public partial class AvatarPerformanceStats : Il2CppSystem.Object {
         /// <summary>
         /// Stored natively as a pointer to a runtime string, so both directions convert on every
         /// call.
@@ -478,7 +435,7 @@ namespace SYRINOR2.Validation.Performance.Stats {
 
         [UnhollowerBaseLib.Attributes.ObfuscatedName(
             "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats/ǅǅǄǄǅǅǅǅǄǅǅǅǄǄǄǅǄǄǄǄǄǅǄǄǄǄǄǅǅǅǄǄǅǅǅǅǅǄǄǄǅǅǄǄǅǅǅ")]
-        public sealed class MulticastDelegateNPrivateSealedInAvAvUnique : Il2CppSystem.MulticastDelegate {
+        public sealed partial class MulticastDelegateNPrivateSealedInAvAvUnique : Il2CppSystem.MulticastDelegate {
             private static readonly nint NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0;
             private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Int32_AvatarPerformanceStats_AvatarPerformanceStatsLevel_0;
 

@@ -210,19 +210,6 @@ namespace VRC.SDK.Internal.ModularPieces
 		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_dataStorage;
-		public unsafe VRC_DataStorage dataStorage
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_dataStorage, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new VRC_DataStorage(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_dataStorage, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_firstDataElement;
 
@@ -240,24 +227,7 @@ namespace VRC.SDK.Internal.ModularPieces
 			}
 		}
 
-		/// <summary>
-		/// This array is the native array itself, not a copy. Writing an element through the
-		/// returned wrapper changes the team stored on the native object.
-		/// </summary>
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_teams;
-		public unsafe Il2CppReferenceArray<Team> teams
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_teams, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Il2CppReferenceArray<Team>(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_teams, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_secondDataElement;
 
@@ -298,45 +268,9 @@ namespace VRC.SDK.Internal.ModularPieces
 			}
 		}
 
-		/// <summary>
-		/// The value is copied as raw memory. GameType must keep the same underlying integer type
-		/// as the native enum for the copy to stay within the field.
-		/// </summary>
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_gameType;
 
-		public unsafe GameType gameType
-		{
-			get
-			{
-				GameType obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_gameType, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_gameType, (void*)(&value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_freeForAll;
-
-		/// <summary>
-		/// This is held in its own field, apart from the teams array. Code that walks teams will
-		/// not see it unless it reads this property as well.
-		/// </summary>
-		public unsafe Team freeForAll
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_freeForAll, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Team(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_freeForAll, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		/// <summary>
 		/// This is a static native field, so it is reached without an object pointer. It depends on
@@ -401,159 +335,21 @@ namespace VRC.SDK.Internal.ModularPieces
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_useLobby;
 
-		public unsafe bool useLobby
-		{
-			get
-			{
-				bool obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_useLobby, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_useLobby, (void*)(&value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_lobbySpawn;
-
-		public unsafe LobbySpawn lobbySpawn
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_lobbySpawn, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new LobbySpawn(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_lobbySpawn, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_pointsToWin;
 
-		/// <summary>
-		/// The value is read and written as a plain native int with no range check. Any bound on it
-		/// is enforced only by native code, if it is enforced at all.
-		/// </summary>
-		public unsafe int pointsToWin
-		{
-			get
-			{
-				int obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_pointsToWin, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_pointsToWin, (void*)(&value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_timeToStart;
-
-		/// <summary>
-		/// The value is stored as a whole int. Any display of it through timeToStartText is done
-		/// elsewhere and is not updated by this setter.
-		/// </summary>
-		public unsafe int timeToStart
-		{
-			get
-			{
-				int obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_timeToStart, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_timeToStart, (void*)(&value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_menuStates;
 
-		/// <summary>
-		/// This is the native array of menu objects. Its order and length come from the native
-		/// object. Index into it only after checking Length, since nothing here limits the index.
-		/// </summary>
-		public unsafe Il2CppReferenceArray<GameObject> menuStates
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_menuStates, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_menuStates, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_switchToBlueButton;
-
-		public unsafe GameObject switchToBlueButton
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_switchToBlueButton, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new GameObject(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_switchToBlueButton, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_switchToRedButton;
 
-		public unsafe GameObject switchToRedButton
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_switchToRedButton, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new GameObject(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_switchToRedButton, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_timeToStartText;
 
-		public unsafe TextMesh timeToStartText
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_timeToStartText, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new TextMesh(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_timeToStartText, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_playerCanceledText;
-
-		public unsafe TextMesh playerCanceledText
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_playerCanceledText, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new TextMesh(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_playerCanceledText, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_combatSystem;
 
@@ -573,139 +369,19 @@ namespace VRC.SDK.Internal.ModularPieces
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_playersCanBeKilled;
 
-		public unsafe bool playersCanBeKilled
-		{
-			get
-			{
-				bool obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_playersCanBeKilled, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_playersCanBeKilled, (void*)(&value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_friendlyFire;
-
-		public unsafe bool friendlyFire
-		{
-			get
-			{
-				bool obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_friendlyFire, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_friendlyFire, (void*)(&value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_maxPlayerHealth;
 
-		public unsafe int maxPlayerHealth
-		{
-			get
-			{
-				int obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_maxPlayerHealth, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_maxPlayerHealth, (void*)(&value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_respawnTime;
-
-		/// <summary>
-		/// The value is a plain int with no unit or range applied here. Writing zero or a negative
-		/// number is passed through unchanged.
-		/// </summary>
-		public unsafe int respawnTime
-		{
-			get
-			{
-				int obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_respawnTime, (void*)(&obj));
-				return obj;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_respawnTime, (void*)(&value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_onPlayerKilledTrigger;
 
-		/// <summary>
-		/// Each trigger property is a native array of GameObjects and may be null or empty. Callers
-		/// must handle both cases before looping over it.
-		/// </summary>
-		public unsafe Il2CppReferenceArray<GameObject> onPlayerKilledTrigger
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_onPlayerKilledTrigger, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_onPlayerKilledTrigger, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_onPlayerHealedTrigger;
-
-		public unsafe Il2CppReferenceArray<GameObject> onPlayerHealedTrigger
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_onPlayerHealedTrigger, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_onPlayerHealedTrigger, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_onPlayerDamagedTrigger;
 
-		public unsafe Il2CppReferenceArray<GameObject> onPlayerDamagedTrigger
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_onPlayerDamagedTrigger, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_onPlayerDamagedTrigger, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
-
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_onStartCountdownDone;
-
-		public unsafe Il2CppReferenceArray<GameObject> onStartCountdownDone
-		{
-			get
-			{
-				IntPtr obj;
-				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_onStartCountdownDone, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new Il2CppReferenceArray<GameObject>(obj) : null;
-			}
-			set
-			{
-				IL2CPP.il2cpp_field_set_value(base.Pointer, GameManager.NativeFieldInfoPtr_onStartCountdownDone, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_onNoPlayersInOneTeam;
 

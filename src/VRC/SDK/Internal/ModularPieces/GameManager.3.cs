@@ -7,15 +7,6 @@ namespace VRC.SDK.Internal.ModularPieces
 {
 	public partial class GameManager : MonoBehaviour
 	{
-		/// <summary>
-		/// Wraps an existing native object at the given pointer; it does not create one. The
-		/// pointer must refer to a native object of this class, or every field access below reads
-		/// the wrong memory.
-		/// </summary>
-		public GameManager(IntPtr A_0) : base(A_0)
-		{
-		}
-
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{

@@ -9,13 +9,6 @@ namespace VRC.SDK.Internal.ModularPieces
 {
     public partial class GameManager : MonoBehaviour
     {
-        /// <summary>
-        /// World trigger fired when one team has no players left; the three trigger targets are
-        /// assigned in the inspector.
-        /// </summary>
-        public VRC_Trigger.CustomTriggerTarget onNoPlayersInOneTeam;
-        public VRC_Trigger.CustomTriggerTarget onGameStartTrigger;
-        public VRC_Trigger.CustomTriggerTarget onGameOverTrigger;
         public Action<VRCPlayerApi> field_Private_Action_1_VRCPlayerApi_0;
         public Action<VRCPlayerApi> field_Private_Action_1_VRCPlayerApi_1;
         public int field_Private_Int32_0;

@@ -10,30 +10,6 @@ namespace VRC.SDK.Internal.Shootout
 	public partial class GameManager : MonoBehaviour
 	{
 		/// <summary>
-		/// Field-info handles are resolved once per type and used by every accessor below to find
-		/// the field offset.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_onGameStartTrigger;
-
-		private static readonly IntPtr NativeFieldInfoPtr_onGameOverTrigger;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_VRCPlayerApi_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_VRCPlayerApi_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_IEnumerator_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_2;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_VRCPlayerApi_0;
-
-		/// <summary>
 		/// Custom trigger fired when a game starts. It reads and writes the native field directly,
 		/// with no copy kept on the managed side.
 		/// </summary>

@@ -14,68 +14,8 @@ namespace VRC.SDK.Internal.Whiteboard.VRC_Presentation_Utils
 	/// its arguments and calls the runtime through a cached method pointer, so behaviour lives
 	/// entirely on the native side.
 	/// </summary>
-	public class DrawingManager : MonoBehaviour
+	public partial class DrawingManager : MonoBehaviour
 	{
-		/// <summary>
-		/// These static pointers identify native fields and methods; every wrapper passes one to
-		/// il2cpp_runtime_invoke, so a zero or mismatched pointer sends the call to the wrong
-		/// target or fails in the runtime.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Vector3Serializer_0;
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_ColorSerializer_0;
-		/// <summary>
-		/// Field handles for inkPrefab, playbackInterval and maxDrawCalls name the prefab and the
-		/// replay pacing, but nothing shown reads or writes them.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_inkPrefab;
-		private static readonly IntPtr NativeFieldInfoPtr_playbackInterval;
-		private static readonly IntPtr NativeFieldInfoPtr_maxDrawCalls;
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Drawing_0;
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Drawing_0;
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
-		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Queue_1_GameObject_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_OnPlayerJoined_Private_Void_VRCPlayerApi_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_InkStroke_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
-		private static readonly IntPtr NativeMethodInfoPtr_CleanRoom_Public_Void_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_2;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_InkStroke_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_2;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1_WaitForSeconds_VRCPlayerApi_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_2;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_3;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Ink_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_GameObject_PDM_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_3;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1_WaitForSeconds_VRCPlayerApi_PDM_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_GameObject_PDM_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_GameObject_PDM_2;
-		private static readonly IntPtr NativeMethodInfoPtr_CleanRoomRPC_Public_Void_1;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_SendStrokeRPC_Public_Void_InkStroke_5;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_4;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_4;
-		private static readonly IntPtr NativeMethodInfoPtr_DeleteStrokeRPC_Public_Void_InkStroke_5;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_3;
-		
 		[CallerCount(0)]
 		public unsafe void Method_Private_Void_PDM_0()
 		{

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public unsafe partial class EffectSettings
+{
+    public enum EnumNPublicSealedvaDeNoDe5vDeUnique
+    {
+    }
+
+    public enum EnumNPublicSealedvaPrAOOt4vUnique
+    {
+    }
+}

@@ -1,0 +1,3 @@
+public enum EnumPrivateSealedvaHa4vHaHaUnique
+{
+}

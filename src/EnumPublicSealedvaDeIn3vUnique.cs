@@ -1,0 +1,3 @@
+public enum EnumPublicSealedvaDeIn3vUnique
+{
+}

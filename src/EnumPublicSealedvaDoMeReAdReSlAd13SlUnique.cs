@@ -1,0 +1,3 @@
+public enum EnumPublicSealedvaDoMeReAdReSlAd13SlUnique
+{
+}

@@ -1,0 +1,3 @@
+public enum EnumPublicSealedvaLaPoLa5vPoUnique
+{
+}

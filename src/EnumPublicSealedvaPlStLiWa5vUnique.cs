@@ -1,0 +1,3 @@
+public enum EnumPublicSealedvaPlStLiWa5vUnique
+{
+}

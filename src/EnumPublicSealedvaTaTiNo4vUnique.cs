@@ -1,0 +1,3 @@
+public enum EnumPublicSealedvaTaTiNo4vUnique
+{
+}

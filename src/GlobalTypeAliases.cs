@@ -1,0 +1,12 @@
+global using ZalvaVo = VRC.UI.ZalvaVo;
+global using ValueTypePublicSealed18Ga0 = SYRINORBaseVerification.ValueTypePublicSealed18Ga0;
+global using MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7 = SYRINORBaseVerification.MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7;
+global using ObjectPublicStBoBoBoBoBoBoBoUnique = VRC.Core.ObjectPublicStBoBoBoBoBoBoBoUnique;
+global using ObjectPublicNuObSt1BoObChInTeInUnique = Il2CppSystem.Xml.ObjectPublicNuObSt1BoObChInTeInUnique;
+global using UnityEvent2Int32StringPublicUnique = AssemblyUnhollower.UnityEvent2Int32StringPublicUnique;
+global using UnityEvent2Int32GameObjectPublicUnique = Automation.UnityEvent2Int32GameObjectPublicUnique;
+global using ObjectPublicSiUISiInUnique = TG.Explorer.ObjectPublicSiUISiInUnique;
+global using ValueTypePublicSealedStStStUnique = UnhollowerGenerated.ValueTypePublicSealedStStStUnique;
+global using ValueTypePublicSealedStStStStUnique = UnhollowerGenerated.ValueTypePublicSealedStStStStUnique;
+global using ValueTypePublicSealedStObUnique = UnhollowerGenerated.ValueTypePublicSealedStObUnique;
+global using ObjectPublicSealedIDisposableInGC32LiIn1EvOb10 = VRC.Core.ObjectPublicSealedIDisposableInGC32LiIn1EvOb10;

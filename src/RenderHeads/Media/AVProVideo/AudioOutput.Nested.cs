@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+namespace RenderHeads.Media.AVProVideo
+{
+    public unsafe partial class AudioOutput
+    {
+        public enum EnumNPublicSealedvaSiMu3vUnique
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace SYRINOR2
+{
+    public unsafe partial class VRCPlayerModFactory
+    {
+        public enum HealthOnDeathAction
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+
+namespace Transmtn.DTO
+{
+	public static class DTONamespace
+	{
+	}
+}

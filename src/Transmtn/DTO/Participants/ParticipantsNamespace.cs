@@ -1,0 +1,7 @@
+
+namespace Transmtn.DTO.Participants
+{
+	public static class ParticipantsNamespace
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace UIWidgets.Attributes
+{
+    // Only named in a using directive: this keeps the namespace in the assembly.
+    internal static class NamespaceAnchor
+    {
+    }
+}

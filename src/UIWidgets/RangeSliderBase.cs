@@ -1,0 +1,23 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+namespace UIWidgets
+{
+    public partial class RangeSliderBase<T> : MonoBehaviour where T : struct
+    {
+        static RangeSliderBase()
+        {
+            Il2CppClassPointerStore<RangeSliderBase<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIWidgets", "RangeSliderBase`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RangeSliderBase<T>>.NativeClassPtr);
+        }
+
+        public RangeSliderBase(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

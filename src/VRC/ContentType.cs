@@ -1,0 +1,7 @@
+
+namespace VRC
+{
+	public enum ContentType
+	{
+	}
+}

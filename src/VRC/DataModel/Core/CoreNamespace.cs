@@ -1,0 +1,7 @@
+
+namespace VRC.DataModel.Core
+{
+	public static class CoreNamespace
+	{
+	}
+}

@@ -1,0 +1,7 @@
+
+namespace VRC.DataModel
+{
+	public static class DataModelNamespace
+	{
+	}
+}

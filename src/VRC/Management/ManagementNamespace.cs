@@ -1,0 +1,7 @@
+
+namespace VRC.Management
+{
+	public static class ManagementNamespace
+	{
+	}
+}

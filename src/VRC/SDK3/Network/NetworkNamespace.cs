@@ -1,0 +1,7 @@
+
+namespace VRC.SDK3.Network
+{
+	public static class NetworkNamespace
+	{
+	}
+}

@@ -1,0 +1,7 @@
+
+namespace VRC.SDKBase.Editor.Elements
+{
+	public static class ElementsNamespace
+	{
+	}
+}

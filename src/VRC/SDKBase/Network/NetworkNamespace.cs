@@ -1,0 +1,7 @@
+
+namespace VRC.SDKBase.Network
+{
+	public static class NetworkNamespace
+	{
+	}
+}

@@ -1,0 +1,7 @@
+
+namespace VRC.SDKBase.Validation.Performance.Stats
+{
+	public static class StatsNamespace
+	{
+	}
+}

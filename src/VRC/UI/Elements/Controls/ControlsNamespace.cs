@@ -1,0 +1,7 @@
+
+namespace VRC.UI.Elements.Controls
+{
+	public static class ControlsNamespace
+	{
+	}
+}

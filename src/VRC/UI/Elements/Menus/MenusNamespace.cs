@@ -1,0 +1,7 @@
+
+namespace VRC.UI.Elements.Menus
+{
+	public static class MenusNamespace
+	{
+	}
+}

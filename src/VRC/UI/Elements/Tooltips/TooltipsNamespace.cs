@@ -1,0 +1,7 @@
+
+namespace VRC.UI.Elements.Tooltips
+{
+	public static class TooltipsNamespace
+	{
+	}
+}

@@ -1,0 +1,7 @@
+
+namespace VRC.UI.Elements.Utilities
+{
+	public static class UtilitiesNamespace
+	{
+	}
+}

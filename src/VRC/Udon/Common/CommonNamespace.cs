@@ -1,0 +1,7 @@
+
+namespace VRC.Udon.Common
+{
+	public static class CommonNamespace
+	{
+	}
+}

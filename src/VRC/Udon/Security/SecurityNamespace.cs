@@ -1,0 +1,7 @@
+
+namespace VRC.Udon.Security
+{
+	public static class SecurityNamespace
+	{
+	}
+}

@@ -1,0 +1,7 @@
+
+namespace VRC.Udon.Wrapper.Modules
+{
+	public static class ModulesNamespace
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+namespace VRTK
+{
+    public unsafe partial class VRTK_BaseObjectControlAction
+    {
+        public enum EnumNPublicSealedvaXAYA3vUnique
+        {
+        }
+    }
+}

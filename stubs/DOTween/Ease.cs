@@ -1,0 +1,6 @@
+// Stand-in of the tweening library (DOTween): its easing kinds.
+
+namespace DG.Tweening
+{
+    public enum Ease { }
+}

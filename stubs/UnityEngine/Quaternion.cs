@@ -1,0 +1,10 @@
+// Stand-in of the engine (UnityEngine.CoreModule): Quaternion (a plain struct in the engine's layout).
+namespace UnityEngine
+{
+    public struct Quaternion
+    {
+        public float x, y, z, w;
+
+        public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
+    }
+}
