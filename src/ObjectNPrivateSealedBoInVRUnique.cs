@@ -12,6 +12,88 @@ public partial class VRCFlowManager : UnityEngine.MonoBehaviour
 
         private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCFlowManager_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_21;
+
         /// <summary>
         /// Resolves the native class and every field and method handle once, before any wrapper
         /// member can run. The order matters: each lookup below reads the class pointer stored on

@@ -20,6 +20,30 @@ public partial class VRCFlowManager : MonoBehaviour
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_4;
+
         /// <summary>
         /// Calls the native text callback on this object, passing the managed string converted to a
         /// runtime string in a one-slot argument array.

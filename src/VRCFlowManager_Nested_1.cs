@@ -8,6 +8,112 @@ public partial class VRCFlowManager : MonoBehaviour {
 
 		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_0;
 
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_VRCUiPopup_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_6;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_7;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_8;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_9;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_10;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_EnumNPublicSealedvaShClTrReSkGoNoUs10Unique_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ApiWorldInstance_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ApiWorldInstance_String_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Boolean_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_ApiWorldInstance_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_VRCUiPopup_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_EnumNPublicSealedvaShClTrReSkGoNoUs10Unique_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_ApiWorldInstance_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_ApiWorldInstance_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_ApiWorldInstance_PDM_3;
+
 		static ObjectCompilerGeneratedNPrivateSealedObAc1AcVRBoAc1StFuUnique() {
 			// Resolves this wrapper's native class as the nested type "<>c" inside the flow
 			// manager's class. It must run first, because every field and method lookup below is

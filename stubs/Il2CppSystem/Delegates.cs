@@ -1,5 +1,4 @@
-// Stand-in of the game runtime's class library (mscorlib, as proxies): the delegate types. Invoke is a native
-// call; on a delegate converted from a managed one the runtime runs the managed delegate.
+// Stand-in of the game runtime's class library (mscorlib, as proxies): the delegate types (Invoke is a native call).
 using System;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
@@ -14,7 +13,7 @@ namespace Il2CppSystem
         {
             Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Action>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "Invoke", "System.Void", new string[] {  });
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action>.NativeClassPtr, false, "Invoke", "System.Void", new string[0]);
         }
 
         public Action(IntPtr pointer) : base(pointer) { }
@@ -149,7 +148,7 @@ namespace Il2CppSystem
         {
             Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = NativeGeneric.Make("mscorlib.dll", "System", "Func`1", NativeSlot<TResult>.Class);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke_Public_Virtual_New_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, false, "Invoke", "TResult", new string[] {  });
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr, false, "Invoke", "TResult", new string[0]);
         }
 
         public Func(IntPtr pointer) : base(pointer) { }
@@ -214,7 +213,7 @@ namespace Il2CppSystem
             IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_bool_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            return result == IntPtr.Zero ? default : *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public static implicit operator Predicate<T>(System.Predicate<T> @delegate) => DelegateSupport.ConvertDelegate<Predicate<T>>(@delegate);
@@ -242,7 +241,7 @@ namespace Il2CppSystem
             IntPtr exc = IntPtr.Zero;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_int_T_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            return result == IntPtr.Zero ? default : *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         public static implicit operator Comparison<T>(System.Comparison<T> @delegate) => DelegateSupport.ConvertDelegate<Comparison<T>>(@delegate);

@@ -1,5 +1,4 @@
-// Stand-in of the game runtime's class library (mscorlib): how a value of T sits in native memory
-// (an element of a collection, a field of a generic proxy), and the native class of a generic type.
+// Stand-in of the game runtime's class library (mscorlib): how a T sits in native memory, and generic classes.
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
@@ -60,7 +59,12 @@ namespace Il2CppSystem
             get
             {
                 var c = Il2CppClassPointerStore<T>.NativeClassPtr;
-                return c != IntPtr.Zero ? c : IL2CPP.GetIl2CppClass("mscorlib.dll", "System", Managed.Name);
+                if (c != IntPtr.Zero) return c;
+                // An array wrapper stands for the array class of its element type, as the array itself is made.
+                for (var b = Managed; b != null; b = b.BaseType)
+                    if (b.IsGenericType && b.GetGenericTypeDefinition() == typeof(Il2CppArrayBase<>))
+                        return IL2CPP.GetIl2CppClass("mscorlib.dll", "System", b.GetGenericArguments()[0].Name + "[]");
+                return IL2CPP.GetIl2CppClass("mscorlib.dll", "System", Managed.Name);
             }
         }
     }

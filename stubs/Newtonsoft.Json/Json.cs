@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Newtonsoft.Json
 {
-    public abstract class JsonConverter : Il2CppSystem.Object
+    public class JsonConverter : Il2CppSystem.Object
     {
         static JsonConverter()
         {
@@ -15,7 +15,7 @@ namespace Newtonsoft.Json
         public JsonConverter(IntPtr pointer) : base(pointer) { }
     }
 
-    public abstract class JsonReader : Il2CppSystem.Object
+    public class JsonReader : Il2CppSystem.Object
     {
         static JsonReader()
         {
@@ -26,7 +26,7 @@ namespace Newtonsoft.Json
         public JsonReader(IntPtr pointer) : base(pointer) { }
     }
 
-    public abstract class JsonWriter : Il2CppSystem.Object
+    public class JsonWriter : Il2CppSystem.Object
     {
         static JsonWriter()
         {

@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 
 namespace Newtonsoft.Json.Linq
 {
-    public abstract class JToken : Il2CppSystem.Object
+    public class JToken : Il2CppSystem.Object
     {
         static JToken()
         {

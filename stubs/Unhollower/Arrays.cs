@@ -64,7 +64,7 @@ namespace UnhollowerBaseLib
 
         public Il2CppStructArray(long length) : base(NewArray(length, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -84,7 +84,7 @@ namespace UnhollowerBaseLib
 
         public Il2CppReferenceArray(long length) : base(NewArray(length, 8)) { }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -104,7 +104,7 @@ namespace UnhollowerBaseLib
 
         public Il2CppStringArray(long length) : base(NewArray(length, 8)) { }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (var i = 0; i < array.Length; i++) this[i] = array[i];
         }

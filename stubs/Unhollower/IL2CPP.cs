@@ -25,6 +25,8 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
             => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.MethodHandle(clazz, "#" + token, null, -1);
 
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
             => clazz == IntPtr.Zero ? IntPtr.Zero : NativeRuntime.MethodHandle(clazz, methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName, methodName, argTypes.Length);
 
@@ -72,9 +74,13 @@ namespace UnhollowerBaseLib
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
             => NativeRuntime.Invoke(method, obj, param, ref exc);
 
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void* param, ref IntPtr exc)
+            => NativeRuntime.Invoke(method, obj, (void**)param, ref exc);
+
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
 
-        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : obj + NativeRuntime.HeaderSize;
+        /// <summary>A null result (a method with no body) unboxes to zeroed memory, so a value reads as its default.</summary>
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? NativeRuntime.Alloc(256) : obj + NativeRuntime.HeaderSize;
 
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => NativeRuntime.Box(NativeRuntime.Class(klass), data);
 

@@ -365,7 +365,8 @@ namespace UnhollowerBaseLib
                 if (holder != null) m.Name = holder.Name.Substring("NativeMethodInfoPtr_".Length);
             }
             var owner = m.Owner?.Managed?.Name ?? m.Owner?.Name ?? "?";
-            return owner + "." + (m.Name ?? (m.GenericDefinition != null ? Describe(m.GenericDefinition) : "?"));
+            if (m.Name == null && m.GenericDefinition != null) return Describe(m.GenericDefinition);
+            return owner + "." + (m.Name ?? "?");
         }
 
         // A token-found method does not carry its parameter count: it is read off the proxy's wrapper.

@@ -26,7 +26,7 @@ namespace UnityEngine
         }
 
         private static readonly System.Collections.Generic.List<(MonoBehaviour Owner, System.Collections.IEnumerator Routine)> Running = new System.Collections.Generic.List<(MonoBehaviour, System.Collections.IEnumerator)>();
-        
+
         /// <summary>Runs the coroutine up to its first yield; if it yields, it is kept until Step finishes it or StopCoroutine drops it.</summary>
         public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
         {
@@ -34,12 +34,12 @@ namespace UnityEngine
             if (routine.MoveNext()) lock (Running) Running.Add((this, routine));
             return new Coroutine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Coroutine>.NativeClassPtr));
         }
-        
+
         public void StopCoroutine(System.Collections.IEnumerator routine)
         {
             lock (Running) Running.RemoveAll(c => c.Owner == this && c.Routine == routine);
         }
-        
+
         /// <summary>The host's part: moves every kept coroutine on by one step (one frame); those that finish are dropped.</summary>
         public static void Step()
         {
@@ -51,7 +51,7 @@ namespace UnityEngine
                 if (!c.Routine.MoveNext()) lock (Running) Running.Remove(c);
             }
         }
-        
+
         /// <summary>The number of coroutines kept running.</summary>
         public static int RunningCount { get { lock (Running) return Running.Count; } }
     }

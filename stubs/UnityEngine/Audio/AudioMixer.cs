@@ -1,7 +1,6 @@
 // Stand-in of the engine (UnityEngine.AudioModule): AudioMixer, AudioMixerGroup and AudioMixerSnapshot.
 using System;
 using UnhollowerBaseLib;
-using Object = UnityEngine.Object;
 
 namespace UnityEngine.Audio
 {

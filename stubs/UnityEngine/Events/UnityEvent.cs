@@ -6,7 +6,7 @@ using IntPtr = System.IntPtr;
 
 namespace UnityEngine.Events
 {
-    public abstract class UnityEventBase : Il2CppSystem.Object
+    public class UnityEventBase : Il2CppSystem.Object
     {
         static UnityEventBase()
         {

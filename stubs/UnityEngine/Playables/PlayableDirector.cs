@@ -1,7 +1,6 @@
 // Stand-in of the engine (UnityEngine.DirectorModule): PlayableDirector.
 using System;
 using UnhollowerBaseLib;
-using UnityEngine;
 
 namespace UnityEngine.Playables
 {

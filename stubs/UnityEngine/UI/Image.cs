@@ -1,7 +1,6 @@
 // Stand-in of the engine (UnityEngine.UI): Image and RawImage.
 using System;
 using UnhollowerBaseLib;
-using UnityEngine;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI

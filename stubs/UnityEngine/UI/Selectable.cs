@@ -1,7 +1,6 @@
 // Stand-in of the engine (UnityEngine.UI): Selectable and Button.
 using System;
 using UnhollowerBaseLib;
-using UnityEngine;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI

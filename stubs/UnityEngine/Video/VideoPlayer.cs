@@ -1,7 +1,6 @@
 // Stand-in of the engine (UnityEngine.VideoModule): VideoPlayer.
 using System;
 using UnhollowerBaseLib;
-using UnityEngine;
 
 namespace UnityEngine.Video
 {

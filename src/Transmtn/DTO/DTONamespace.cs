@@ -1,7 +1,0 @@
-
-namespace Transmtn.DTO
-{
-	public static class DTONamespace
-	{
-	}
-}

@@ -1,7 +1,0 @@
-
-namespace VRC.DataModel
-{
-	public static class DataModelNamespace
-	{
-	}
-}

@@ -1,7 +1,0 @@
-
-namespace VRC.Udon.Common
-{
-	public static class CommonNamespace
-	{
-	}
-}
