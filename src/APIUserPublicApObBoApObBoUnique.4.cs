@@ -7,6 +7,21 @@ public partial class APIUserPublicApObBoApObBoUnique : APIUser
 {
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_ApiContainer_0;
+
+		static ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique>.NativeClassPtr, "field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique_0");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_ApiContainer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique>.NativeClassPtr, "field_Public_Static_Action_1_ApiContainer_0");
+		}
+
+		public ObjectCompilerGeneratedNPrivateSealedObAc1ApUnique(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Static instance of the nested native class, read straight from native static storage. It
 		/// is null when the native field holds zero.

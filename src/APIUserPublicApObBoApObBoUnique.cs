@@ -8,6 +8,78 @@ using VRC.Core;
 
 public partial class APIUserPublicApObBoApObBoUnique : APIUser
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_Action_1_APIUser_Action_1_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ApiAvatar_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ApiAvatar_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_ApiAvatar_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_APIUserPublicApObBoApObBoUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_UInt64_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_String_String_String_Action_1_APIUser_Action_1_String_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_PDM_2;
+
+	static APIUserPublicApObBoApObBoUnique()
+	{
+		// Binds the native class, then its methods by name.
+		Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ǄǅǄǅǅǄǅǅǅǅǅǅǄǅǄǅǄǅǅǄǄǅǅǅǅǅǄǄǅǄǅǄǄǄǄǄǄǄǅǅǄǅǄǄǄǅǅ");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr);
+		NativeMethodInfoPtr_Method_Public_Static_Void_String_Action_1_APIUser_Action_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Void_String_Action_1_APIUser_Action_1_String_0", "System.Void", new string[] { "System.String", "System.Action`1[VRC.Core.APIUser]", "System.Action`1[System.String]" });
+		NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_get_Boolean_PDM_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Boolean_PDM_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Boolean_String_PDM_1", "System.Boolean", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Internal_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Internal_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Private_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Void_ApiAvatar_String_PDM_0", "System.Void", new string[] { "VRC.Core.ApiAvatar", "System.String" });
+		NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Private_Void_ApiContainer_PDM_1", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+		NativeMethodInfoPtr_Method_Private_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Private_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_ApiAvatar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_ApiAvatar_0", "VRC.Core.ApiAvatar", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Private_Void_String_PDM_4", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_get_ApiAvatar_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_get_ApiAvatar_0", "VRC.Core.ApiAvatar", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_ApiAvatar_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Private_set_Void_ApiAvatar_PDM_0", "System.Void", new string[] { "VRC.Core.ApiAvatar" });
+		NativeMethodInfoPtr_Method_Public_Static_get_APIUserPublicApObBoApObBoUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_get_APIUserPublicApObBoApObBoUnique_0", "APIUserPublicApObBoApObBoUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Private_Void_ApiAvatar_PDM_0", "System.Void", new string[] { "VRC.Core.ApiAvatar" });
+		NativeMethodInfoPtr_Method_Public_Static_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_UInt64_0", "System.UInt64", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Boolean_PDM_1", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Void_String_String_String_String_Action_1_APIUser_Action_1_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Void_String_String_String_String_Action_1_APIUser_Action_1_String_2", "System.Void", new string[] { "System.String", "System.String", "System.String", "System.String", "System.Action`1[VRC.Core.APIUser]", "System.Action`1[System.String]" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<APIUserPublicApObBoApObBoUnique>.NativeClassPtr, false, "Method_Public_Static_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+	}
+
+	public APIUserPublicApObBoApObBoUnique(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Forwards a lookup to the native runtime; onSuccess and onError are optional, a null delegate
 	/// is passed as a null pointer rather than throwing.

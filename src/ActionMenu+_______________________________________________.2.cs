@@ -103,6 +103,56 @@ public partial class ActionMenu : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_37;
 
+		static ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActionMenu>.NativeClassPtr, "ǅǄǅǄǅǄǅǅǅǅǅǄǄǅǅǅǅǅǄǅǄǄǄǅǄǄǄǅǄǅǅǄǅǄǅǅǅǄǄǅǅǅǅǅǅǄǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_PedalOption_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, "field_Public_PedalOption_0");
+			NativeFieldInfoPtr_field_Public_ActionMenu_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, "field_Public_ActionMenu_0");
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_1", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_2", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_3", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_4", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_5", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_6", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_7", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_8", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_9", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_10", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_11", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_12", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_13", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_14", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_15", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_16", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_17", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_18", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_19", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_20", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_21", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_22", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_23", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_24", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_25", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_26", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_27", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_28", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_29", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_30", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_31", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_32", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_33", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_34", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_35 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_35", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_36 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_36", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_PDM_37 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_37", "System.Boolean", new string[0]);
+		}
+
+		public ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo5(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// These checks take no arguments and return a bool. Every one follows the same steps:
 		/// validate this, invoke, rethrow any native error, then unbox the result.

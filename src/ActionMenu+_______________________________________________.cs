@@ -9,6 +9,19 @@ public partial class ActionMenu : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_PedalOption_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ActionMenu_0;
+
+		static ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActionMenu>.NativeClassPtr, "ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_PedalOption_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4>.NativeClassPtr, "field_Public_PedalOption_0");
+			NativeFieldInfoPtr_field_Public_ActionMenu_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo4>.NativeClassPtr, "field_Public_ActionMenu_0");
+		}
+
 		/// <summary>
 		/// Reads the option pointer stored at this field's native offset inside the wrapped object.
 		/// A zero pointer comes back as null; any other value gets a fresh managed wrapper on each

@@ -8,6 +8,308 @@ using UnityEngine;
 
 public partial class ActionMenu : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_cursor;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_pedalOptionPrefab;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_dividerPrefab;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_dividerContainer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_optionContainer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_pathContainer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_tooltipContianer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_tooltipText;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_menuGroup;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_mainGroup;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_axisPuppetMenu;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_radialPuppetMenu;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_List_1_PedalOption_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ActionMenuOpener_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_List_1_GameObject_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Action_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_PuppetMenu_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_expressionValues;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputSelect;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_2;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_disableInputUntilRecenter;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Vector2_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_4;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_PedalOption_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_PedalOption_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_LocomotionInputController_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_NeckMouseRotator_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_pathItemPrefab;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_List_1_GameObject_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_List_1_ObjectNPublicAcTeAcStGaUnique_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_tracking;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_2;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Vector2_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Action_1;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_5;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_EnumNPrivateSealedvaLaMeSm4vUnique_0;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_3;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_byref_ValueTypeNPrivateSealedEmAcUnique_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Vector2_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Parameter_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PedalOption_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Static_Boolean_ActionMenu_byref_ValueTypeNPrivateSealedPaUnique_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_8;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPrivateSealedvaLaMeSm4vUnique_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_get_NeckMouseRotator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_ObjectNPublicPaSiAcAvUnique_Parameter_Single_Action_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Single_Parameter_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ObjectNPublicAcTeAcStGaUnique_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_ObjectNPublicAcTeAcStGaUnique_Action_Action_Texture2D_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_String_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_get_LocomotionInputController_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Parameter_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_2;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PuppetMenu_PedalOption_Control_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Parameter_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_4;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_8;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_5;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_VRCExpressionsMenu_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaStIcHiMA5vUnique_String_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_12;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Vector2_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PedalOption_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_6;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_13;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PedalOption_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_14;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Single_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPrivateSealedvaPaFaPaWiSuPaMA9vPaUnique_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ObjectNPublicAcTeAcStGaUnique_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_5;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Single_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_ObjectNPublicPaSiAcAvUnique_Boolean_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_EnumNPrivateSealedvaLaMeSm4vUnique_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_15;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Single_PDM_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_7;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_8;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_Parameter_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_PedalOption_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_16;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_17;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_2;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_get_String_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PuppetMenu_PedalOption_Control_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_2;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_ObjectNPublicAcTeAcStGaUnique_PDM_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_4;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_18;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ObjectNPublicAcTeAcStGaUnique_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_3;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_PDM_1;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_8;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_19;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_4;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_20;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ObjectNPublicAcTeAcStGaUnique_PDM_1;
+
+	public ActionMenu(System.IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Runs once, before any member of ActionMenu is touched from managed code. Every accessor and
 	/// wrapper method reads the pointers stored here, so a lookup that fails leaves a zero pointer

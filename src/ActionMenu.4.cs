@@ -63,6 +63,58 @@ public partial class ActionMenu : MonoBehaviour
 
 	public sealed partial class ObjectNPrivateSealedSiBoVoBoBoBoBoBoBoBo1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_10;
+
 		/// <summary>
 		/// The count is zero, so no native callers were recorded for this method. The same holds
 		/// for each boolean method below.

@@ -14,6 +14,50 @@ public partial class ActionMenu : UnityEngine.MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo6 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_PedalOption_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ActionMenu_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4;
+
         /// <summary>
         /// Two steps happen here, in order. First a bare native instance of the nested class is
         /// allocated through the chained constructor. Then the native parameterless method is run

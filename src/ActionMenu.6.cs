@@ -7,6 +7,22 @@ public partial class ActionMenu : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedPeObAcAcUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_EnumNPrivateSealedvaPaFaPaWiSuPaMA9vPaUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ActionMenu_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_0;
+
+		static ObjectNPrivateSealedPeObAcAcUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedPeObAcAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActionMenu>.NativeClassPtr, "ObjectNPrivateSealedPeObAcAcUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedPeObAcAcUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_EnumNPrivateSealedvaPaFaPaWiSuPaMA9vPaUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeObAcAcUnique>.NativeClassPtr, "field_Public_EnumNPrivateSealedvaPaFaPaWiSuPaMA9vPaUnique_0");
+			NativeFieldInfoPtr_field_Public_ActionMenu_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeObAcAcUnique>.NativeClassPtr, "field_Public_ActionMenu_0");
+			NativeFieldInfoPtr_field_Public_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPeObAcAcUnique>.NativeClassPtr, "field_Public_Action_0");
+		}
+
 		/// <summary>
 		/// Reading and writing go through the field offset looked up at run time, so the wrapper
 		/// keeps working as long as the stored field info pointer matches the native class.

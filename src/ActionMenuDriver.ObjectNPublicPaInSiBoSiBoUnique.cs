@@ -8,6 +8,62 @@ public partial class ActionMenuDriver : MonoBehaviour
 {
     public partial class ObjectNPublicPaInSiBoSiBoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Parameter_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_20;
+
         /// <summary>
         /// Runs once before the first use of the type and fills every native field and method
         /// handle that the members below depend on. The nested class is found through the outer

@@ -95,6 +95,92 @@ public partial class ActionMenuDriver : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Action_PDM_6;
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_3;
 
+	static ActionMenuDriver()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ActionMenuDriver");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr);
+		NativeFieldInfoPtr_openerL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "openerL");
+		NativeFieldInfoPtr_openerR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "openerR");
+		NativeFieldInfoPtr_debugConsole = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "debugConsole");
+		NativeFieldInfoPtr_moveOpenerL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "moveOpenerL");
+		NativeFieldInfoPtr_moveOpenerR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "moveOpenerR");
+		NativeFieldInfoPtr_field_Private_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Action_0");
+		NativeFieldInfoPtr_icons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "icons");
+		NativeFieldInfoPtr_emojiIcons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "emojiIcons");
+		NativeFieldInfoPtr_expressionIcons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "expressionIcons");
+		NativeFieldInfoPtr_sounds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "sounds");
+		NativeFieldInfoPtr_defaultExpressionsMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "defaultExpressionsMenu");
+		NativeFieldInfoPtr_defaultExpressionParameters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "defaultExpressionParameters");
+		NativeFieldInfoPtr__instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "_instance");
+		NativeFieldInfoPtr_field_Private_Action_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Action_1");
+		NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Int32_0");
+		NativeFieldInfoPtr_field_Private_Static_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Static_Int32_0");
+		NativeFieldInfoPtr_field_Private_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Static_String_0");
+		NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Action_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Action_2");
+		NativeFieldInfoPtr_field_Private_Static_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Static_String_1");
+		NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Boolean_1");
+		NativeFieldInfoPtr_field_Private_Action_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_Action_3");
+		NativeFieldInfoPtr_field_Private_VRCPlayer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_VRCPlayer_0");
+		NativeFieldInfoPtr_avatarId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "avatarId");
+		NativeFieldInfoPtr_avatarDesc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "avatarDesc");
+		NativeFieldInfoPtr_field_Private_List_1_ObjectNPublicPaInSiBoSiBoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, "field_Private_List_1_ObjectNPublicPaInSiBoSiBoUnique_0");
+		NativeMethodInfoPtr_Method_Public_Boolean_Parameter_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_Parameter_PDM_0", "System.Boolean", new string[] { "VRC.SDK3.Avatars.ScriptableObjects.VRCExpressionsMenu+Control+Parameter" });
+		NativeMethodInfoPtr_Method_Public_Void_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Boolean_PDM_0", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_OnDestroy_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicPaInSiBoSiBoUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Boolean_ObjectNPublicPaInSiBoSiBoUnique_0", "System.Boolean", new string[] { "ActionMenuDriver+ObjectNPublicPaInSiBoSiBoUnique" });
+		NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicPaInSiBoSiBoUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Boolean_ObjectNPublicPaInSiBoSiBoUnique_PDM_0", "System.Boolean", new string[] { "ActionMenuDriver+ObjectNPublicPaInSiBoSiBoUnique" });
+		NativeMethodInfoPtr_Method_Public_AvatarPlayableController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_AvatarPlayableController_0", "AvatarPlayableController", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectNPublicPaInSiBoSiBoUnique_Parameter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_ObjectNPublicPaInSiBoSiBoUnique_Parameter_0", "ActionMenuDriver+ObjectNPublicPaInSiBoSiBoUnique", new string[] { "VRC.SDK3.Avatars.ScriptableObjects.VRCExpressionsMenu+Control+Parameter" });
+		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_get_ActionMenuDriver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Static_get_ActionMenuDriver_0", "ActionMenuDriver", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Int32_0", "System.Int32", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_0", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_1", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_PDM_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_2", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Void_Parameter_Single_Single_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Parameter_Single_Single_Boolean_PDM_0", "System.Void", new string[] { "VRC.SDK3.Avatars.ScriptableObjects.VRCExpressionsMenu+Control+Parameter", "System.Single", "System.Single", "System.Boolean" });
+		NativeMethodInfoPtr_Method_Public_VRCPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_VRCPlayer_0", "VRCPlayer", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_3", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_1", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_4", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_rem_Void_Action_0", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Int32_1", "System.Int32", new string[0]);
+		NativeMethodInfoPtr_Method_Public_VRCPlayer_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_VRCPlayer_1", "VRCPlayer", new string[0]);
+		NativeMethodInfoPtr_Method_Public_rem_Void_Action_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_rem_Void_Action_1", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_add_Void_Action_0", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_2", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Parameter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Parameter_0", "System.Void", new string[] { "VRC.SDK3.Avatars.ScriptableObjects.VRCExpressionsMenu+Control+Parameter" });
+		NativeMethodInfoPtr_Method_Public_Boolean_Parameter_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_Parameter_PDM_1", "System.Boolean", new string[] { "VRC.SDK3.Avatars.ScriptableObjects.VRCExpressionsMenu+Control+Parameter" });
+		NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectNPublicPaInSiBoSiBoUnique_Parameter_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_ObjectNPublicPaInSiBoSiBoUnique_Parameter_PDM_0", "ActionMenuDriver+ObjectNPublicPaInSiBoSiBoUnique", new string[] { "VRC.SDK3.Avatars.ScriptableObjects.VRCExpressionsMenu+Control+Parameter" });
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_5", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_Void_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Boolean_PDM_1", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Update_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_3", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_add_Void_Action_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_add_Void_Action_1", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Start_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_PDM_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_add_Void_Action_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_add_Void_Action_2", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayer_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_VRCPlayer_PDM_0", "System.Void", new string[] { "VRCPlayer" });
+		NativeMethodInfoPtr_Method_Public_rem_Void_Action_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_rem_Void_Action_2", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Void_PDM_4", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Boolean_Int32_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Boolean_Int32_PDM_0", "System.Boolean", new string[] { "System.Int32" });
+		NativeMethodInfoPtr_Method_Public_add_Void_Action_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_add_Void_Action_3", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicPaInSiBoSiBoUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Private_Boolean_ObjectNPublicPaInSiBoSiBoUnique_PDM_1", "System.Boolean", new string[] { "ActionMenuDriver+ObjectNPublicPaInSiBoSiBoUnique" });
+		NativeMethodInfoPtr_Method_Public_Void_Action_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_6", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Public_rem_Void_Action_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionMenuDriver>.NativeClassPtr, false, "Method_Public_rem_Void_Action_3", "System.Void", new string[] { "System.Action" });
+	}
+
+	public ActionMenuDriver(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Static accessor. It invokes with IntPtr.Zero as the instance because there is no receiver
 	/// object.

@@ -8,6 +8,58 @@ public partial class ActionMenu : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedPeAcBoVoBoBoBoBoBoBo1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_PedalOption_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ActionMenu_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_8;
+
 		/// <summary>
 		/// Each Boolean method below follows the same pattern. It invokes the native method on this
 		/// instance with no arguments, re-raises any native exception as a managed one, and unboxes

@@ -6,6 +6,102 @@ using VRC.Core;
 
 public partial class AssetBundleDownloadManager : UnityEngine.MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Queue_1_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_String_Object_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_AssetBundle_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Cache_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_set_Void_AssetBundleDownloadManager_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_get_AssetBundleDownloadManager_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_String_AssetBundle_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Nullable_1_Int32_ApiAvatar_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_String_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_String_AssetBundle_Object_PDM_0;
+
+	static AssetBundleDownloadManager()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AssetBundleDownloadManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_Queue_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "field_Private_Queue_1_String_0");
+		NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "field_Private_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "field_Private_Dictionary_2_String_Object_0");
+		NativeFieldInfoPtr_field_Private_List_1_AssetBundle_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "field_Private_List_1_AssetBundle_0");
+		NativeFieldInfoPtr_field_Private_List_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "field_Private_List_1_String_0");
+		NativeFieldInfoPtr_field_Private_Cache_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "field_Private_Cache_0");
+		NativeMethodInfoPtr_Method_Private_Static_set_Void_AssetBundleDownloadManager_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_set_Void_AssetBundleDownloadManager_PDM_0", "System.Void", new string[] { "AssetBundleDownloadManager" });
+		NativeMethodInfoPtr_Method_Internal_Static_get_AssetBundleDownloadManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Internal_Static_get_AssetBundleDownloadManager_0", "AssetBundleDownloadManager", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Static_String_AssetBundle_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Internal_Static_String_AssetBundle_PDM_0", "System.String", new string[] { "UnityEngine.AssetBundle" });
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Static_Boolean_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_Boolean_String_PDM_1", "System.Boolean", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0", "System.Collections.IEnumerator", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Boolean_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Boolean_String_PDM_0", "System.Boolean", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0", "System.Collections.IEnumerator", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Internal_Nullable_1_Int32_ApiAvatar_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Internal_Nullable_1_Int32_ApiAvatar_PDM_0", "System.Nullable`1[System.Int32]", new string[] { "VRC.Core.ApiAvatar" });
+		NativeMethodInfoPtr_Method_Private_Boolean_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Boolean_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_1", "System.Boolean", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_1", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Static_String_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_String_String_PDM_0", "System.String", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_1", "System.Collections.IEnumerator", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_0", "System.Collections.IEnumerator", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_2", "System.Collections.IEnumerator", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Update_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Internal_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Private_Static_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_3", "System.Collections.IEnumerator", new string[] { "CustomYieldInstructionPublicObAsByStInStCoBoObInUnique" });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_String_AssetBundle_Object_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, false, "Method_Internal_Static_Void_String_AssetBundle_Object_PDM_0", "System.Void", new string[] { "System.String", "UnityEngine.AssetBundle", "UnityEngine.Object" });
+	}
+
+	public AssetBundleDownloadManager(IntPtr pointer) : base(pointer) { }
+
 	public static unsafe AssetBundleDownloadManager prop_AssetBundleDownloadManager_0
 	{
 		[CallerCount(0)]

@@ -5,6 +5,84 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class AvatarPlayableController : VRCNetworkBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Boolean_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ValueTypePublicSealedObNuOb1ObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Dictionary_2_Int32_ObjectPublicAnStInObLi1BoInSiBoUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ObjectPublicAnRuAvBoAnBoUnique_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Byte_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ArrayOf_Byte_PDM_1;
+
+	static AvatarPlayableController()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AvatarPlayableController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_ArrayOf_Byte_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_ArrayOf_Boolean_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_ArrayOf_Boolean_1");
+		NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_Boolean_3");
+		NativeFieldInfoPtr_field_Private_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_Action_0");
+		NativeFieldInfoPtr_field_Private_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_String_0");
+		NativeFieldInfoPtr_field_Private_ValueTypePublicSealedObNuOb1ObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, "field_Private_ValueTypePublicSealedObNuOb1ObUnique_0");
+		NativeMethodInfoPtr_Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_0", "System.Void", new string[] { "ValueTypePublicSealedObNuOb1ObUnique" });
+		NativeMethodInfoPtr_Method_Public_Dictionary_2_Int32_ObjectPublicAnStInObLi1BoInSiBoUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Public_Dictionary_2_Int32_ObjectPublicAnStInObLi1BoInSiBoUnique_0", "System.Collections.Generic.Dictionary`2[System.Int32,ObjectPublicAnStInObLi1BoInSiBoUnique]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_IEnumerator_1", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_IEnumerator_2", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_ObjectPublicAnRuAvBoAnBoUnique_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_ObjectPublicAnRuAvBoAnBoUnique_PDM_2", "System.Void", new string[] { "ObjectPublicAnRuAvBoAnBoUnique" });
+		NativeMethodInfoPtr_Method_Public_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Public_add_Void_Action_0", "System.Void", new string[] { "System.Action" });
+		NativeMethodInfoPtr_Method_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Public_Void_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_1", "System.Void", new string[] { "ValueTypePublicSealedObNuOb1ObUnique" });
+		NativeMethodInfoPtr_Start_Public_Virtual_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Start", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_PDM_5", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0", "System.Int32", new string[] { "ObjectPublicInObDiIn2StInBoObInUnique" });
+		NativeMethodInfoPtr_Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_0", "System.Void", new string[] { "ValueTypePublicSealedObNuOb1ObUnique" });
+		NativeMethodInfoPtr_Method_Private_Byte_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_Byte_PDM_1", "System.Byte", new string[0]);
+		NativeMethodInfoPtr_Method_Private_ArrayOf_Byte_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AvatarPlayableController>.NativeClassPtr, false, "Method_Private_ArrayOf_Byte_PDM_1", "System.Byte[]", new string[0]);
+	}
+
+	public AvatarPlayableController(IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(0)]
 	public unsafe void Method_Private_Void_ValueTypePublicSealedObNuOb1ObUnique_PDM_0(ValueTypePublicSealedObNuOb1ObUnique value)
 	{

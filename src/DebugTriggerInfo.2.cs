@@ -13,6 +13,46 @@ public partial class DebugTriggerInfo : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedTeVRUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_23;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_24;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_25;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_26;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_27;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_28;
+
+        static ObjectNPrivateSealedTeVRUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugTriggerInfo>.NativeClassPtr, "ObjectNPrivateSealedTeVRUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_18", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_19", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_20", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_21", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_22", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_23", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_24", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_25", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_26", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_27", "System.Void", new string[] { "TMPro.TextMeshPro" });
+            NativeMethodInfoPtr_Method_Internal_Void_TextMeshPro_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTeVRUnique>.NativeClassPtr, false, "Method_Internal_Void_TextMeshPro_PDM_28", "System.Void", new string[] { "TMPro.TextMeshPro" });
+        }
+
         /// <summary>
         /// Eleven entry points differ only in the native method pointer they pass; any change to
         /// the call sequence has to be repeated in every one of them.

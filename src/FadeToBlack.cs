@@ -5,6 +5,94 @@ using UnityEngine;
 
 public partial class FadeToBlack : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_FadeMaterial;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnRenderImage_Private_Void_RenderTexture_RenderTexture_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Boolean_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_RenderTexture_RenderTexture_PDM_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Boolean_Single_PDM_7;
+
     public unsafe Material FadeMaterial
     {
         get
@@ -305,6 +393,47 @@ public partial class FadeToBlack : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_9;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FadeToBlack>.NativeClassPtr, "ǄǄǅǄǅǅǄǅǅǅǅǅǅǄǅǄǄǅǄǅǅǄǄǄǅǅǄǅǄǅǄǄǄǄǅǅǅǅǄǅǅǄǅǄǅǄǄ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, "field_Private_Int32_0");
+            NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, "field_Private_Object_0");
+            NativeFieldInfoPtr_field_Public_FadeToBlack_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, "field_Public_FadeToBlack_0");
+            NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, "field_Public_Single_0");
+            NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, "field_Public_Boolean_0");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_0", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_0", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_1", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_1", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_1", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_2", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_2", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_2", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_3", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_4", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_3", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Public_Void_Int32_0", "System.Void", new string[] { "System.Int32" });
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_5", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_5", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_6", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_6", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_4", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_5", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_7", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_7", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Object_1", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_8", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_8", "System.Object", new string[0]);
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFaSiBoObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_9", "System.Void", new string[0]);
+        }
 
         [CallerCount(0)]
         public unsafe bool Method_Private_Virtual_Final_New_Boolean_0()

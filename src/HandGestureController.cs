@@ -6,6 +6,145 @@ using UnityEngine;
 
 public unsafe partial class HandGestureController : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Single_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_11;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_List_1_GameObject_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_10;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_9;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_10;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_PoseRecorder_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Animator_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_AnimationController_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_AvatarAnimParamController_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaKeMoCoGaViOcViDaWaUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Action_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animOverrideLeft;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animOverrideRight;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_GestureMenu_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_GestureMenu_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_IkController_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_gestureLockL;
+
+	static HandGestureController()
+	{
+		// Binds the native class, then its fields by name.
+		Il2CppClassPointerStore<HandGestureController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HandGestureController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_ArrayOf_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_ArrayOf_Single_3");
+		NativeFieldInfoPtr_field_Private_Static_Single_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Single_11");
+		NativeFieldInfoPtr_field_Private_ArrayOf_List_1_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_ArrayOf_List_1_GameObject_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_ArrayOf_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Boolean_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Boolean_9");
+		NativeFieldInfoPtr_field_Private_Boolean_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Boolean_10");
+		NativeFieldInfoPtr_field_Private_Single_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_9");
+		NativeFieldInfoPtr_field_Private_Single_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_10");
+		NativeFieldInfoPtr_field_Private_PoseRecorder_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_PoseRecorder_0");
+		NativeFieldInfoPtr_field_Private_Animator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Animator_0");
+		NativeFieldInfoPtr_field_Private_VRC_AnimationController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_VRC_AnimationController_0");
+		NativeFieldInfoPtr_field_Private_AvatarAnimParamController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_AvatarAnimParamController_0");
+		NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_AnimatorControllerManager_0");
+		NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaKeMoCoGaViOcViDaWaUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_EnumNPublicSealedvaKeMoCoGaViOcViDaWaUnique_0");
+		NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Int32_0");
+		NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_0");
+		NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_EnumNPrivateSealedva9vUnique_0");
+		NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_EnumNPrivateSealedva9vUnique_1");
+		NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Int32_1");
+		NativeFieldInfoPtr_field_Private_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_1");
+		NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_EnumNPrivateSealedva9vUnique_2");
+		NativeFieldInfoPtr_field_Private_EnumNPrivateSealedva9vUnique_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_EnumNPrivateSealedva9vUnique_3");
+		NativeFieldInfoPtr_field_Private_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_2");
+		NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_3");
+		NativeFieldInfoPtr_field_Private_Single_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Single_4");
+		NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Boolean_1");
+		NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Boolean_2");
+		NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Boolean_3");
+		NativeFieldInfoPtr_field_Internal_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Internal_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Static_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_String_0");
+		NativeFieldInfoPtr_field_Private_Static_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Action_0");
+		NativeFieldInfoPtr_field_Private_Static_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Boolean_1");
+		NativeFieldInfoPtr_animOverrideLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "animOverrideLeft");
+		NativeFieldInfoPtr_animOverrideRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "animOverrideRight");
+		NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Single_0");
+		NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Single_1");
+		NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Single_2");
+		NativeFieldInfoPtr_field_Private_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_Static_Single_3");
+		NativeFieldInfoPtr_field_Private_GestureMenu_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_GestureMenu_0");
+		NativeFieldInfoPtr_field_Private_GestureMenu_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_GestureMenu_1");
+		NativeFieldInfoPtr_field_Private_IkController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "field_Private_IkController_0");
+		NativeFieldInfoPtr_gestureLockL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HandGestureController>.NativeClassPtr, "gestureLockL");
+	}
+
 	/// <summary>
 	/// Wraps an existing native object at this address and creates no new component. The pointer
 	/// must refer to a live instance of this class, because every field access below adds offsets

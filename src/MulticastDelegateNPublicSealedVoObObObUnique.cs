@@ -6,6 +6,14 @@ public partial class ObjectPublicInObObObObObObUnique : Il2CppSystem.Object
 {
     public sealed partial class MulticastDelegateNPublicSealedVoObObObUnique : Il2CppSystem.MulticastDelegate
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EnumPublicSealedvaJoSp3vUnique_byref_ValueTypePublicSealedInStBoStStUnique_byref_ValueTypePublicSealedObInStBoStObStObObObUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnumPublicSealedvaJoSp3vUnique_byref_ValueTypePublicSealedInStBoStStUnique_byref_ValueTypePublicSealedObInStBoStObStObObObUnique_AsyncCallback_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ValueTypePublicSealedInStBoStStUnique_byref_ValueTypePublicSealedObInStBoStObStObObObUnique_IAsyncResult_0;
+
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public unsafe new static Il2CppSystem.Type Il2CppType
         {

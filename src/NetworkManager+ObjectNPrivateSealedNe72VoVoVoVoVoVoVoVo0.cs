@@ -7,6 +7,94 @@ public partial class NetworkManager : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_NetworkManager_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_40;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_25;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_26;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_27;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_28;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_29;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_30;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_31;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_32;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_33;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_34;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_35;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_36;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_37;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_38;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_39;
+
 		/// <summary>
 		/// Kept for callers that still use the old accessor; it resolves the same class pointer the
 		/// static constructor stores.
@@ -247,6 +335,45 @@ public partial class NetworkManager : MonoBehaviour
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_27;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_28;
+
+		static ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "ǅǄǄǅǄǄǅǄǄǄǄǅǅǅǄǅǄǅǅǄǄǄǅǄǄǅǅǅǅǅǅǄǅǅǅǅǄǄǄǅǅǄǅǅǄǄǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_NetworkManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, "field_Public_NetworkManager_0");
+			NativeFieldInfoPtr_field_Public_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, "field_Public_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_0");
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_2", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_4", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_5", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_6", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_7", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_8", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_9", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_10", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_11", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_12", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_13", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_14", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_15", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_16", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_17", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_18", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_19", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_20", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_21", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_22", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_23", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_24", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_25", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_26", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_27", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedNe72VoVoVoVoVoVoVoVo1>.NativeClassPtr, false, "Method_Internal_Void_PDM_28", "System.Void", new string[0]);
+		}
 
 		/// <summary>
 		/// Recorded caller count is zero.

@@ -9,6 +9,52 @@ public partial class NetworkManager : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObNePhInObInObInUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_NetworkManager_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_PhotonView_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3;
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{

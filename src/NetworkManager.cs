@@ -4,6 +4,118 @@ using UnityEngine;
 
 public partial class NetworkManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_Player_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_2_PhotonView_ObjectPublicObInPlBoStBoHaStObInUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_Player_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_2_Int16_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_2_Int16_String_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_2_Int16_String_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_ValueTypePublicSealedInObPhDoInUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_ObjectPublicObInPlBoStBoHaStObInUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_ObjectPublicObInPlBoStBoHaStObInUnique_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_ArrayOf_Object_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_9;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_Hashtable_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_2_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_10;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Player_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Player_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Player_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_OperationResponse_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Dictionary_2_String_Object_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_NetworkManager_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Coroutine_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_FlatBufferNetworkSerializer_0;
+
+	static NetworkManager()
+	{
+		// Binds the native class, then its fields by name.
+		Il2CppClassPointerStore<NetworkManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_Action_1_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_Player_0");
+		NativeFieldInfoPtr_field_Private_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_0");
+		NativeFieldInfoPtr_field_Private_Action_2_PhotonView_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_2_PhotonView_ObjectPublicObInPlBoStBoHaStObInUnique_0");
+		NativeFieldInfoPtr_field_Private_Action_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1");
+		NativeFieldInfoPtr_field_Private_Action_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_2");
+		NativeFieldInfoPtr_field_Private_Action_1_Player_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_Player_1");
+		NativeFieldInfoPtr_field_Private_Action_2_Int16_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_2_Int16_String_0");
+		NativeFieldInfoPtr_field_Private_Action_2_Int16_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_2_Int16_String_1");
+		NativeFieldInfoPtr_field_Private_Action_2_Int16_String_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_2_Int16_String_2");
+		NativeFieldInfoPtr_field_Private_Action_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_3");
+		NativeFieldInfoPtr_field_Private_Action_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_4");
+		NativeFieldInfoPtr_field_Private_Action_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_5");
+		NativeFieldInfoPtr_field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_0");
+		NativeFieldInfoPtr_field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_1");
+		NativeFieldInfoPtr_field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_EnumPublicSealedvaNoExSeExClDiInDiCuUnique_2");
+		NativeFieldInfoPtr_field_Private_Action_1_ValueTypePublicSealedInObPhDoInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_ValueTypePublicSealedInObPhDoInUnique_0");
+		NativeFieldInfoPtr_field_Private_Action_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_6");
+		NativeFieldInfoPtr_field_Private_Action_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_7");
+		NativeFieldInfoPtr_field_Private_Action_1_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_ObjectPublicObInPlBoStBoHaStObInUnique_0");
+		NativeFieldInfoPtr_field_Private_Action_1_ObjectPublicObInPlBoStBoHaStObInUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_ObjectPublicObInPlBoStBoHaStObInUnique_1");
+		NativeFieldInfoPtr_field_Private_Action_1_ArrayOf_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_ArrayOf_Object_0");
+		NativeFieldInfoPtr_field_Private_Action_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_8");
+		NativeFieldInfoPtr_field_Private_Action_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_9");
+		NativeFieldInfoPtr_field_Private_Action_1_Hashtable_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_1_Hashtable_0");
+		NativeFieldInfoPtr_field_Private_Action_2_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_2_ObjectPublicObInPlBoStBoHaStObInUnique_Hashtable_0");
+		NativeFieldInfoPtr_field_Private_Action_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Action_10");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_ObjectPublicHa1UnT1Unique_1_Player_0");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Player_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_ObjectPublicHa1UnT1Unique_1_Player_1");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Player_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_ObjectPublicHa1UnT1Unique_1_Player_2");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_OperationResponse_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_ObjectPublicHa1UnT1Unique_1_OperationResponse_0");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_ObjectPublicHa1UnT1Unique_1_String_0");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicHa1UnT1Unique_1_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_ObjectPublicHa1UnT1Unique_1_Dictionary_2_String_Object_0");
+		NativeFieldInfoPtr_field_Internal_Static_NetworkManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Internal_Static_NetworkManager_0");
+		NativeFieldInfoPtr_field_Private_Coroutine_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_Coroutine_0");
+		NativeFieldInfoPtr_field_Private_List_1_FlatBufferNetworkSerializer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr, "field_Private_List_1_FlatBufferNetworkSerializer_0");
+	}
+
 	/// <summary>
 	/// The managed wrapper is bound to an existing native instance through this pointer and does
 	/// not allocate one. Every field accessor below dereferences the pointer, so it must stay valid

@@ -130,6 +130,71 @@ public partial class NetworkMetadata : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_NetworkMetadata_GameObject_0;
 
+	static NetworkMetadata()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NetworkMetadata");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, "field_Private_Boolean_0");
+		NativeFieldInfoPtr_field_Internal_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, "field_Internal_String_0");
+		NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, "field_Private_Boolean_2");
+		NativeFieldInfoPtr_field_Private_IEnumerator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, "field_Private_IEnumerator_0");
+		NativeMethodInfoPtr_Method_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_Void_String_0", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_1", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_get_Boolean_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_OnEnable_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Void_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_Void_Player_PDM_0", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Internal_Void_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_Void_Player_PDM_1", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Void_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_Void_Player_PDM_2", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_PDM_0", "System.ValueTuple`2[NetworkMetadata,Photon.Pun.PhotonView]", new string[] { "PlayerNet" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_OnDestroy_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_2", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_String_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_String_GameObject_0", "System.String", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Private_Void_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_Player_PDM_0", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_3", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_Int32_GameObject_ArrayOf_INetworkID_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_Int32_GameObject_ArrayOf_INetworkID_PDM_0", "Il2CppSystem.ValueTuple`2[NetworkMetadata,Photon.Pun.PhotonView]", new string[] { "System.Int32", "UnityEngine.GameObject", "INetworkID[]" });
+		NativeMethodInfoPtr_Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_0", "System.ValueTuple`2[NetworkMetadata,Photon.Pun.PhotonView]", new string[] { "PlayerNet" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Static_NetworkMetadata_GameObject_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Static_NetworkMetadata_GameObject_PDM_0", "NetworkMetadata", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_4", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_Int32_GameObject_ArrayOf_INetworkID_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_Int32_GameObject_ArrayOf_INetworkID_0", "Il2CppSystem.ValueTuple`2[NetworkMetadata,Photon.Pun.PhotonView]", new string[] { "System.Int32", "UnityEngine.GameObject", "INetworkID[]" });
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Static_NetworkMetadata_GameObject_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Static_NetworkMetadata_GameObject_PDM_1", "NetworkMetadata", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Internal_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_set_Void_String_0", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_5", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_Boolean_GameObject_0", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_4", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_5", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_1", "Il2CppSystem.ValueTuple`2[NetworkMetadata,Photon.Pun.PhotonView]", new string[] { "PlayerNet" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_6", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_Player_PDM_1", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_set_Void_Boolean_0", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_6", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_7", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_7", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_8", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_Void_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_Void_Player_PDM_3", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Internal_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_get_String_0", "System.String", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_8", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Awake_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Start_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Void_PDM_9", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Internal_String_0", "System.String", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_9", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_10", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Public_Static_ValueTuple_2_NetworkMetadata_PhotonView_PlayerNet_PDM_1", "Il2CppSystem.ValueTuple`2[NetworkMetadata,Photon.Pun.PhotonView]", new string[] { "PlayerNet" });
+		NativeMethodInfoPtr_Method_Private_Static_NetworkMetadata_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkMetadata>.NativeClassPtr, false, "Method_Private_Static_NetworkMetadata_GameObject_0", "NetworkMetadata", new string[] { "UnityEngine.GameObject" });
+	}
+
+	public NetworkMetadata(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Passes a single string to the native method. The string is converted to a native string on
 	/// every call, so callers in a loop pay that cost each time.

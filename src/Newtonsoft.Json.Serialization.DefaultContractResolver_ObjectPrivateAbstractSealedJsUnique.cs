@@ -7,6 +7,54 @@ public sealed partial class ObjectPrivateAbstractSealedJsUnique : Il2CppSystem.O
 {
     public partial class DefaultContractResolverNPrivateUnique : DefaultContractResolver
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_JsonProperty_MemberInfo_MemberSerialization_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateProperties_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateContract_Protected_Virtual_JsonContract_Type_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_JsonProperty_MemberInfo_MemberSerialization_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_JsonContract_Type_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IList_1_JsonProperty_Type_MemberSerialization_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_JsonProperty_MemberInfo_MemberSerialization_PDM_2;
+
         /// <summary>
         /// Wraps an existing native object at the given address; no native constructor runs here,
         /// so the caller owns the object's validity.
@@ -131,6 +179,43 @@ public sealed partial class ObjectPrivateAbstractSealedJsUnique : Il2CppSystem.O
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_6;
             
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_5;
+
+            static ObjectNPrivateSealedTyObMeUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DefaultContractResolverNPrivateUnique>.NativeClassPtr, "ǄǅǅǅǄǄǄǅǄǄǅǅǅǄǅǅǅǅǄǄǄǄǅǅǄǅǄǄǅǄǄǄǄǄǅǄǄǄǄǄǅǄǄǄǅǅǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_Type_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, "field_Public_Type_0");
+                NativeFieldInfoPtr_field_Public_DefaultContractResolverNPrivateUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, "field_Public_DefaultContractResolverNPrivateUnique_0");
+                NativeFieldInfoPtr_field_Public_MemberSerialization_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, "field_Public_MemberSerialization_0");
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_0", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "System.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_FieldInfo_PDM_0", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "System.Reflection.FieldInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_1", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "System.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_0", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_1", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_2", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_2", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_3", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_4", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_5", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_6", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_3", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_FieldInfo_PDM_1", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.FieldInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_FieldInfo_PDM_2", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.FieldInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_FieldInfo_PDM_3", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.FieldInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_4", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_7", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_8", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_9", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_10", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_11", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_5", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_JsonProperty_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_Boolean_JsonProperty_PDM_12", "System.Boolean", new string[] { "Newtonsoft.Json.Serialization.JsonProperty" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_FieldInfo_PDM_4", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.FieldInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_PropertyInfo_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_PropertyInfo_PDM_6", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr_Method_Internal_JsonProperty_FieldInfo_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedTyObMeUnique>.NativeClassPtr, false, "Method_Internal_JsonProperty_FieldInfo_PDM_5", "Newtonsoft.Json.Serialization.JsonProperty", new string[] { "Il2CppSystem.Reflection.FieldInfo" });
+            }
             
             [CallerCount(0)]
             public unsafe Newtonsoft.Json.Serialization.JsonProperty Method_Internal_JsonProperty_PropertyInfo_PDM_0(Il2CppSystem.Reflection.PropertyInfo propertyInfo)

@@ -8,6 +8,64 @@ public partial class NotificationManager : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAc1StApAc1AP1Unique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StApAc1AP1Unique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_ApiModelContainer_1_APIUser_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_APIUser_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11;
+
 		/// <summary>
 		/// Forwards the call to the native method by its cached method pointer; no managed code
 		/// path in this assembly calls it.

@@ -4,6 +4,157 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class Object1PublicBoStBoLi1ObStSiInSiUnique : ObjectPublicAbstractIDisposableStObFiTeInSiObLiIn1Unique
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumPublicSealedvaTBHETBAMHESTTBAMINUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_10;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IntPtr_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Texture2D_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IntPtr_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaMeDi3vUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_11;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_12;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_13;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_14;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_15;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_IntPtr_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_IntPtr_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_IntPtr_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_16;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Int32_15;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Int64_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_String_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_17;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_18;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_12;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_11;
+
+    static Object1PublicBoStBoLi1ObStSiInSiUnique()
+    {
+        // Binds the native class, then its fields and methods by name.
+        Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Object1PublicBoStBoLi1ObStSiInSiUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr);
+        NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_1");
+        NativeFieldInfoPtr_field_Private_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_String_0");
+        NativeFieldInfoPtr_field_Private_List_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_List_1_String_0");
+        NativeFieldInfoPtr_field_Private_EnumPublicSealedvaTBHETBAMHESTTBAMINUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_EnumPublicSealedvaTBHETBAMHESTTBAMINUnique_0");
+        NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_2");
+        NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_3");
+        NativeFieldInfoPtr_field_Private_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_4");
+        NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Single_0");
+        NativeFieldInfoPtr_field_Private_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Single_1");
+        NativeFieldInfoPtr_field_Private_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_5");
+        NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_6");
+        NativeFieldInfoPtr_field_Private_Boolean_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_7");
+        NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Int32_0");
+        NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Int32_1");
+        NativeFieldInfoPtr_field_Private_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Single_2");
+        NativeFieldInfoPtr_field_Private_Boolean_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_8");
+        NativeFieldInfoPtr_field_Private_Boolean_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_9");
+        NativeFieldInfoPtr_field_Private_Boolean_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_10");
+        NativeFieldInfoPtr_field_Private_IntPtr_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_IntPtr_0");
+        NativeFieldInfoPtr_field_Private_Texture2D_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Texture2D_0");
+        NativeFieldInfoPtr_field_Private_IntPtr_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_IntPtr_1");
+        NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Single_3");
+        NativeFieldInfoPtr_field_Private_Int32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Int32_2");
+        NativeFieldInfoPtr_field_Private_Single_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Single_4");
+        NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaMeDi3vUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_EnumNPublicSealedvaMeDi3vUnique_0");
+        NativeFieldInfoPtr_field_Private_Boolean_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_11");
+        NativeFieldInfoPtr_field_Private_Boolean_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_12");
+        NativeFieldInfoPtr_field_Private_Boolean_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_13");
+        NativeFieldInfoPtr_field_Private_Boolean_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_14");
+        NativeFieldInfoPtr_field_Private_Int32_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Int32_3");
+        NativeFieldInfoPtr_field_Private_Boolean_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Boolean_15");
+        NativeFieldInfoPtr_field_Private_Int32_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Int32_4");
+        NativeFieldInfoPtr_field_Private_ArrayOf_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_ArrayOf_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Static_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Static_String_0");
+        NativeFieldInfoPtr_field_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Static_IntPtr_0");
+        NativeFieldInfoPtr_field_Private_Static_IntPtr_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Static_IntPtr_1");
+        NativeFieldInfoPtr_field_Private_Static_IntPtr_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Static_IntPtr_2");
+        NativeFieldInfoPtr_field_Private_Int32_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, "field_Private_Int32_5");
+        NativeMethodInfoPtr_Method_Public_Virtual_Boolean_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_16", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Int32_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Int32_15", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Int64_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Int64_2", "System.Int64", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_String_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_String_4", "System.String", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Boolean_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_17", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Boolean_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_18", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Void_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_12", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_11", "System.Void", new string[0]);
+    }
+
     [CallerCount(7)]
     public unsafe bool Method_Public_Virtual_Boolean_16()
     {

@@ -6,6 +6,80 @@ using UnhollowerRuntimeLib.XrefScans;
 
     public partial class Object1PublicIEnumerableDi2StObInObIE1ObObUnique : ObjectPublicObStObInIE1SiIE1InUnique {
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObEnOb2StObObObUnique : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Object1PublicIEnumerableDi2StObInObIE1ObObUnique_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Enumerator_String_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_13;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_15;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1;
+
             
             /// <summary>
             /// The static constructor runs once, before the first use of this type, and fills every

@@ -6,8 +6,46 @@ using UnhollowerBaseLib.Runtime;
 
 public partial class Object1PublicIEnumerableDi2StObInObIE1ObObUnique : ObjectPublicObStObInIE1SiIE1InUnique
 {
+    static Object1PublicIEnumerableDi2StObInObIE1ObObUnique()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<Object1PublicIEnumerableDi2StObInObIE1ObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Object1PublicIEnumerableDi2StObInObIE1ObObUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Object1PublicIEnumerableDi2StObInObIE1ObObUnique>.NativeClassPtr);
+    }
+
     public sealed partial class ObjectNPrivateSealedObUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_22;
+
+        static ObjectNPrivateSealedObUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Object1PublicIEnumerableDi2StObInObIE1ObObUnique>.NativeClassPtr, "ObjectNPrivateSealedObUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_15", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_16", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_17", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_18", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_19", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_20", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_21", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_KeyValuePair_2_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_22", "System.Boolean", new string[] { "System.Collections.Generic.KeyValuePair`2[System.String,ObjectPublicObStObInIE1SiIE1InUnique]" });
+        }
+
         /// <summary>
         /// This calls one native predicate with a single text-keyed entry and returns whether that
         /// entry matches. The seven methods that follow do the same thing and differ only in which

@@ -8,6 +8,97 @@ using UnityEngine.XR;
 
 public partial class Object1PublicUIVeQuSiUIByVeQuBoByUnique : ObjectPublicAbstractSiTSiBoTUITBoTSiUnique<Object1PublicUIVeQuSiUIByVeQuBoByUnique>
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Object1PublicByVeQuVeBoInPiBoByInUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Quaternion_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Byte_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Byte_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Byte_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Byte_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Byte_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Quaternion_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Single_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Single_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Single_3;
+
+	static Object1PublicUIVeQuSiUIByVeQuBoByUnique()
+	{
+		// Binds the native class, then its fields by name.
+		Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Object1PublicUIVeQuSiUIByVeQuBoByUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Public_Object1PublicByVeQuVeBoInPiBoByInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Object1PublicByVeQuVeBoInPiBoByInUnique_0");
+		NativeFieldInfoPtr_field_Public_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_0");
+		NativeFieldInfoPtr_field_Public_ArrayOf_Quaternion_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Quaternion_0");
+		NativeFieldInfoPtr_field_Public_ArrayOf_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Single_0");
+		NativeFieldInfoPtr_field_Public_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_1");
+		NativeFieldInfoPtr_field_Public_Quaternion_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_0");
+		NativeFieldInfoPtr_field_Public_Byte_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Byte_0");
+		NativeFieldInfoPtr_field_Public_Byte_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Byte_1");
+		NativeFieldInfoPtr_field_Public_Byte_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Byte_2");
+		NativeFieldInfoPtr_field_Public_Byte_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Byte_3");
+		NativeFieldInfoPtr_field_Public_Byte_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Byte_4");
+		NativeFieldInfoPtr_field_Public_Vector3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_2");
+		NativeFieldInfoPtr_field_Public_Vector3_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_3");
+		NativeFieldInfoPtr_field_Public_Vector3_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_4");
+		NativeFieldInfoPtr_field_Public_Quaternion_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_1");
+		NativeFieldInfoPtr_field_Public_Quaternion_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_2");
+		NativeFieldInfoPtr_field_Public_Quaternion_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_3");
+		NativeFieldInfoPtr_field_Public_Vector3_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_5");
+		NativeFieldInfoPtr_field_Public_Vector3_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_6");
+		NativeFieldInfoPtr_field_Public_Vector3_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Vector3_7");
+		NativeFieldInfoPtr_field_Public_Quaternion_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_4");
+		NativeFieldInfoPtr_field_Public_Quaternion_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_5");
+		NativeFieldInfoPtr_field_Public_Quaternion_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Quaternion_6");
+		NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Single_0");
+		NativeFieldInfoPtr_field_Public_ArrayOf_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Single_1");
+		NativeFieldInfoPtr_field_Public_ArrayOf_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Single_2");
+		NativeFieldInfoPtr_field_Public_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Boolean_0");
+		NativeFieldInfoPtr_field_Public_ArrayOf_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Single_3");
+	}
+
 	/// <summary>
 	/// Wraps a native object that already exists. Nothing is allocated here, and the pointer must
 	/// refer to an instance of this native class.

@@ -7,6 +7,54 @@ public partial class ObjectInstantiator : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedObUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPublicInVrInStSiObSiByVrBoUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Int32_PDM_21;
+
         static ObjectNPrivateSealedObUnique()
         {
             // The nested class is looked up by its native name inside the outer class, so the
@@ -189,6 +237,58 @@ public partial class ObjectInstantiator : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_38;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_39;
+
+        static ObjectNPrivateSealedObStUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "ǅǅǅǄǅǄǅǄǅǅǄǅǅǅǄǅǅǄǅǄǅǅǄǄǅǄǅǄǅǅǄǅǅǄǄǅǅǄǅǅǄǄǄǄǅǄǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_ObjectInstantiator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, "field_Public_ObjectInstantiator_0");
+            NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, "field_Public_String_0");
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0", "System.Boolean", new string[] { "VRC_EventLog+ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_1", "System.Boolean", new string[] { "VRC_EventLog+ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_2", "System.Boolean", new string[] { "VRC_EventLog+ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_3", "System.Boolean", new string[] { "VRC_EventLog+ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_4", "System.Boolean", new string[] { "VRC_EventLog+ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_5", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_6", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_7", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_8", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_9", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_10", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_11", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_12", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_13", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_14", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_15", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_16", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_17", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_18", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_19", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_20", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_21", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_22", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_23", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_24", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_25", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_26", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_27", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_28", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_29", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_30", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_31", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_32", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_33", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_34", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_35 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_35", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_36 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_36", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_37 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_37", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_38 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_38", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_39 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_39", "System.Boolean", new string[] { "ObjectNPublicInVrInStSiObSiByVrBoUnique" });
+        }
+
+        public ObjectNPrivateSealedObStUnique(IntPtr pointer) : base(pointer) { }
 
         [CallerCount(0)]
         public unsafe bool Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0(VRC_EventLog.ObjectNPublicInVrInStSiObSiByVrBoUnique eventEntry)

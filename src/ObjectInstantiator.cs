@@ -7,6 +7,36 @@ using UnityEngine;
 
 public partial class ObjectInstantiator : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Int64_Dictionary_2_String_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_String_ObjectNPrivateStGaSiUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_Int32_ObjectNPrivateStVeQuGaInStUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+	static ObjectInstantiator()
+	{
+		// Binds the native class, then its fields by name.
+		Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectInstantiator");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Internal_Static_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Internal_Static_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Int64_Dictionary_2_String_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Private_Static_Dictionary_2_Int64_Dictionary_2_String_Single_0");
+		NativeFieldInfoPtr_field_Private_Dictionary_2_String_ObjectNPrivateStGaSiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Private_Dictionary_2_String_ObjectNPrivateStGaSiUnique_0");
+		NativeFieldInfoPtr_field_Private_Dictionary_2_Int32_ObjectNPrivateStVeQuGaInStUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Private_Dictionary_2_Int32_ObjectNPrivateStVeQuGaInStUnique_0");
+		NativeFieldInfoPtr_field_Private_Static_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Private_Static_Int32_0");
+		NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Private_Int32_0");
+		NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInstantiator>.NativeClassPtr, "field_Private_Single_0");
+	}
+
+	public ObjectInstantiator(IntPtr pointer) : base(pointer) { }
+
 	[ObfuscatedName("ObjectInstantiator/ǅǄǅǅǅǄǄǄǄǄǅǄǄǅǄǅǄǅǅǅǅǄǄǄǅǄǄǄǄǄǄǄǅǄǄǄǅǅǄǅǅǅǅǅǄǅǄ")]
 	public class ObjectNPrivateStGaSiUnique : Il2CppSystem.Object
 	{

@@ -62,5 +62,33 @@ public sealed partial class ObjectPublicAbstractSealedInObInObObObObUnique : Il2
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_15;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_16;
+
+        static ObjectNPrivateSealedBoUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedInObInObObObObUnique>.NativeClassPtr, "ǄǅǄǄǄǅǄǅǄǅǅǅǄǄǅǅǅǅǅǄǄǄǄǅǄǅǅǄǄǄǅǅǅǅǄǅǅǄǄǄǄǄǄǅǄǄǄ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, "field_Public_Boolean_0");
+            NativeMethodInfoPtr_Method_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_1", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_2", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_5", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_6", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_7", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_8", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_9", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_10", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_11", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_12", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_13", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_14", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_15", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoUnique>.NativeClassPtr, false, "Method_Internal_Void_16", "System.Void", new string[0]);
+        }
+
+        public ObjectNPrivateSealedBoUnique(IntPtr pointer) : base(pointer) { }
     }
 }

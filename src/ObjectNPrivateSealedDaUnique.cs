@@ -11,6 +11,94 @@ public partial class VRC_TriggerInternal : MonoBehaviour {
 
 	public sealed partial class ObjectNPrivateSealedDaUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_DataStorageShadow_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_25;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_26;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_27;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_28;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_29;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_30;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_31;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_32;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_33;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_34;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_PDM_35;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcDataElement_5;
+
 		/// <summary>
 		/// Wraps an existing native object at the given pointer; it does not allocate one on the
 		/// native side.
@@ -225,6 +313,58 @@ public partial class VRC_TriggerInternal : MonoBehaviour {
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_11;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_12;
+
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRC_TriggerInternal>.NativeClassPtr, "ǄǅǅǄǅǄǄǄǄǄǅǅǄǄǅǄǄǅǄǅǄǅǄǄǅǄǅǅǄǅǅǅǅǄǅǄǅǄǄǄǅǅǄǅǄǄǅ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, "field_Private_Int32_0");
+			NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, "field_Private_Object_0");
+			NativeFieldInfoPtr_field_Public_TriggerEvent_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, "field_Public_TriggerEvent_0");
+			NativeFieldInfoPtr_field_Public_VRC_TriggerInternal_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, "field_Public_VRC_TriggerInternal_0");
+			NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, "field_Private_Single_0");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_0", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_1", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_2", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_1", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_2", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_3", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_3", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_4", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_2", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_5", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_6", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_4", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Object_1", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_4", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_5", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_7", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_8", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_9", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_6", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_10", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_7", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_5", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Public_Void_Int32_0", "System.Void", new string[] { "System.Int32" });
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_8", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_6", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_9", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_7", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_8", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_11", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_9", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_10", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_10", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_11", "System.Object", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObTrVRSiObObUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_12", "System.Object", new string[0]);
+		}
 
 		/// <summary>
 		/// Invokes the native method with no arguments and no return value.

@@ -8,6 +8,46 @@ public partial class ObjectPublicCaUnique : Il2CppSystem.Object
 {
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedInByInUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Camera_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Nullable_1_Single_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_RenderTexture_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Texture2D_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_AsyncGPUReadbackRequest_0;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique()
+        {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicCaUnique>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Private_Int32_0");
+            NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Private_Object_0");
+            NativeFieldInfoPtr_field_Public_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Public_Int32_0");
+            NativeFieldInfoPtr_field_Public_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Public_Int32_1");
+            NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedInByInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedInByInUnique_0");
+            NativeFieldInfoPtr_field_Public_Camera_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Public_Camera_0");
+            NativeFieldInfoPtr_field_Public_Nullable_1_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Public_Nullable_1_Single_0");
+            NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Public_Boolean_0");
+            NativeFieldInfoPtr_field_Private_RenderTexture_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Private_RenderTexture_0");
+            NativeFieldInfoPtr_field_Private_Texture2D_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Private_Texture2D_0");
+            NativeFieldInfoPtr_field_Private_AsyncGPUReadbackRequest_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCaInObNu1InSiBoUnique>.NativeClassPtr, "field_Private_AsyncGPUReadbackRequest_0");
+        }
+
         /// <summary>
         /// Wraps the native state object of an iterator routine; fields are read and written
         /// straight in native memory at offsets looked up per access.

@@ -5,6 +5,15 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class YoutubeDLControl
 {
+	static YoutubeDLControl()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<YoutubeDLControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "YoutubeDLControl");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<YoutubeDLControl>.NativeClassPtr);
+	}
+
+	public YoutubeDLControl(IntPtr pointer) : base(pointer) { }
+
 	[ObfuscatedName("YoutubeDLControl/ǄǅǅǅǅǅǅǄǅǄǄǄǄǅǄǄǄǄǄǅǄǅǅǄǄǅǄǅǅǅǄǅǄǄǄǅǄǅǅǅǅǅǅǅǅǄǅ")]
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStUnObObUnique :
 		Il2CppSystem.Object

@@ -6,6 +6,62 @@ public partial class UiWorldList : ZalvaVo
 {
 	public sealed partial class ObjectNPrivateSealedStObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedUiInStReBoUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_List_1_String_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10;
+
 		/// <summary>
 		/// Wraps one native method taking a single string; the string is converted to a native
 		/// string before the call, so a null value reaches native code as a null reference.

@@ -10,6 +10,41 @@ public partial class QuickMenuSocialElement : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedStQuUnique : Il2CppSystem.Object
 	{
+		static ObjectNPrivateSealedStQuUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<QuickMenuSocialElement>.NativeClassPtr, "ǄǄǅǅǄǄǅǄǄǅǅǄǅǅǄǅǅǅǅǄǄǄǄǅǅǅǅǄǅǅǅǄǄǄǄǄǄǄǅǄǄǅǄǅǅǅǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, "field_Public_String_0");
+			NativeFieldInfoPtr_field_Public_QuickMenuSocialElement_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, "field_Public_QuickMenuSocialElement_0");
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_0", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_1", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_2", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_3", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_4", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_5", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_6", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_7", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_8", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_9", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_10", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_11", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_12", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_13", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_14", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_15", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_16", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_17", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_18", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_19", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_20", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_21", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_22", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStQuUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		}
+
+		public ObjectNPrivateSealedStQuUnique(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Nine wrappers below share one shape and differ only in which native method-info pointer
 		/// they invoke; keep their argument order text then texture, matching the native signature.

@@ -7,6 +7,60 @@ public partial class ObjectPublicObObObObObObObObObObUnique : Il2CppSystem.Objec
 {
     public partial class ObjectNPublicInLiIn1ObInInInInUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_ObjectNPublicStInStVoInStVoStVoIn1_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_10;
+
         static ObjectNPublicInLiIn1ObInInInInUnique()
         {
             Il2CppClassPointerStore<ObjectNPublicInLiIn1ObInInInInUnique>.NativeClassPtr =

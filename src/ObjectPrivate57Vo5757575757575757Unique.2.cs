@@ -8,6 +8,19 @@ public partial class ObjectPrivate57Vo5757575757575757Unique : Il2CppSystem.Obje
     [ObfuscatedName("ǄǄǅǄǄǅǄǅǄǅǅǅǄǅǅǄǅǅǅǄǄǄǄǄǄǄǅǄǅǅǄǅǅǅǅǄǅǄǄǄǄǅǅǄǅǅǄ/ǄǄǄǅǄǅǄǄǅǅǄǅǅǄǄǅǄǅǅǅǅǄǄǅǄǅǅǄǅǄǄǄǅǄǄǄǄǄǅǅǅǅǅǅǅǄǅ")]
     public partial class ObjectNPublicStInObInVo74InStSiUIUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_String_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_IntPtr_0;
+
+        static ObjectNPublicStInObInVo74InStSiUIUnique()
+        {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPublicStInObInVo74InStSiUIUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPrivate57Vo5757575757575757Unique>.NativeClassPtr, "ǄǄǄǅǄǅǄǄǅǅǄǅǅǄǄǅǄǅǅǅǅǄǄǅǄǅǅǄǅǄǄǄǅǄǄǄǄǄǅǅǅǅǅǅǅǄǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPublicStInObInVo74InStSiUIUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicStInObInVo74InStSiUIUnique>.NativeClassPtr, "field_Public_Static_String_0");
+            NativeFieldInfoPtr_field_Private_IntPtr_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicStInObInVo74InStSiUIUnique>.NativeClassPtr, "field_Private_IntPtr_0");
+        }
+
         /// <summary>
         /// Wraps an existing native object; the pointer must refer to a live instance of this
         /// nested class, since field access dereferences it without further type checks.

@@ -6,6 +6,58 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class ObjectPrivate57Vo5757575757575757Unique : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_PDM_9;
+
     [CallerCount(2)]
     public unsafe static InterfaceNPublicAbstractInSiUIInObStSiObInStUnique Method_Private_Static_InterfaceNPublicAbstractInSiUIInObStSiObInStUnique_0()
     {
@@ -69,6 +121,31 @@ public partial class ObjectPrivate57Vo5757575757575757Unique : Il2CppSystem.Obje
         private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UInt32_14;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        static ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPrivate57Vo5757575757575757Unique>.NativeClassPtr, "ǄǅǄǄǅǄǄǄǄǄǅǄǅǅǅǅǅǅǅǅǅǄǄǅǄǄǅǄǄǅǄǄǅǄǄǅǄǄǅǅǅǅǅǄǄǅǅǄǄǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_Static_UInt32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_0");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_1");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_2");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_3");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_4");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_5");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_6");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_7");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_8");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_9");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_10");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_11");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_12");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_13");
+            NativeFieldInfoPtr_field_Public_Static_UInt32_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, "field_Public_Static_UInt32_14");
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+        }
+
+        public ObjectNPublicUIUIUIUIUIUIUIUIUIUIUnique(IntPtr pointer) : base(pointer) { }
 
         /// <summary>
         /// Allocates the native object first through the pointer constructor, then runs the native

@@ -8,8 +8,34 @@ using UnhollowerBaseLib.Runtime;
 
 public sealed partial class ObjectPrivateAbstractSealedJsUnique : Il2CppSystem.Object
 {
+    static ObjectPrivateAbstractSealedJsUnique()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPrivateAbstractSealedJsUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr);
+    }
+
     public partial class JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique : JsonConverter
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_10;
+
+        static JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr, "JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_7", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_8", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_9", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_10", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+        }
+
         /// <summary>
         /// Calls the native virtual method through the runtime; the override on the actual object's
         /// class runs, not necessarily this class's body. The other three wrappers differ only in

@@ -3,6 +3,98 @@ using UnhollowerBaseLib;
 
 public sealed partial class ObjectPrivateAbstractSealedStDiSt2TyStByDi2SiUnique : global::Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_9;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_10;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_11;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_12;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_13;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ArrayOf_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Type_ArrayOf_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Byte_ArrayOf_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_Dictionary_2_Byte_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_Dictionary_2_Byte_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_ArrayOf_Byte_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Int32_ObjectNPrivateDi2StByDi2StUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ObjectNPrivateDi2StByDi2StUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_List_1_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_Int32_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_String_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_get_IEnumerable_1_KeyValuePair_2_Int32_List_1_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Int32_ObjectPublicObInPlBoStBoHaStObInUnique_Byte_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Int32_Int32_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_String_Int32_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Byte_Boolean_ObjectPublicObInPlBoStBoHaStObInUnique_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_ArrayOf_Type_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_ValueTypeNPublicSealedInDoUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Type_Int32_ValueTypeNPublicSealedInDoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Type_Int32_ValueTypeNPublicSealedInDoUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_String_Int32_ValueTypeNPublicSealedInDoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_ValueTypeNPublicSealedInDoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Type_ValueTypeNPublicSealedInDoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_ArrayOf_Byte_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_ValueTypeNPublicSealedInDoUnique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Byte_ValueTypeNPublicSealedInDoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_Byte_Int64_0;
+
 	static ObjectPrivateAbstractSealedStDiSt2TyStByDi2SiUnique()
 	{
 		// The native class is looked up by assembly file, an empty namespace and its type name.

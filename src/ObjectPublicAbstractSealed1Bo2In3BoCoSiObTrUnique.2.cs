@@ -8,6 +8,82 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
 {
   public partial class ActionNoArgs : ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique.ObjectNPublicAbstractBoUnique
   {
+    private static readonly IntPtr NativeFieldInfoPtr__event;
+
+    private static readonly IntPtr NativeFieldInfoPtr_action;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_UnityEventNPublicUnique_UnityAction_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_11;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_12;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_13;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_14;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_15;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_16;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_17;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_18;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_19;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_20;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_21;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_22;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_23;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_24;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_25;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_26;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_27;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_28;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_29;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_30;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_31;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_32;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_33;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_34;
+
     static ActionNoArgs()
     {
       // The outer class pointer must already be resolved, because the nested type is looked up by

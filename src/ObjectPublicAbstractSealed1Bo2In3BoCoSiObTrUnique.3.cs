@@ -7,6 +7,58 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
 {
 	public partial class Action<T0, T1, T2> : ObjectNPublicAbstractBoUnique
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__event;
+
+		private static readonly IntPtr NativeFieldInfoPtr_action;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_UnityEvent3T0T1T2NPublicUnique_3_T0_T1_T2_UnityAction_3_T0_T1_T2_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_22;
+
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Action<T0, T1, T2>>.NativeClassPtr));
 

@@ -105,6 +105,19 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
+		static UnityEvent1TNPublicUnique()
+		{
+			// Binds the native class, then its methods by name.
+			Il2CppClassPointerStore<UnityEvent1TNPublicUnique<T>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "ǅǄǄǄǅǄǅǄǄǅǅǄǄǄǅǄǄǄǄǅǅǄǄǅǄǅǄǅǄǄǄǅǄǄǄǄǅǅǄǅǄǄǅǄǅǄǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEvent1TNPublicUnique<T>>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Public_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent1TNPublicUnique<T>>.NativeClassPtr, false, "Method_Public_Void_T_0", "System.Void", new string[] { "T" });
+			NativeMethodInfoPtr_Method_Public_Void_UnityAction_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent1TNPublicUnique<T>>.NativeClassPtr, false, "Method_Public_Void_UnityAction_1_T_0", "System.Void", new string[] { "UnityEngine.Events.UnityAction`1[T]" });
+			NativeMethodInfoPtr_Method_Public_Void_UnityAction_1_T_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent1TNPublicUnique<T>>.NativeClassPtr, false, "Method_Public_Void_UnityAction_1_T_1", "System.Void", new string[] { "UnityEngine.Events.UnityAction`1[T]" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent1TNPublicUnique<T>>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		}
+
+		public UnityEvent1TNPublicUnique(IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(0)]
 		public unsafe void Method_Public_Void_UnityAction_1_T_0(UnityAction<T> action)
 		{

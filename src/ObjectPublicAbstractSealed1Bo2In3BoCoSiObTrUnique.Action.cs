@@ -182,6 +182,37 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
             NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_16, NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_17,
             NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_18;
 
+        static Action()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "Action`2");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr);
+            NativeFieldInfoPtr__event = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, "_event");
+            NativeFieldInfoPtr_action = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, "action");
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_0", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_1", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_2", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_3", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_4", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_5", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_6", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_7", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_8", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_9", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_10", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_11", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Void_UnityEvent2T0T1NPublicUnique_2_T0_T1_UnityAction_2_T0_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Void_UnityEvent2T0T1NPublicUnique_2_T0_T1_UnityAction_2_T0_T1_0", "System.Void", new string[] { "UnityEvent2T0T1NPublicUnique`2[T0,T1]", "UnityEngine.Events.UnityAction`2[T0,T1]" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_12", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_13", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_14", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_15", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_16", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_17", "System.Void", new string[] { "System.Boolean" });
+            NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Action<T0, T1>>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_18", "System.Void", new string[] { "System.Boolean" });
+        }
+
+        public Action(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Builds a new native instance that pairs a two-argument event with its callback. The
         /// chained constructor allocates the native object first, so the native class pointer must

@@ -6,6 +6,51 @@ public sealed partial class ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique 
 {
     public sealed partial class ObjectNPrivateSealedMaUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_8;
+
+        static ObjectNPrivateSealedMaUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique>.NativeClassPtr, "ObjectNPrivateSealedMaUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Material_PDM_5", "System.Boolean", new string[] { "UnityEngine.Material" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Material_PDM_6", "System.Boolean", new string[] { "UnityEngine.Material" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_4", "System.Boolean", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Material_PDM_7", "System.Boolean", new string[] { "UnityEngine.Material" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_5", "System.Boolean", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_6", "System.Boolean", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Material_PDM_8", "System.Boolean", new string[] { "UnityEngine.Material" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Material_PDM_9", "System.Boolean", new string[] { "UnityEngine.Material" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_7", "System.Boolean", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Material_PDM_10", "System.Boolean", new string[] { "UnityEngine.Material" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMaUnique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_8", "System.Boolean", new string[] { "System.String" });
+        }
+
+        public ObjectNPrivateSealedMaUnique(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Forwards to the native method behind
         /// NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_5 and returns its boxed bool.

@@ -6,6 +6,13 @@ using UnityEngine;
 
 public sealed partial class ObjectPublicAbstractSealedIEReSiIEReSiIEReSiUnique : Il2CppSystem.Object
 {
+	static ObjectPublicAbstractSealedIEReSiIEReSiIEReSiUnique()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<ObjectPublicAbstractSealedIEReSiIEReSiIEReSiUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ǄǅǄǄǅǄǄǄǄǄǄǄǅǅǄǄǅǅǅǅǄǄǄǄǄǄǄǅǅǅǅǄǄǅǅǅǅǅǄǄǅǅǄǄǄǄǄ");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealedIEReSiIEReSiIEReSiUnique>.NativeClassPtr);
+	}
+
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObReSiEaVoSiObBoVoUnique : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Object field_Private_Object_0

@@ -5,6 +5,13 @@ using UnhollowerBaseLib.Attributes;
 
 public sealed partial class ObjectPublicAbstractSealedInObInObObObObUnique : Il2CppSystem.Object
 {
+    static ObjectPublicAbstractSealedInObInObObObObUnique()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<ObjectPublicAbstractSealedInObInObObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractSealedInObInObObObObUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealedInObInObObObObUnique>.NativeClassPtr);
+    }
+
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObGaObAvObObObObUnique : Il2CppSystem.Object
     {
         /// <summary>

@@ -8,6 +8,74 @@ public sealed partial class ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique 
 {
 	public sealed partial class ObjectNPrivateSealedLi1StFu2BoStVoBoSt1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Func_2_String_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_25;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_26;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_27;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_28;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_29;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_30;
+
 		/// <summary>
 		/// Wraps an existing native object pointer. No native object is allocated here, and the
 		/// pointer must refer to an instance of this nested class.
@@ -204,6 +272,37 @@ public sealed partial class ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique 
 		/// The handle for the parameterless method is kept apart from the text-taking methods.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		static ObjectCompilerGeneratedNPrivateSealedObObUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, "field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObObUnique_0");
+			NativeFieldInfoPtr_field_Public_Static_MulticastDelegateNPublicSealedObStUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, "field_Public_Static_MulticastDelegateNPublicSealedObStUnique_0");
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_0", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_1", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_2", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_3", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_4", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_5", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_6", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_7", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_8", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_9", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_10", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_11", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_12", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_13", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_14", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_15", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_16", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_17", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_18", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_19", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Object_String_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Internal_Object_String_PDM_20", "System.Object", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObObUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
 		public unsafe Il2CppSystem.Object Method_Internal_Object_String_PDM_0(string text)

@@ -7,6 +7,43 @@ public sealed partial class ObjectPublicAbstractSealedVRObGaDi2TyMeDaSiInUnique 
 {
 	public sealed partial class ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_23;
+
+		static ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1()
+		{
+			// Binds the native class, then its methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedVRObGaDi2TyMeDaSiInUnique>.NativeClassPtr, "ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_14", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_15", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_16", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_17", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_18", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_19", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_20", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_21", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_22", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoGaVoBoGaBoGaBoGa1>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_23", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+		}
+
 		/// <summary>
 		/// Ten wrappers with one shape follow; only the native method-info pointer differs, so a
 		/// change to one body should be made in all of them. CallerCount(0) records that no

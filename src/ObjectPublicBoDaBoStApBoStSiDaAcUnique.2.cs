@@ -6,6 +6,36 @@ public partial class ObjectPublicBoDaBoStApBoStSiDaAcUnique : Il2CppSystem.Objec
 {
 	public sealed partial class ObjectNPrivateSealedAc1ApStAc1Unique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_ApiSteamWeldaRiaSubscription_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_11;
+
 		/// <summary>
 		/// Wraps an existing native object. The pointer must refer to an instance of this nested
 		/// class, because the field offsets are taken from this class's metadata.
@@ -304,5 +334,48 @@ public partial class ObjectPublicBoDaBoStApBoStSiDaAcUnique : Il2CppSystem.Objec
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_31;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_32;
+
+		static ObjectNPrivateSealedAc1StVoAc1StApVoAp1()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr, "ǅǄǅǅǄǄǄǄǄǅǄǄǅǄǄǅǄǅǄǅǄǅǄǅǅǅǅǄǄǄǄǄǅǄǄǄǄǄǅǄǄǅǄǄǄǅǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Action_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, "field_Public_Action_1_String_0");
+			NativeFieldInfoPtr_field_Public_Action_1_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, "field_Public_Action_1_String_1");
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_0", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_1", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_2", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_3", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_4", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_5", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_6", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_7", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_8", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_9", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_10", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_11", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_12", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_13", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_14", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_15", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_16", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_17", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_18", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_19", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_20", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_21", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_22", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_23", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_24", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_25", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_26", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_27", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_28", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_29", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_30", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_31", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp1>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_32", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+		}
 	}
 }

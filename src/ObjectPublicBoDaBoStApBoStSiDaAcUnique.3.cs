@@ -51,6 +51,33 @@ public partial class ObjectPublicBoDaBoStApBoStSiDaAcUnique : Il2CppSystem.Objec
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_33;
 
+		static ObjectNPrivateSealedAc1StVoAc1StApVoAp2()
+		{
+			// Binds the native class, then its methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr, "ObjectNPrivateSealedAc1StVoAc1StApVoAp2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_17", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_18", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_19", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_20", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_21", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_22", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_23", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_24", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_25", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_26", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_27", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_28", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_29", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_30", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_31", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_32", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+			NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_33", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+		}
+
+		public ObjectNPrivateSealedAc1StVoAc1StApVoAp2(IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(0)]
 		public unsafe void Method_Internal_Void_ApiContainer_PDM_17(VRC.Core.ApiContainer container)
 		{

@@ -6,6 +6,100 @@ using UnhollowerBaseLib.Attributes;
 [ObfuscatedName("ǅǄǄǄǅǄǄǅǅǅǅǅǄǅǅǄǅǅǅǄǅǄǄǄǅǄǅǅǅǄǄǅǅǄǅǅǅǅǄǄǅǅǄǄǄǄǄ")]
 public unsafe partial class ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IList_1_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Double_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int64_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IDictionary_2_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumPublicSealedvaNoObArStInLoDoBo9vUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IList_1_KeyValuePair_2_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int64_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_Item_Public_set_Void_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Object_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Object_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Double_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_0;
+
+    static ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique()
+    {
+        // Binds the native class, then its fields and methods by name.
+        Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ǅǄǄǄǅǄǄǅǅǅǅǅǄǅǅǄǅǅǅǄǅǄǄǄǅǄǅǅǅǄǄǅǅǄǅǅǅǅǄǄǅǅǄǄǄǄǄ");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr);
+        NativeFieldInfoPtr_field_Private_IList_1_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_IList_1_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0");
+        NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Double_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_Double_0");
+        NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_Int32_0");
+        NativeFieldInfoPtr_field_Private_Int64_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_Int64_0");
+        NativeFieldInfoPtr_field_Private_IDictionary_2_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_IDictionary_2_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0");
+        NativeFieldInfoPtr_field_Private_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_String_0");
+        NativeFieldInfoPtr_field_Private_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_String_1");
+        NativeFieldInfoPtr_field_Private_EnumPublicSealedvaNoObArStInLoDoBo9vUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_EnumPublicSealedvaNoObArStInLoDoBo9vUnique_0");
+        NativeFieldInfoPtr_field_Private_IList_1_KeyValuePair_2_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, "field_Private_IList_1_KeyValuePair_2_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0");
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int64_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Int64_1", "System.Int64", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Int32_0", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_3", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_get_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Public_get_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_String_0", "ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_Object_0", "ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique", new string[] { "System.Object" });
+        NativeMethodInfoPtr_set_Item_Public_set_Void_String_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "set_Item", "System.Void", new string[] { "System.String", "ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique" });
+        NativeMethodInfoPtr_Method_Public_Static_Int32_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Public_Static_Int32_ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique_0", "System.Int32", new string[] { "ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique" });
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Boolean_4", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Int32_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Public_Int32_Object_1", "System.Int32", new string[] { "System.Object" });
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Int32_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Int32_Object_1", "System.Int32", new string[] { "System.Object" });
+        NativeMethodInfoPtr_Method_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Public_Virtual_String_0", "System.String", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_ICollection_0", "System.Collections.ICollection", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Boolean_5", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_4", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Boolean_6", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_5", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Double_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Double_0", "System.Double", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIListICollectionIEnumerableIDictionaryIEquatable1ObfIL1ObBoDoInIDIn2StUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_Object_0", "System.Void", new string[] { "System.Object" });
+    }
+
     [CallerCount(0)]
     public void Method_Private_Virtual_Final_New_Void_2()
     {

@@ -5,6 +5,64 @@ public partial class ObjectPublicInIFID2TyObMeID2TyUnique : Il2CppSystem.Object
 {
 	public sealed partial class ObjectNPrivateSealed2TJTVUnique<TJson, TValue> : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_MulticastDelegatePublicSealedTVTJUnique_2_TJson_TValue_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_25;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_26;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_19;
+
 		/// <summary>
 		/// Runs once per closed TJson/TValue pair, because each generic instantiation of this class
 		/// has its own static constructor and static fields.

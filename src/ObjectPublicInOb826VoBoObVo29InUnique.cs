@@ -5,8 +5,24 @@ using UnhollowerRuntimeLib;
 
 public partial class ObjectPublicInOb826VoBoObVo29InUnique : Il2CppSystem.Object
 {
+	static ObjectPublicInOb826VoBoObVo29InUnique()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<ObjectPublicInOb826VoBoObVo29InUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicInOb826VoBoObVo29InUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicInOb826VoBoObVo29InUnique>.NativeClassPtr);
+	}
+
+	public ObjectPublicInOb826VoBoObVo29InUnique(IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1 : Il2CppSystem.MulticastDelegate
 	{
+		static MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1()
+		{
+			// Binds the native class.
+			Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicInOb826VoBoObVo29InUnique>.NativeClassPtr, "MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1>.NativeClassPtr);
+		}
+
 		/// <summary>
 		/// This returns the runtime type object for the native class. Il2CppType.Of is the
 		/// replacement its attribute names.

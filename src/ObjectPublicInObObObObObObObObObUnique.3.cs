@@ -392,6 +392,17 @@ public partial class ObjectPublicInObObObObObObObObObUnique : Il2CppSystem.Objec
 
         private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
+        static MulticastDelegateNPublicSealedVoInByInUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr, "ǅǄǅǄǅǅǄǄǅǅǄǄǄǅǄǅǅǅǅǅǅǄǄǅǄǄǄǄǄǄǄǅǄǄǄǅǄǄǅǅǅǄǄǄǄǄǄ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr, false, "Method_Public_Void_Object_IntPtr_0", "System.Void", new string[] { "System.Object", "System.IntPtr" });
+            NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Int64_Int64_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "System.Int64", "System.Int64", "System.Byte[]" });
+            NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Int64_Int64_ArrayOf_Byte_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr, false, "BeginInvoke", "Il2CppSystem.IAsyncResult", new string[] { "System.Int64", "System.Int64", "System.Byte[]", "Il2CppSystem.AsyncCallback", "System.Object" });
+            NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr, false, "EndInvoke", "System.Void", new string[] { "System.IAsyncResult" });
+        }
+
         /// <summary>
         /// Ends an asynchronous call begun on this instance. Like the others, it depends on its
         /// EndInvoke pointer having been resolved first; if the pointer is still zero, the virtual

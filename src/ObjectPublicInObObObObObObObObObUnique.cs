@@ -6,6 +6,27 @@ using UnhollowerBaseLib.Runtime;
 
 public partial class ObjectPublicInObObObObObObObObObUnique : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegateNPublicSealedVoInObInVoBeIAAsInVo1_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegateNPublicSealedVoInUIUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ValueTypePublicSealedInOb60Vo88StVo886065Unique_MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegateNPublicSealedVoInUIUnique_PDM_0;
+
+    static ObjectPublicInObObObObObObObObObUnique()
+    {
+        // Binds the native class, then its methods by name.
+        Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicInObObObObObObObObObUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegateNPublicSealedVoInObInVoBeIAAsInVo1_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegateNPublicSealedVoInObInVoBeIAAsInVo1_PDM_0", "System.Void", new string[] { "ObjectPublicInObObObObObObObObObUnique+MulticastDelegateNPublicSealedVoInObInVoBeIAAsInVo1" });
+        NativeMethodInfoPtr_Method_Public_Void_MulticastDelegateNPublicSealedVoInUIUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr, false, "Method_Public_Void_MulticastDelegateNPublicSealedVoInUIUnique_PDM_0", "System.Void", new string[] { "ObjectPublicInObObObObObObObObObUnique+MulticastDelegateNPublicSealedVoInUIUnique" });
+        NativeMethodInfoPtr_Method_Public_Void_ValueTypePublicSealedInOb60Vo88StVo886065Unique_MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr, false, "Method_Public_Void_ValueTypePublicSealedInOb60Vo88StVo886065Unique_MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5_PDM_0", "System.Void", new string[] { "ValueTypePublicSealedInOb60Vo88StVo886065Unique", "ObjectPublicInObObObObObObObObObUnique+MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5" });
+        NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegateNPublicSealedVoInUIUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegateNPublicSealedVoInUIUnique_PDM_0", "System.Void", new string[] { "ObjectPublicInObObObObObObObObObUnique+MulticastDelegateNPublicSealedVoInUIUnique" });
+    }
+
+    public ObjectPublicInObObObObObObObObObUnique(IntPtr pointer) : base(pointer) { }
+
     [SpecialName]
     [CallerCount(0)]
     public unsafe void Method_Public_add_Void_MulticastDelegateNPublicSealedVoInObInVoBeIAAsInVo1_PDM_0(MulticastDelegateNPublicSealedVoInObInVoBeIAAsInVo1 handler)

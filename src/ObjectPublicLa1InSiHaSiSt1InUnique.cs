@@ -4,8 +4,51 @@ using UnhollowerBaseLib;
 
 public partial class ObjectPublicLa1InSiHaSiSt1InUnique : Il2CppSystem.Object
 {
+    static ObjectPublicLa1InSiHaSiSt1InUnique()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<ObjectPublicLa1InSiHaSiSt1InUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicLa1InSiHaSiSt1InUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicLa1InSiHaSiSt1InUnique>.NativeClassPtr);
+    }
+
     public sealed partial class ObjectNPrivateSealedLi1StObAc1LiSt1StUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_String_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Object_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_List_1_String_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void Method_Internal_Void_String_PDM_5(string value)
         {

@@ -7,8 +7,33 @@ using UnityEngine;
 
 public partial class ObjectPublicObBoObStUsStDaBoObObUnique : Il2CppSystem.Object
 {
+	static ObjectPublicObBoObStUsStDaBoObObUnique()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<ObjectPublicObBoObStUsStDaBoObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicObBoObStUsStDaBoObObUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicObBoObStUsStDaBoObObUnique>.NativeClassPtr);
+	}
+
+	public ObjectPublicObBoObStUsStDaBoObObUnique(IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectPublicObBoObStUsStDaBoObObUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedObBoUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_TaskAwaiter_0;
+
+		static ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicObBoObStUsStDaBoObObUnique>.NativeClassPtr, "ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_ObjectPublicObBoObStUsStDaBoObObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique>.NativeClassPtr, "field_Public_ObjectPublicObBoObStUsStDaBoObObUnique_0");
+			NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedObBoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedObBoUnique_0");
+			NativeFieldInfoPtr_field_Private_TaskAwaiter_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique>.NativeClassPtr, "field_Private_TaskAwaiter_0");
+		}
+
 		/// <summary>
 		/// Reads the reference stored at the field's native offset inside this state machine; a
 		/// zero pointer yields null rather than a wrapper around nothing.

@@ -6,6 +6,44 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Il2CppSystem.Object
 {
 	public sealed partial class ObjectNPrivateSealedMoBoApVoBoApBoApBoAp0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ModerationType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_16;
+
 		/// <summary>
 		/// Asks native code whether this moderation record passes check 12 and returns the answer.
 		/// A null moderation is passed as a zero pointer, and the native method decides what that

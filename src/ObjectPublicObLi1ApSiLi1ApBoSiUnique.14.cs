@@ -6,6 +6,54 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Il2CppSystem.Object
 {
     public sealed partial class ObjectNPrivateSealedMoStFu2ApBoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_29;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_30;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_31;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_32;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_33;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_34;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_35;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_36;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_37;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_38;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_39;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_40;
+
+        static ObjectNPrivateSealedMoStFu2ApBoUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicObLi1ApSiLi1ApBoSiUnique>.NativeClassPtr, "ObjectNPrivateSealedMoStFu2ApBoUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_29", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_30", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_31", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_32", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_33", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_34", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_35 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_35", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_36 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_36", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_37 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_37", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_38 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_38", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_39 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_39", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_40 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedMoStFu2ApBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_40", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+        }
+
+        public ObjectNPrivateSealedMoStFu2ApBoUnique(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Passes one moderation record to its own native check and returns the native yes/no
         /// answer. A null moderation is sent to native code as a null pointer rather than rejected

@@ -245,6 +245,8 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Il2CppSystem.Object
 
     public static IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
 
+    public ObjectPublicObLi1ApSiLi1ApBoSiUnique(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Runs once, before the first use of the type. Every handle below is a static read by the
     /// wrapper members, so none of them may be used before this constructor has finished.

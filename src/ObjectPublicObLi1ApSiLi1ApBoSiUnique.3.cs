@@ -7,6 +7,76 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Il2CppSystem.Object
 {
 	public sealed partial class ObjectNPrivateSealedObAcUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectPublicObLi1ApSiLi1ApBoSiUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiPlayerModeration_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiModeration_PDM_8;
+
 		/// <summary>
 		/// Kept only for older callers; it resolves the runtime type from the registered class
 		/// pointer, which the static constructor fills in.
@@ -169,5 +239,39 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Il2CppSystem.Object
 		private static readonly nint NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_21;
 		private static readonly nint NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_22;
 		private static readonly nint NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_23;
+
+		static ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicObLi1ApSiLi1ApBoSiUnique>.NativeClassPtr, "ǄǄǅǅǄǄǄǅǄǅǅǄǅǅǅǅǅǅǅǄǅǅǄǄǄǅǄǅǄǄǅǄǄǅǄǅǄǅǄǄǅǄǅǅǅǅǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_IEnumerable_1_ApiModeration_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, "field_Public_IEnumerable_1_ApiModeration_0");
+			NativeFieldInfoPtr_field_Public_List_1_ApiModeration_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, "field_Public_List_1_ApiModeration_0");
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_0", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_1", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_2", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_3", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_4", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_5", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_6", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_7", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_8", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_9", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_10", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_11", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_12", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_13", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_14", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_15", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_16", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_17", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_18", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_19", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_20", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_21", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_22", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_ApiModeration_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIE1ApLiBo1ApVoBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiModeration_PDM_23", "System.Boolean", new string[] { "VRC.Core.ApiModeration" });
+		}
 	}
 }

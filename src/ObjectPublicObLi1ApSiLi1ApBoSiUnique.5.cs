@@ -1,6 +1,7 @@
 using System;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
+using UnhollowerBaseLib;
 
 #pragma warning disable 0109
 #nullable enable
@@ -190,5 +191,31 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Object
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_14;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_15;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_16;
+
+        static ObjectNPrivateSealedApBoVoApBoApBoApBoAp1()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicObLi1ApSiLi1ApBoSiUnique>.NativeClassPtr, "ǅǄǅǄǅǅǅǅǄǅǅǅǅǅǄǅǄǅǄǅǅǅǅǅǄǄǄǄǄǄǄǅǄǄǄǅǅǅǅǄǅǄǅǅǄǄǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_ApiPlayerModeration_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, "field_Public_ApiPlayerModeration_0");
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_0", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_1", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_2", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_3", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_4", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_5", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_6", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_7", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_8", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_9", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_10", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_11", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_12", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_13", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_14", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_15", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiPlayerModeration_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedApBoVoApBoApBoApBoAp1>.NativeClassPtr, false, "Method_Internal_Boolean_ApiPlayerModeration_PDM_16", "System.Boolean", new string[] { "VRC.Core.ApiPlayerModeration" });
+        }
     }
 }

@@ -6,6 +6,106 @@ public partial class ObjectPublicObObObObObObObObObObUnique : Il2CppSystem.Objec
 {
     public partial class ObjectNPublicStInStObStObInStObInUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectNPublicStInStInUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_ObjectNPublicInObStInObStUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ObjectNPublicInObStInObStUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_ObjectNPublicStInStInUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_ObjectNPublicStInStInUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectNPublicStInStInUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectNPublicStInStInUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ObjectNPublicStInStInUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ObjectNPublicInObStInObStUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectNPublicInObStInObStUnique_0;
+
         /// <summary>
         /// Static setup for the nested record type: finds its native class, initialises it, and
         /// caches every method handle once so later calls skip the lookup.

@@ -8,6 +8,31 @@ public partial class ObjectPublicObSiObInSiApInStSiVRUnique : Il2CppSystem.Objec
 {
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VRC_SpecialLayer_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SpecialLayer_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Transform_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Transform_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Camera_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Camera_PDM_10;
+
+		static ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicObSiObInSiApInStSiVRUnique>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Static_Func_2_VRC_SpecialLayer_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr, "field_Public_Static_Func_2_VRC_SpecialLayer_Boolean_0");
+			NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SpecialLayer_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_SpecialLayer_PDM_8", "System.Boolean", new string[] { "VRC.SDKBase.VRC_SpecialLayer" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_Transform_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Transform_PDM_10", "System.Boolean", new string[] { "UnityEngine.Transform" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_Transform_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Transform_PDM_11", "System.Boolean", new string[] { "UnityEngine.Transform" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_Camera_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Camera_PDM_9", "System.Boolean", new string[] { "UnityEngine.Camera" });
+			NativeMethodInfoPtr_Method_Internal_Boolean_Camera_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2CaBoTrFu2VRBoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Camera_PDM_10", "System.Boolean", new string[] { "UnityEngine.Camera" });
+		}
+
 		/// <summary>
 		/// Forwards the special layer to the native method and returns its true/false answer. A
 		/// null layer is passed on as a null pointer, not rejected here; only this instance must be

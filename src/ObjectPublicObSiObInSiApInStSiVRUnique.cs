@@ -3,6 +3,142 @@ using UnhollowerBaseLib;
 
 public partial class ObjectPublicObSiObInSiApInStSiVRUnique : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaNoPrAsInCoInCaEr9vUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int64_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int64_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ApiWorld_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_SceneDescriptor_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiWorld_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_VRC_SceneDescriptor_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_UnityWebRequest_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int64_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int64_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ArrayOf_Transform_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_UnityWebRequest_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int64_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int64_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_VRC_SceneDescriptor_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ArrayOf_Transform_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_EnumNPublicSealedvaNoPrAsInCoInCaEr9vUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ArrayOf_Transform_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_EnumNPublicSealedvaNoPrAsInCoInCaEr9vUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int64_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_VRC_SceneDescriptor_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_0;
+
     /// <summary>
     /// Static constructor that binds this wrapper to its native class. The runtime runs it once,
     /// before the first static member access or instance creation, so every pointer below is set

@@ -3,6 +3,178 @@ using UnhollowerBaseLib;
 
 public partial class ObjectPublicObStObInIE1SiIE1InUnique : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Object1PublicIEnumerableLi1ObInObIEOb1ObUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ObjectPublicObStObInIE1SiIE1InUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_String_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_ObjectPublicObStObInIE1SiIE1InUnique_Object_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_String_ObjectPublicObStObInIE1SiIE1InUnique_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_String_String_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_BinaryWriter_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_String_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Stream_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_Stream_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_IEnumerable_1_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_Int32_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Int32_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Stream_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_String_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Double_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_ObjectPublicObStObInIE1SiIE1InUnique_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_ObjectPublicObStObInIE1SiIE1InUnique_Object_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_String_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_Int32_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Double_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_BinaryReader_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_ObjectPublicObStObInIE1SiIE1InUnique_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_Stream_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_String_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_String_ObjectPublicObStObInIE1SiIE1InUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Object1PublicIEnumerableDi2StObInObIE1ObObUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_ObjectPublicObStObInIE1SiIE1InUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_Stream_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Stream_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_ObjectPublicObStObInIE1SiIE1InUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_String_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_String_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_Stream_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerable_1_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_Int32_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Double_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_IEnumerable_1_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_String_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectPublicObStObInIE1SiIE1InUnique_String_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_Int32_ObjectPublicObStObInIE1SiIE1InUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_ObjectPublicObStObInIE1SiIE1InUnique_Int32_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Int32_ObjectPublicObStObInIE1SiIE1InUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_get_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_set_Void_Double_0;
+
+    public ObjectPublicObStObInIE1SiIE1InUnique(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Runs once per AppDomain, before the first use of any static member, and fills every native
     /// handle the wrappers call through. If any step here throws, the type becomes unusable for the

@@ -11,6 +11,84 @@ public sealed partial class ObjectPublicSealedIDisposableInGC32LiIn1EvOb11 : Il2
 {
 	public sealed partial class ObjectNPrivateSealedEv1ObVoObVoVoVoVoVoUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInObInVoBoFiInVoBoObUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedObVoObUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_25;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_26;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_27;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_28;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_29;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_30;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_31;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_32;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_33;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_34;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_35;
+
 		/// <summary>
 		/// This resolves the runtime type from the class pointer that the static constructor
 		/// stores. The type is only valid after that constructor has run.
@@ -130,6 +208,18 @@ public sealed partial class ObjectPublicSealedIDisposableInGC32LiIn1EvOb11 : Il2
 		private static readonly nint NativeFieldInfoPtr_field_Public_EventArgsPublicSealedInStInUnique_0;
 
 		private static readonly nint NativeMethodInfoPtr_Method_Public_Void_0;
+
+		static ObjectNPrivateSealedOb85VoUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSealedIDisposableInGC32LiIn1EvOb11>.NativeClassPtr, "ǅǄǄǄǄǄǅǄǄǅǅǄǅǄǄǄǅǅǅǅǅǅǅǄǄǄǄǄǅǄǅǄǅǅǅǄǄǄǄǄǄǄǄǄǅǄǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb11_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr, "field_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb11_0");
+			NativeFieldInfoPtr_field_Public_EventArgsPublicSealedInStInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr, "field_Public_EventArgsPublicSealedInStInUnique_0");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		}
+
+		public ObjectNPrivateSealedOb85VoUnique(IntPtr pointer) : base(pointer) { }
 
 		/// <summary>
 		/// This constructor creates a brand-new native instance. Use it instead of the

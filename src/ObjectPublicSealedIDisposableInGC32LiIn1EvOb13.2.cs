@@ -3,6 +3,124 @@ using UnhollowerBaseLib;
 
 public sealed partial class ObjectPublicSealedIDisposableInGC32LiIn1EvOb13 : Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_IntPtr_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GCHandle_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GCHandle_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_IntPtr_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInObInTiObObObUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInObInTiObObObUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IntPtr_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInObInTiObObObUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_byref_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_IntPtr_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_IntPtr_IntPtr_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_IntPtr_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_IntPtr_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInObInTiObObObUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev2112_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_byref_IntPtr_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_IntPtr_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_MulticastDelegateNPrivateSealedVoInObInVoBeIAAsInVo0_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_MulticastDelegateNPrivateSealedVoInObInVoBeIAAsInVo1_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_IntPtr_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IntPtr_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
     static ObjectPublicSealedIDisposableInGC32LiIn1EvOb13()
     {
         // The class is looked up by its exact name in Assembly-CSharp.dll with an empty namespace.

@@ -9,6 +9,62 @@ public sealed partial class ObjectPublicSealedIDisposableInGC32LiIn1EvOb13 : Il2
 {
     public sealed partial class ObjectNPrivateSealedEv1ObVoObVoVoVoVoVoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInObInVoObBoFiVoBoObUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedObVoObUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_24;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_23;
+
         /// <summary>
         /// Runs the native routine for this object with no arguments. A managed exception is raised
         /// if the native side reports one.

@@ -8,6 +8,12 @@ public sealed partial class ObjectPublicSealedInGC2LiIn1EvOb1ILUnique : Il2CppSy
 {
 	public sealed partial class ObjectNPrivateSealed7485VoUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectPublicSealedInGC2LiIn1EvOb1ILUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventArgsPublicSealedInStInUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
 		/// <summary>
 		/// Resolves this class as a type nested in the outer class, so the outer class pointer must
 		/// already be stored. Every field and method handle below is looked up on the class found

@@ -6,6 +6,96 @@ using UnhollowerRuntimeLib;
 
 public sealed partial class ObjectPublicSealedInGC2LiIn1EvOb1ILUnique : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_IntPtr_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GCHandle_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GCHandle_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_UInt32_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_TimeSpan_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IList_1_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_UInt32_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_IList_1_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_TimeSpan_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_4;
+
+	static ObjectPublicSealedInGC2LiIn1EvOb1ILUnique()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicSealedInGC2LiIn1EvOb1ILUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Internal_IntPtr_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "field_Internal_IntPtr_0");
+		NativeFieldInfoPtr_field_Private_Static_GCHandle_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "field_Private_Static_GCHandle_0");
+		NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0");
+		NativeFieldInfoPtr_field_Private_Static_GCHandle_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "field_Private_Static_GCHandle_1");
+		NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0");
+		NativeMethodInfoPtr_Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Public_get_UInt32_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_get_UInt32_PDM_0", "System.UInt32", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_Boolean_PDM_1", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_1", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_TimeSpan_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_get_TimeSpan_PDM_0", "System.TimeSpan", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_IntPtr_0", "System.IntPtr", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_0", "VRC.Core.ObjectPublicSealedIDisposableInGC32LiIn1EvOb10", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Public_IList_1_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_IList_1_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_PDM_0", "System.Collections.Generic.IList`1[ObjectPublicSealedInGC2LiIn1EvOb1SiUnique]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_1", "VRC.Core.ObjectPublicSealedIDisposableInGC32LiIn1EvOb10", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_UInt32_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_get_UInt32_PDM_1", "System.UInt32", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_2", "VRC.Core.ObjectPublicSealedIDisposableInGC32LiIn1EvOb10", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_PDM_3", "VRC.Core.ObjectPublicSealedIDisposableInGC32LiIn1EvOb10", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_0", "ObjectPublicSealedInGC32LiIn1Ev391Unique", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_get_Boolean_PDM_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_IList_1_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_get_IList_1_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_PDM_0", "System.Collections.Generic.IList`1[ObjectPublicSealedInGC2LiIn1EvOb1SiUnique]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Public_TimeSpan_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_TimeSpan_PDM_0", "System.TimeSpan", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_3", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInObInTiObUnique]" });
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_4", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInObInTiObUnique]" });
+	}
+
+	public ObjectPublicSealedInGC2LiIn1EvOb1ILUnique(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Wraps a native add accessor: the handler is registered with the native event, and removing
 	/// it takes the matching remove wrapper called with the same handler object.

@@ -6,6 +6,93 @@ using UnhollowerRuntimeLib;
 
 public sealed partial class ObjectPublicSealedInGC2LiIn1EvOb1UIUnique : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_IntPtr_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GCHandle_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GCHandle_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IntPtr_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedInUIInSiSiUIInSiInUnique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedInUIInSiSiUIInSiInUnique_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_UInt16_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IntPtr_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb14_0;
+
+	static ObjectPublicSealedInGC2LiIn1EvOb1UIUnique()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicSealedInGC2LiIn1EvOb1UIUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Internal_IntPtr_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, "field_Internal_IntPtr_0");
+		NativeFieldInfoPtr_field_Private_Static_GCHandle_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, "field_Private_Static_GCHandle_0");
+		NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, "field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0");
+		NativeFieldInfoPtr_field_Private_Static_GCHandle_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, "field_Private_Static_GCHandle_1");
+		NativeFieldInfoPtr_field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, "field_Private_Static_Object1PrivateUnique_2_IntPtr_List_1_EventHandler_1_EventArgsPublicSealedInStInUnique_0");
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_3", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Private_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Private_Void_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IntPtr_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_IntPtr_2", "System.IntPtr", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedInUIInSiSiUIInSiInUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedInUIInSiSiUIInSiInUnique_PDM_1", "ObjectPublicSealedInUIInSiSiUIInSiInUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_2", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInObInTiObUnique]" });
+		NativeMethodInfoPtr_Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_add_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_0", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInObInTiObUnique]" });
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedInUIInSiSiUIInSiInUnique_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedInUIInSiSiUIInSiInUnique_PDM_2", "ObjectPublicSealedInUIInSiSiUIInSiInUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Protected_Virtual_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Protected_Virtual_Void_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_PDM_0", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInObInTiObUnique]" });
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_1", "ObjectPublicSealedInGC32LiIn1Ev391Unique", new string[0]);
+		NativeMethodInfoPtr_Method_Protected_Virtual_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Protected_Virtual_Void_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_rem_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_0", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_4", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_IntPtr_0", "System.IntPtr", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_UInt16_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_get_UInt16_PDM_1", "System.UInt16", new string[0]);
+		NativeMethodInfoPtr_Method_Protected_Virtual_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Protected_Virtual_Void_4", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IntPtr_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_IntPtr_3", "System.IntPtr", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_5", "System.Void", new string[] { "System.EventHandler`1[EventArgsPublicSealedInStInUnique]" });
+		NativeMethodInfoPtr_Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_get_ObjectPublicSealedInGC32LiIn1Ev391Unique_PDM_0", "ObjectPublicSealedInGC32LiIn1Ev391Unique", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb14_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1UIUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicSealedIDisposableInGC32LiIn1EvOb14_0", "ObjectPublicSealedIDisposableInGC32LiIn1EvOb14", new string[0]);
+	}
+
+	public ObjectPublicSealedInGC2LiIn1EvOb1UIUnique(IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(0)]
 	[SpecialName]
 	public unsafe void Method_Public_Void_EventHandler_1_EventArgsPublicSealedInStInUnique_PDM_2(Il2CppSystem.EventHandler<EventArgsPublicSealedInStInUnique> handler)

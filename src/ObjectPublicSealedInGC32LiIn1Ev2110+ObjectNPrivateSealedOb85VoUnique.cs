@@ -18,6 +18,18 @@ public sealed partial class ObjectPublicSealedInGC32LiIn1Ev2110 : Il2CppSystem.O
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
+		static ObjectNPrivateSealedOb85VoUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSealedInGC32LiIn1Ev2110>.NativeClassPtr, "ǅǄǄǅǅǅǄǄǄǅǅǄǄǄǅǅǅǅǄǅǄǅǅǄǄǄǅǄǄǄǄǄǄǄǅǅǅǄǄǄǄǅǄǄǅǅǄ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_ObjectPublicSealedInGC32LiIn1Ev2110_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr, "field_Public_ObjectPublicSealedInGC32LiIn1Ev2110_0");
+			NativeFieldInfoPtr_field_Public_EventArgsPublicSealedInStInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr, "field_Public_EventArgsPublicSealedInStInUnique_0");
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOb85VoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		}
+
+		public ObjectNPrivateSealedOb85VoUnique(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Allocates the native object first through the chained constructor, then runs its native
 		/// constructor on it.

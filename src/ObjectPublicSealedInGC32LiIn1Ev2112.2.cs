@@ -6,6 +6,38 @@ public sealed partial class ObjectPublicSealedInGC32LiIn1Ev2112 : Il2CppSystem.O
 {
     public sealed partial class ObjectNPrivateSealedEv185ObVoVoVoVoVoVoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInStInUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedOb85VoUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
         static ObjectNPrivateSealedEv185ObVoVoVoVoVoVoUnique()
         {
             // The nested type can only be found once the outer class pointer is set, so the outer

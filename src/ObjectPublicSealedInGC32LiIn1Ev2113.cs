@@ -3,8 +3,51 @@ using UnhollowerBaseLib;
 
 public sealed partial class ObjectPublicSealedInGC32LiIn1Ev2113 : Il2CppSystem.Object
 {
+    static ObjectPublicSealedInGC32LiIn1Ev2113()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<ObjectPublicSealedInGC32LiIn1Ev2113>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicSealedInGC32LiIn1Ev2113");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedInGC32LiIn1Ev2113>.NativeClassPtr);
+    }
+
     public sealed partial class ObjectNPrivateSealedEv185ObVoVoVoVoVoVoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInStInUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedOb85VoUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
         static ObjectNPrivateSealedEv185ObVoVoVoVoVoVoUnique()
         {
             // Resolves this nested type's native class from the enclosing type's class pointer, so

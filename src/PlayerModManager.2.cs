@@ -8,6 +8,48 @@ public partial class PlayerModManager : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCPlayerMod_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_15;
+
         /// <summary>
         /// This constructor wraps an existing native object from its pointer. It does not create a
         /// new one.
@@ -268,5 +310,42 @@ public partial class PlayerModManager : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_26;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_27;
+
+        static ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, "ǅǄǄǄǄǅǄǅǅǅǅǄǅǄǄǄǄǅǅǅǄǅǅǅǄǅǅǅǅǅǄǅǄǄǅǅǅǅǄǅǅǅǅǄǅǅǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_VRCPlayerMod_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, "field_Public_VRCPlayerMod_0");
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_0", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_1", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_2", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_3", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_4", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_5", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_6", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_7", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_8", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_9", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_10", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_11", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_12", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_13", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_14", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_15", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_16", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_17", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_18", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_19", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_20", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_21", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_22", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_23", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_24", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_25", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_26", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRCPlayerMod_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRBoVoVRBoVRBoVRBoVR1>.NativeClassPtr, false, "Method_Internal_Boolean_VRCPlayerMod_PDM_27", "System.Boolean", new string[] { "SYRINOR2.VRCPlayerMod" });
+        }
     }
 }

@@ -500,4 +500,48 @@ public partial class PlayerModManager : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_7;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_PDM_4;
+
+	static PlayerModManager()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerModManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Internal_List_1_VRCPlayerMod_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, "field_Internal_List_1_VRCPlayerMod_0");
+		NativeFieldInfoPtr_field_Internal_List_1_VRCPlayerMod_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, "field_Internal_List_1_VRCPlayerMod_1");
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_0", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_1", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_2", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_VRCPlayerMod_PDM_0", "System.Void", new string[] { "SYRINOR2.VRCPlayerMod" });
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_3", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_4", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_VRCPlayerMod_0", "System.Void", new string[] { "SYRINOR2.VRCPlayerMod" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_5", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Reset_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Reset", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_1", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_2", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_4", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_5", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_6", "System.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_3", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_PDM_6", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Start_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Start", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_IEnumerable_1_VRCPlayerMod_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Public_Void_IEnumerable_1_VRCPlayerMod_0", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[SYRINOR2.VRCPlayerMod]" });
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_VRCPlayerMod_PDM_1", "System.Void", new string[] { "SYRINOR2.VRCPlayerMod" });
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_VRCPlayerMod_PDM_2", "System.Void", new string[] { "SYRINOR2.VRCPlayerMod" });
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_VRCPlayerMod_PDM_3", "System.Void", new string[] { "SYRINOR2.VRCPlayerMod" });
+		NativeMethodInfoPtr_Method_Private_List_1_VRCPlayerMod_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_List_1_VRCPlayerMod_PDM_7", "Il2CppSystem.Collections.Generic.List`1[SYRINOR2.VRCPlayerMod]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_VRCPlayerMod_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerModManager>.NativeClassPtr, false, "Method_Private_Void_VRCPlayerMod_PDM_4", "System.Void", new string[] { "SYRINOR2.VRCPlayerMod" });
+	}
+
+	public PlayerModManager(IntPtr pointer) : base(pointer) { }
 }

@@ -5,6 +5,30 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PlayerNet : VRCNetworkBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicSiSiSiSiSiSiUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Byte_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicUIDoObDoObDoDoDoDoUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_SyncPhysics_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+	static PlayerNet()
+	{
+		// Binds the native class, then its fields by name.
+		Il2CppClassPointerStore<PlayerNet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerNet");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerNet>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_ObjectPublicSiSiSiSiSiSiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerNet>.NativeClassPtr, "field_Private_ObjectPublicSiSiSiSiSiSiUnique_0");
+		NativeFieldInfoPtr_field_Private_Byte_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerNet>.NativeClassPtr, "field_Private_Byte_1");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicUIDoObDoObDoDoDoDoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerNet>.NativeClassPtr, "field_Internal_ObjectPublicUIDoObDoObDoDoDoDoUnique_0");
+		NativeFieldInfoPtr_field_Private_SyncPhysics_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerNet>.NativeClassPtr, "field_Private_SyncPhysics_0");
+		NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerNet>.NativeClassPtr, "field_Private_Int32_0");
+	}
+
+	public PlayerNet(IntPtr pointer) : base(pointer) { }
+
 	public unsafe ObjectPublicSiSiSiSiSiSiUnique field_Private_ObjectPublicSiSiSiSiSiSiUnique_0
 	{
 		get

@@ -5,6 +5,33 @@ using UnityEngine;
 
 public partial class PortalInternal : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Renderer_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Collider_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+    static PortalInternal()
+    {
+        // Binds the native class, then its fields by name.
+        Il2CppClassPointerStore<PortalInternal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PortalInternal");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr);
+        NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr, "field_Private_Single_3");
+        NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr, "field_Private_Boolean_3");
+        NativeFieldInfoPtr_field_Private_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr, "field_Private_Boolean_4");
+        NativeFieldInfoPtr_field_Private_ArrayOf_Renderer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr, "field_Private_ArrayOf_Renderer_0");
+        NativeFieldInfoPtr_field_Private_ArrayOf_Collider_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr, "field_Private_ArrayOf_Collider_0");
+        NativeFieldInfoPtr_field_Private_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PortalInternal>.NativeClassPtr, "field_Private_Boolean_5");
+    }
+
+    public PortalInternal(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Reads and writes the native float in place at this object's address plus the field offset.
     /// There is no copy, so a write is visible to native code at once.

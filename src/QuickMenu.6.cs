@@ -5,6 +5,92 @@ public partial class QuickMenu : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedInQuUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_QuickMenu_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_25;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_26;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_27;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_28;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_29;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_30;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_31;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_32;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_33;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_34;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_35;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_36;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_37;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_38;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_39;
+
 		static ObjectNPrivateSealedInQuUnique()
 		{
 			// The nested type is looked up under the outer QuickMenu class pointer, so QuickMenu's

@@ -11,6 +11,126 @@ using VRC.SDKBase;
 
 public partial class QuickMenu : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_useDefaultUi;
+
+	private static readonly IntPtr NativeFieldInfoPtr_menuController;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_InputStateControllerManager_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_APIUser_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Notification_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_QuickMenuSocialElement_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_10;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Collider_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_11;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_12;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Player_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_String_9;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_19;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_UiToggleButton_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_11;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_29;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_30;
+
+	static QuickMenu()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<QuickMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "QuickMenu");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr);
+		NativeFieldInfoPtr_useDefaultUi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "useDefaultUi");
+		NativeFieldInfoPtr_menuController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "menuController");
+		NativeFieldInfoPtr_field_Private_Vector3_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Vector3_4");
+		NativeFieldInfoPtr_field_Private_Vector3_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Vector3_5");
+		NativeFieldInfoPtr_field_Private_Vector3_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Vector3_6");
+		NativeFieldInfoPtr_field_Private_Vector3_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Vector3_7");
+		NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_6");
+		NativeFieldInfoPtr_field_Private_Boolean_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_7");
+		NativeFieldInfoPtr_field_Private_InputStateControllerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_InputStateControllerManager_0");
+		NativeFieldInfoPtr_field_Private_APIUser_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_APIUser_0");
+		NativeFieldInfoPtr_field_Private_Notification_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Notification_0");
+		NativeFieldInfoPtr_field_Private_QuickMenuSocialElement_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_QuickMenuSocialElement_0");
+		NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Static_Single_0");
+		NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Single_0");
+		NativeFieldInfoPtr_field_Private_Boolean_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_8");
+		NativeFieldInfoPtr_field_Private_Boolean_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_9");
+		NativeFieldInfoPtr_field_Private_Boolean_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_10");
+		NativeFieldInfoPtr_field_Private_Collider_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Collider_0");
+		NativeFieldInfoPtr_field_Private_Boolean_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_11");
+		NativeFieldInfoPtr_field_Private_Boolean_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Boolean_12");
+		NativeFieldInfoPtr_field_Private_List_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_List_1_String_0");
+		NativeFieldInfoPtr_field_Private_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_Player_0");
+		NativeFieldInfoPtr_field_Internal_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_0");
+		NativeFieldInfoPtr_field_Internal_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_1");
+		NativeFieldInfoPtr_field_Internal_String_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_2");
+		NativeFieldInfoPtr_field_Internal_String_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_3");
+		NativeFieldInfoPtr_field_Internal_String_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_4");
+		NativeFieldInfoPtr_field_Internal_String_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_5");
+		NativeFieldInfoPtr_field_Internal_String_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_6");
+		NativeFieldInfoPtr_field_Internal_String_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_7");
+		NativeFieldInfoPtr_field_Internal_String_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_8");
+		NativeFieldInfoPtr_field_Internal_String_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_String_9");
+		NativeMethodInfoPtr_Method_Private_Void_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Private_Void_PDM_19", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_UiToggleButton_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Public_Void_UiToggleButton_PDM_2", "System.Void", new string[] { "UiToggleButton" });
+		NativeMethodInfoPtr_Method_Private_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Private_Void_11", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_29", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_30", "System.Void", new string[0]);
+	}
+
+	public QuickMenu(IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(0)]
 	public unsafe void Method_Private_Void_PDM_19()
 	{

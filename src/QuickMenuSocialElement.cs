@@ -8,6 +8,80 @@ using VRC.Core;
 
 public partial class QuickMenuSocialElement : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_quickMenuSocial;
+
+	private static readonly IntPtr NativeFieldInfoPtr_elementType;
+
+	private static readonly IntPtr NativeFieldInfoPtr_defaultImage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_image;
+
+	private static readonly IntPtr NativeFieldInfoPtr_userName;
+
+	private static readonly IntPtr NativeFieldInfoPtr_user;
+
+	private static readonly IntPtr NativeFieldInfoPtr_notification;
+
+	private static readonly IntPtr NativeFieldInfoPtr_iconImage;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_platformIcon;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Notification_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_QuickMenuSocialElement_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_QuickMenuSocialElement_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_QuickMenuSocialElement_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_QuickMenuSocialElement_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_QuickMenuSocialElement_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_3;
+
 	[ObfuscatedName("QuickMenuSocialElement/ǄǄǅǅǄǄǅǄǄǅǅǄǅǅǄǅǅǅǅǄǄǄǄǅǅǅǅǄǅǅǅǄǄǄǄǄǄǄǅǄǄǅǄǅǅǅǄ")]
 	public sealed partial class ObjectNPrivateSealedStQuUnique : Il2CppSystem.Object
 	{

@@ -12,6 +12,60 @@ public partial class ScrollRectEx : ScrollRect
 {
 	public sealed partial class ObjectNPrivateSealedPoVoISVoISVoISVoISVoUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_PointerEventData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_19;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_20;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_21;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_22;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_23;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_24;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IScrollHandler_PDM_18;
+
 		/// <summary>
 		/// Forwards to the native method bound to token 100692249 in the static constructor. The
 		/// native side gets this helper as the instance and the handler as its only argument.

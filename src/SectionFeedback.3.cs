@@ -9,6 +9,58 @@ public partial class SectionFeedback : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Text_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Image_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_Toggle_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ApiFeedback_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ApiFeedback_Boolean_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ApiFeedback_Boolean_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_3;
+
+		static ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SectionFeedback>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique_0");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_Text_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_Text_0");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_Image_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_Image_0");
+			NativeFieldInfoPtr_field_Public_Static_Func_2_Toggle_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Func_2_Toggle_Boolean_0");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_Toggle_0");
+			NativeFieldInfoPtr_field_Public_Static_Func_2_ApiFeedback_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Func_2_ApiFeedback_Boolean_0");
+			NativeFieldInfoPtr_field_Public_Static_Func_2_ApiFeedback_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Func_2_ApiFeedback_Boolean_1");
+			NativeFieldInfoPtr_field_Public_Static_Func_2_ApiFeedback_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Func_2_ApiFeedback_Boolean_2");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_0");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_1");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_Toggle_1");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_Toggle_2");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_String_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_2");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_Toggle_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_Toggle_3");
+			NativeFieldInfoPtr_field_Public_Static_Action_1_String_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1TeImAc1Fu2ToUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_3");
+		}
+
 		/// <summary>
 		/// This wraps a native object that already exists at the given address. It neither
 		/// allocates nor constructs anything, so the pointer must refer to a live object of this

@@ -6,6 +6,90 @@ using VRC.SDKBase;
 
 public partial class SyncPhysics : VRCNetworkBehaviour
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_PickupHand_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicByVeQuVeBoInPiBoByInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Object1PublicByVeQuVeBoInPiBoByInUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Collision_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DisableGravity_Public_Void_Player_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Vector3_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_SyncPhysics_SyncPhysics_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_PDM_3;
+
+	static SyncPhysics()
+	{
+		// Binds the native class, then its methods by name.
+		Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SyncPhysics");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr);
+		NativeMethodInfoPtr_Method_Public_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Boolean_3", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_PickupHand_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_PickupHand_0", "VRC.SDKBase.VRC_Pickup+PickupHand", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_0", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_get_Boolean_2", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_Object1PublicByVeQuVeBoInPiBoByInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Private_Void_Object1PublicByVeQuVeBoInPiBoByInUnique_0", "System.Void", new string[] { "Object1PublicByVeQuVeBoInPiBoByInUnique" });
+		NativeMethodInfoPtr_Method_Public_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Void_Player_PDM_2", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Private_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Private_Boolean_PDM_1", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_get_Boolean_3", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Void_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0", "System.Int32", new string[] { "ObjectPublicInObDiIn2StInBoObInUnique" });
+		NativeMethodInfoPtr_Method_Public_get_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_get_Boolean_4", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_get_Boolean_5", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Object1PublicByVeQuVeBoInPiBoByInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Void_Object1PublicByVeQuVeBoInPiBoByInUnique_0", "System.Void", new string[] { "Object1PublicByVeQuVeBoInPiBoByInUnique" });
+		NativeMethodInfoPtr_Method_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Private_Void_String_0", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Private_Void_Collision_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Private_Void_Collision_PDM_2", "System.Void", new string[] { "UnityEngine.Collision" });
+		NativeMethodInfoPtr_Method_Public_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Boolean_4", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Boolean_5", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_DisableGravity_Public_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "DisableGravity", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Protected_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Protected_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_get_Vector3_0", "UnityEngine.Vector3", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_get_Boolean_6", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Static_Boolean_SyncPhysics_SyncPhysics_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Private_Static_Boolean_SyncPhysics_SyncPhysics_PDM_0", "System.Boolean", new string[] { "SyncPhysics", "SyncPhysics" });
+		NativeMethodInfoPtr_Method_Public_Void_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncPhysics>.NativeClassPtr, false, "Method_Public_Void_Player_PDM_3", "System.Void", new string[] { "VRC.Player" });
+	}
+
+	public SyncPhysics(IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(3)]
 	public unsafe bool Method_Public_Boolean_3()
 	{

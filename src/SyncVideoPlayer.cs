@@ -7,6 +7,90 @@ using SYRINOR2;
 
 public partial class SyncVideoPlayer : VRCNetworkBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Player_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VideoPlayer_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VideoPlayer_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_VideoEntry_PDM_1;
+
+    static SyncVideoPlayer()
+    {
+        // Binds the native class, then its methods by name.
+        Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SyncVideoPlayer");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Awake_Public_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Protected_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Protected_IEnumerator_0", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_4", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Virtual_get_Boolean_0", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0", "System.Int32", new string[] { "ObjectPublicInObDiIn2StInBoObInUnique" });
+        NativeMethodInfoPtr_Method_Public_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_5", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_Boolean_PDM_1", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_Void_Player_PDM_0", "System.Void", new string[] { "VRC.Player" });
+        NativeMethodInfoPtr_Method_Public_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_6", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_IEnumerator_String_PDM_1", "System.Collections.IEnumerator", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0", "EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_VideoPlayer_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_Void_VideoPlayer_String_PDM_1", "System.Void", new string[] { "UnityEngine.Video.VideoPlayer", "System.String" });
+        NativeMethodInfoPtr_Method_Private_Void_VideoPlayer_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_Void_VideoPlayer_PDM_2", "System.Void", new string[] { "UnityEngine.Video.VideoPlayer" });
+        NativeMethodInfoPtr_Method_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_IEnumerator_0", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_IEnumerator_1", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_7", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_8", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Virtual_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Void_String_0", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Void_PDM_9", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_IEnumerator_2", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_0", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Boolean_VideoEntry_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncVideoPlayer>.NativeClassPtr, false, "Method_Private_Boolean_VideoEntry_PDM_1", "System.Boolean", new string[] { "SYRINOR2.VRC_SyncVideoPlayer+VideoEntry" });
+    }
+
+    public SyncVideoPlayer(IntPtr pointer) : base(pointer) { }
+
     [CallerCount(2)]
     public unsafe void Method_Public_Void_PDM_3()
     {

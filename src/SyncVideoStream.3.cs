@@ -7,6 +7,22 @@ public partial class SyncVideoStream : VRCNetworkBehaviour
     [ObfuscatedName("SyncVideoStream/ǄǄǅǄǅǅǅǄǅǅǅǄǄǄǅǄǄǄǄǅǄǄǄǅǄǅǅǅǅǄǅǄǄǅǄǄǄǅǄǅǄǄǅǄǄǄǄ")]
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_SyncVideoStream_0;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique()
+        {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SyncVideoStream>.NativeClassPtr, "ǄǄǅǄǅǅǅǄǅǅǅǄǄǄǅǄǄǄǄǅǄǄǄǅǄǅǅǅǅǄǅǄǄǅǄǄǄǅǄǅǄǄǅǄǄǄǄ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique>.NativeClassPtr, "field_Private_Int32_0");
+            NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique>.NativeClassPtr, "field_Private_Object_0");
+            NativeFieldInfoPtr_field_Public_SyncVideoStream_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSyVoObMoBoObVoBoUnique>.NativeClassPtr, "field_Public_SyncVideoStream_0");
+        }
+
         /// <summary>
         /// Read and written directly in native memory, so changes are seen by the runtime at once.
         /// </summary>

@@ -5,8 +5,85 @@ using UnhollowerBaseLib.Runtime;
 
 public partial class SyncVideoStream : VRCNetworkBehaviour
 {
+    static SyncVideoStream()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<SyncVideoStream>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SyncVideoStream");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SyncVideoStream>.NativeClassPtr);
+    }
+
+    public SyncVideoStream(IntPtr pointer) : base(pointer) { }
+
     public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2ViBoFu2ViBoFuUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObFu2ViBoFu2ViBoFuUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VideoEntry_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VideoEntry_Boolean_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VideoEntry_Boolean_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_23;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_24;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_25;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_26;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_27;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VideoEntry_PDM_28;
+
         static ObjectCompilerGeneratedNPrivateSealedObFu2ViBoFu2ViBoFuUnique()
         {
             // The nested class is looked up by its native name on the outer class, so the outer
@@ -201,6 +278,55 @@ public partial class SyncVideoStream : VRCNetworkBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_34;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_35;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_36;
+
+        static ObjectNPrivateSealedSyStUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SyncVideoStream>.NativeClassPtr, "ǄǄǅǅǄǄǄǄǄǅǄǅǄǅǅǄǅǅǅǅǅǄǄǄǅǅǄǅǄǅǄǅǅǅǄǄǄǄǅǅǅǄǅǅǅǄǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_SyncVideoStream_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, "field_Public_SyncVideoStream_0");
+            NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, "field_Public_String_0");
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_4", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_5", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_6", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_7", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_8", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_9", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_10", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_11", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_12", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_13", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_14", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_15", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_16", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_17", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_18", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_19", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_20", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_21", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_22", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_23", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_24", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_25", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_26", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_27", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_28", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_29", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_30", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_31", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_32", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_33", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_34", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_35 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_35", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_PDM_36 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSyStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_36", "System.Void", new string[] { "System.String" });
+        }
+
+        public ObjectNPrivateSealedSyStUnique(IntPtr pointer) : base(pointer) { }
 
         /// <summary>
         /// Nothing in the native code calls this method; it is reachable only through this wrapper.

@@ -14,6 +14,19 @@ public partial class SyriNor2Interface : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Func_1_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_0;
+
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SyriNor2Interface>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Func_1_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique>.NativeClassPtr, "field_Public_Func_1_Boolean_0");
+			NativeFieldInfoPtr_field_Public_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFu1BoAcObObUnique>.NativeClassPtr, "field_Public_Action_0");
+		}
+
 		/// <summary>
 		/// The condition the waiting routine checks. It returns true when waiting should end.
 		/// </summary>

@@ -41,6 +41,13 @@ public partial class USpeaker : UnityEngine.MonoBehaviour {
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedInObObUnique_0;
+
+        static ObjectNPrivateSealedSi59VoUnique() {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedSi59VoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "ObjectNPrivateSealedSi59VoUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedSi59VoUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedInObObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSi59VoUnique>.NativeClassPtr, "field_Public_ObjectNPrivateSealedInObObUnique_0");
+        }
     }
 	
     [ObfuscatedName("USpeaker/ǅǄǄǄǅǄǄǄǅǄǄǄǅǅǅǅǄǅǅǅǄǄǅǄǅǅǄǄǄǅǅǅǅǄǄǄǄǅǄǄǅǅǅǅǅǄǄ")]

@@ -5,8 +5,89 @@ using VRC.Core;
 
 public partial class UiAvatarList : ZalvaVo
 {
+	static UiAvatarList()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<UiAvatarList>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UiAvatarList");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UiAvatarList>.NativeClassPtr);
+	}
+
+	public UiAvatarList(IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_SortHeading_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_SortOrder_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_10;
+
+		static ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UiAvatarList>.NativeClassPtr, "ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_String_0");
+			NativeFieldInfoPtr_field_Public_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_Int32_1");
+			NativeFieldInfoPtr_field_Public_SortHeading_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_SortHeading_0");
+			NativeFieldInfoPtr_field_Public_SortOrder_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_SortOrder_0");
+			NativeFieldInfoPtr_field_Public_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_String_1");
+			NativeFieldInfoPtr_field_Public_String_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_String_2");
+			NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_Boolean_0");
+			NativeFieldInfoPtr_field_Public_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_Boolean_1");
+			NativeFieldInfoPtr_field_Public_ArrayOf_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, "field_Public_ArrayOf_0");
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_7", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_6", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
+			NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_7", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_8", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_9", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_8", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_10", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_11", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_9", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_12", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_13", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_ApiAvatar_PDM_10", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
+		}
+
+		public ObjectNPrivateSealedOwInAc2IE1ApStInAcUnique(IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Each method in this class has the same shape: check this, pack one argument into a
 		/// one-slot native array, invoke the native method by its stored method pointer, then

@@ -11,6 +11,19 @@ public partial class UiUserList : ZalvaVo
 {
 	public sealed partial class ObjectNPrivateSealedTeUiUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Text_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_UiUserList_0;
+
+		static ObjectNPrivateSealedTeUiUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedTeUiUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UiUserList>.NativeClassPtr, "ObjectNPrivateSealedTeUiUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedTeUiUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Text_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedTeUiUnique>.NativeClassPtr, "field_Public_Text_0");
+			NativeFieldInfoPtr_field_Public_UiUserList_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedTeUiUnique>.NativeClassPtr, "field_Public_UiUserList_0");
+		}
+
 		/// <summary>
 		/// Native text label field. Reads and writes go straight to the field slot inside the
 		/// native object.

@@ -3,6 +3,178 @@ using IL2CPP = UnhollowerBaseLib.IL2CPP;
 
 public partial class UiUserList : ZalvaVo
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_listType;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_groupIndex;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_disableAutoRefresh;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Single_4;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_bActive;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ScrollRectEx_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_ArrayOf_Boolean_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_ArrayOf_Boolean_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_ArrayOf_Boolean_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_List_1_APIUser_Int32_Boolean_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_FriendGroups_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_List_1_APIUser_Int32_Boolean_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_ApiNotification_ApiNotification_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_IEnumerable_1_APIUser_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Single_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_APIUser_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Single_Int32_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_List_1_APIUser_Int32_Boolean_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_FriendGroups_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_List_1_APIUser_Int32_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Boolean_Object_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_APIUser_APIUser_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRCUiContentButton_Object_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_FriendGroups_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_APIUser_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Boolean_Object_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRCUiContentButton_Object_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Boolean_Object_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_APIUser_APIUser_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_String_Object_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Boolean_Object_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_4;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_String_Object_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_APIUser_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_APIUser_APIUser_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_5;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_ApiNotification_ApiNotification_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Int32_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_FriendGroups_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_ApiNotification_ApiNotification_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_List_1_ApiNotification_Int32_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_APIUser_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRCUiContentButton_Object_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Int32_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_List_1_APIUser_Int32_Boolean_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_IEnumerable_1_APIUser_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Int32_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_Vector2_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_Vector2_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Int32_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRCUiContentButton_Object_3;
+
     /// <summary>
     /// This runs once, before the first use of the type. Every later native access depends on the
     /// pointers stored here.

@@ -10,6 +10,16 @@ public partial class UiUserList : ZalvaVo
 {
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1ApInObObUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1ApInObObUnique()
+        {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1ApInObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UiUserList>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1ApInObObUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1ApInObObUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1ApInObObUnique>.NativeClassPtr, "field_Public_Int32_0");
+        }
+
         /// <summary>
         /// This exposes the enumerator's integer counter as a direct view of native memory. Reads
         /// and writes act on the live object, never on a snapshot.

@@ -6,6 +6,124 @@ using VRC.Core;
 
 public partial class UserController : ScriptableObject
 {
+    private static readonly IntPtr NativeFieldInfoPtr_testSteamAccount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_feedback;
+
+    private static readonly IntPtr NativeFieldInfoPtr_feedbackLoaded;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_APIUser_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_String_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_String_Int32_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_String_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiFeedback_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiFeedback_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_APIUser_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_APIUser_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiFeedback_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_APIUser_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_String_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiFeedback_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiFeedback_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiFeedback_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_APIUser_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_String_Int32_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_String_Int32_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_String_Int32_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_String_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_0;
+
     /// <summary>
     /// Instance wrapper that hands a user object to the native method whose handle is resolved from
     /// the token in the static constructor.
@@ -306,5 +424,27 @@ public partial class UserController : ScriptableObject
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_12;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        static ObjectNPrivateSealedStBoApVoBoApBoApBoAp0()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UserController>.NativeClassPtr, "ǄǅǅǅǅǅǅǄǄǅǄǄǄǄǅǅǅǅǅǅǅǅǄǄǅǅǅǅǅǅǅǅǄǅǄǄǅǅǄǄǄǄǄǅǄǅǅ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, "field_Public_String_0");
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_0", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_1", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_2", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_3", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_4", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_5", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_6", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_7", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_8", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_9", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_10", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_11", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_ApiFeedback_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Internal_Boolean_ApiFeedback_PDM_12", "System.Boolean", new string[] { "VRC.Core.ApiFeedback" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoApVoBoApBoApBoAp0>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+        }
     }
 }

@@ -4,6 +4,55 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class UserIconCameraMenu : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ManageIcons_Public_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Back_Public_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_11;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiUserIcon_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiUserIcon_PDM_1;
+
+    static UserIconCameraMenu()
+    {
+        // Binds the native class, then its methods by name.
+        Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UserIconCameraMenu");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Private_Void_ApiContainer_PDM_5", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+        NativeMethodInfoPtr_Method_Private_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Private_Void_PDM_1", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_8", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_9", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_10", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Start_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ManageIcons_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "ManageIcons", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Private_Void_ApiContainer_PDM_6", "System.Void", new string[] { "VRC.Core.ApiContainer" });
+        NativeMethodInfoPtr_Back_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Back", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_11", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Private_Void_PDM_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Update_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiUserIcon_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Private_Void_IEnumerable_1_ApiUserIcon_PDM_0", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiUserIcon]" });
+        NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiUserIcon_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UserIconCameraMenu>.NativeClassPtr, false, "Method_Private_Void_IEnumerable_1_ApiUserIcon_PDM_1", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiUserIcon]" });
+    }
+
     [CallerCount(0)]
     public unsafe void Method_Private_Void_ApiContainer_PDM_5(VRC.Core.ApiContainer container)
     {

@@ -6,6 +6,16 @@ using UnhollowerBaseLib.Attributes;
 public partial class VRCAvatarManager : MonoBehaviour {
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObObUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedVRAc1GaVoAcGaVoVoGaUnique_0;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObObUnique()
+        {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObObUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObObUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedVRAc1GaVoAcGaVoVoGaUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObObUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedVRAc1GaVoAcGaVoVoGaUnique_0");
+        }
+
         public unsafe VRCAvatarManager.ObjectNPrivateSealedVRAc1GaVoAcGaVoVoGaUnique field_Private_ObjectNPrivateSealedVRAc1GaVoAcGaVoVoGaUnique_0
         {
             get
@@ -64,6 +74,43 @@ public partial class VRCAvatarManager : MonoBehaviour {
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_8;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_9;
+
+        static ObjectNPrivateSealedVRApSiObAcUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "ǅǅǅǄǄǅǄǄǄǄǅǄǅǅǅǅǅǅǄǄǄǅǄǄǄǅǅǅǄǄǄǅǄǅǅǅǅǅǅǅǅǄǅǅǄǅǄ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_VRCAvatarManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, "field_Public_VRCAvatarManager_0");
+            NativeFieldInfoPtr_field_Public_ApiAvatar_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, "field_Public_ApiAvatar_0");
+            NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, "field_Public_Single_0");
+            NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedVoGaVRBoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, "field_Public_MulticastDelegateNPublicSealedVoGaVRBoUnique_0");
+            NativeFieldInfoPtr_field_Public_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, "field_Public_Action_0");
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_0", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_1", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_1", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_2", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_2", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_3", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_4", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_5", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_5", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_6", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_7", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_6", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_8", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_7", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_9", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_10", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_11", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_8", "System.Void", new string[] { "UnityEngine.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRApSiObAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_9", "System.Void", new string[] { "System.Object" });
+        }
+
+        public ObjectNPrivateSealedVRApSiObAcUnique(IntPtr pointer) : base(pointer) { }
 
         /// <summary>
         /// Attribute metadata only. The code shown never reads it at run time.

@@ -14,6 +14,68 @@ public partial class VRCAvatarManager : MonoBehaviour
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_10;
 
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCAvatarManager_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_GameObject_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Object_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_ApiAvatar_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedBoUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1_GameObject_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_1;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Int32_0");
+            NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Object_0");
+            NativeFieldInfoPtr_field_Public_VRCAvatarManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_VRCAvatarManager_0");
+            NativeFieldInfoPtr_field_Public_Action_1_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_Action_1_GameObject_0");
+            NativeFieldInfoPtr_field_Public_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_Action_0");
+            NativeFieldInfoPtr_field_Public_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_Object_0");
+            NativeFieldInfoPtr_field_Public_ApiAvatar_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_ApiAvatar_0");
+            NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_Boolean_0");
+            NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_String_0");
+            NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedBoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedBoUnique_0");
+            NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Public_Single_0");
+            NativeFieldInfoPtr_field_Private_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_GameObject_0");
+            NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Boolean_0");
+            NativeFieldInfoPtr_field_Private_Action_1_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Action_1_GameObject_0");
+            NativeFieldInfoPtr_field_Private_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Action_0");
+            NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Boolean_1");
+            NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_Boolean_2");
+            NativeFieldInfoPtr_field_Private_GameObject_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, "field_Private_GameObject_1");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRAc1GaApAcObBoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_10", "System.Object", new string[0]);
+        }
+
         [CallerCount(1859)]
         public Il2CppSystem.Object Method_Private_Virtual_Final_New_Object_10()
         {

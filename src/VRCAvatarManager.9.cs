@@ -7,6 +7,60 @@ public partial class VRCAvatarManager : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedAcUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_16;
+
+		static ObjectNPrivateSealedAcUnique()
+		{
+			// Binds the native class, then its methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "ObjectNPrivateSealedAcUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_3", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_4", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_5", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_6", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_7", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_8", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_9", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_10", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_11", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_12", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_13", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_14", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_15", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcUnique>.NativeClassPtr, false, "Method_Internal_Void_GameObject_16", "System.Void", new string[] { "UnityEngine.GameObject" });
+		}
+
+		public ObjectNPrivateSealedAcUnique(IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(0)]
 		public unsafe void Method_Internal_Void_GameObject_3(GameObject gameObject)
 		{

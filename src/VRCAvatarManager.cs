@@ -8,6 +8,228 @@ using VRC.Core;
 
 public partial class VRCAvatarManager : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCPlayer_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_PlayerSelector_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_AvatarPedestal_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ImageMesh;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentAvatarPlatformFrontIcon;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentAvatarPlatformBackIcon;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_IkController_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_lastStation;
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentStation;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerTemplate;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerMale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerFemale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerMaleSitting;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerFemaleSitting;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerAV2FemaleIKPose;
+
+	private static readonly IntPtr NativeFieldInfoPtr_animatorControllerAV2MaleIKPose;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MinBubbleRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxBubbleRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HandBubbleRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_AvatarAudioSourceFilter_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_HashSet_1_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Animator_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_AvatarPerformanceStats_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_AvatarPerformanceStats_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_AudioSource_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Coroutine_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Renderer_GameObject_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Animator_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_EnumNPublicSealedva9vUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_VRCAvatarDescriptor_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Texture2D_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_GameObject_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_GameObject_MulticastDelegateNPublicSealedVoGaVRBoUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_VRC_AvatarDescriptor_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_VRC_AvatarDescriptor_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_VRCAvatarDescriptor_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_VRCAvatarDescriptor_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Transform_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_Transform_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_VRC_AvatarVariations_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_2;
+
+	static VRCAvatarManager()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCAvatarManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Boolean_3");
+		NativeFieldInfoPtr_field_Private_VRCPlayer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_VRCPlayer_0");
+		NativeFieldInfoPtr_field_Private_PlayerSelector_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_PlayerSelector_0");
+		NativeFieldInfoPtr_field_Private_AvatarPedestal_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_AvatarPedestal_0");
+		NativeFieldInfoPtr_ImageMesh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "ImageMesh");
+		NativeFieldInfoPtr_currentAvatarPlatformFrontIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "currentAvatarPlatformFrontIcon");
+		NativeFieldInfoPtr_currentAvatarPlatformBackIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "currentAvatarPlatformBackIcon");
+		NativeFieldInfoPtr_field_Internal_IkController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Internal_IkController_0");
+		NativeFieldInfoPtr_lastStation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "lastStation");
+		NativeFieldInfoPtr_currentStation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "currentStation");
+		NativeFieldInfoPtr_animatorControllerTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerTemplate");
+		NativeFieldInfoPtr_animatorControllerMale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerMale");
+		NativeFieldInfoPtr_animatorControllerFemale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerFemale");
+		NativeFieldInfoPtr_animatorControllerMaleSitting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerMaleSitting");
+		NativeFieldInfoPtr_animatorControllerFemaleSitting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerFemaleSitting");
+		NativeFieldInfoPtr_animatorControllerAV2FemaleIKPose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerAV2FemaleIKPose");
+		NativeFieldInfoPtr_animatorControllerAV2MaleIKPose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "animatorControllerAV2MaleIKPose");
+		NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Static_Single_1");
+		NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Static_Single_2");
+		NativeFieldInfoPtr_MinBubbleRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "MinBubbleRadius");
+		NativeFieldInfoPtr_MaxBubbleRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "MaxBubbleRadius");
+		NativeFieldInfoPtr_HandBubbleRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "HandBubbleRadius");
+		NativeFieldInfoPtr_field_Private_GameObject_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_GameObject_1");
+		NativeFieldInfoPtr_field_Private_GameObject_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_GameObject_2");
+		NativeFieldInfoPtr_field_Private_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Vector3_0");
+		NativeFieldInfoPtr_field_Private_Transform_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Transform_0");
+		NativeFieldInfoPtr_field_Private_Transform_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Transform_1");
+		NativeFieldInfoPtr_field_Private_Quaternion_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Quaternion_0");
+		NativeFieldInfoPtr_field_Private_Quaternion_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Quaternion_1");
+		NativeFieldInfoPtr_field_Private_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Vector3_1");
+		NativeFieldInfoPtr_field_Private_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Static_String_0");
+		NativeFieldInfoPtr_field_Private_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Static_Single_3");
+		NativeFieldInfoPtr_field_Private_List_1_AvatarAudioSourceFilter_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_List_1_AvatarAudioSourceFilter_0");
+		NativeFieldInfoPtr_field_Private_HashSet_1_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_HashSet_1_Int32_0");
+		NativeFieldInfoPtr_field_Private_Animator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Animator_0");
+		NativeFieldInfoPtr_field_Private_AvatarPerformanceStats_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_AvatarPerformanceStats_0");
+		NativeFieldInfoPtr_field_Private_AvatarPerformanceStats_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_AvatarPerformanceStats_1");
+		NativeFieldInfoPtr_field_Private_List_1_AudioSource_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_List_1_AudioSource_1");
+		NativeFieldInfoPtr_field_Private_Coroutine_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, "field_Private_Coroutine_0");
+		NativeMethodInfoPtr_Method_Private_Renderer_GameObject_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Renderer_GameObject_PDM_1", "UnityEngine.Renderer", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_RuntimeAnimatorController_1", "UnityEngine.RuntimeAnimatorController", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Boolean_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_Boolean_PDM_4", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Void_Animator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_Void_Animator_PDM_0", "System.Void", new string[] { "UnityEngine.Animator" });
+		NativeMethodInfoPtr_Method_Public_get_EnumNPublicSealedva9vUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_EnumNPublicSealedva9vUnique_0", "VRCAvatarManager+EnumNPublicSealedva9vUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Public_VRCAvatarDescriptor_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_VRCAvatarDescriptor_1", "VRC.SDK3.Avatars.Components.VRCAvatarDescriptor", new string[0]);
+		NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_RuntimeAnimatorController_PDM_0", "UnityEngine.RuntimeAnimatorController", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_String_Texture2D_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_String_Texture2D_PDM_0", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_PDM_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Start_Private_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_GameObject_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_GameObject_PDM_0", "System.Void", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_Void_GameObject_0", "System.Void", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_GameObject_MulticastDelegateNPublicSealedVoGaVRBoUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_Void_ApiAvatar_GameObject_MulticastDelegateNPublicSealedVoGaVRBoUnique_PDM_0", "System.Void", new string[] { "VRC.Core.ApiAvatar", "UnityEngine.GameObject", "VRCAvatarManager+MulticastDelegateNPublicSealedVoGaVRBoUnique" });
+		NativeMethodInfoPtr_Method_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_String_0", "System.String", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_set_Void_String_0", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_get_VRC_AvatarDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_VRC_AvatarDescriptor_0", "SYRINOR2.VRC_AvatarDescriptor", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_VRC_AvatarDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_set_Void_VRC_AvatarDescriptor_0", "System.Void", new string[] { "SYRINOR2.VRC_AvatarDescriptor" });
+		NativeMethodInfoPtr_Method_Public_get_VRCAvatarDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_VRCAvatarDescriptor_0", "VRC.SDK3.Avatars.Components.VRCAvatarDescriptor", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_VRCAvatarDescriptor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_set_Void_VRCAvatarDescriptor_0", "System.Void", new string[] { "VRC.SDK3.Avatars.Components.VRCAvatarDescriptor" });
+		NativeMethodInfoPtr_Method_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_Transform_0", "UnityEngine.Transform", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_Transform_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_set_Void_Transform_PDM_0", "System.Void", new string[] { "UnityEngine.Transform" });
+		NativeMethodInfoPtr_Method_Private_set_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Private_set_Void_GameObject_0", "System.Void", new string[] { "UnityEngine.GameObject" });
+		NativeMethodInfoPtr_Method_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_GameObject_0", "UnityEngine.GameObject", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_Single_1", "System.Single", new string[0]);
+		NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_RuntimeAnimatorController_0", "UnityEngine.RuntimeAnimatorController", new string[0]);
+		NativeMethodInfoPtr_Method_Public_VRC_AvatarVariations_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_VRC_AvatarVariations_0", "SYRINOR2.VRC_AvatarVariations", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_Boolean_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_Boolean_1", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCAvatarManager>.NativeClassPtr, false, "Method_Public_get_Boolean_2", "System.Boolean", new string[0]);
+	}
+
+	public VRCAvatarManager(IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(0)]
 	public unsafe void Method_Private_Void_String_Texture2D_PDM_0(string text, Texture2D texture)
 	{

@@ -2,6 +2,64 @@ public partial class VRCAvatarManager : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedVRApObApUnique : global::Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_VRCAvatarManager_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_ApiAvatar_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_ApiAvatar_1;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedVoGaVRBoUnique_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_6;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_7;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_9;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_10;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_11;
+
 		public VRCAvatarManager field_Public_VRCAvatarManager_0
 		{
 			get

@@ -9,6 +9,301 @@ using UnityEngine;
 
 public partial class VRCFbbIkController : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_ikPoseController;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostIkHeadPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostIkLeftHandPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostIkRightHandPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCPlayer_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Animator_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_AnimationController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCAvatarManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IKExecutionOrder_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_FullBodyBipedIK_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_FBBIKHeadEffector_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_FBBIKArmBending_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_ShoulderRotator_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IkController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCMotionState_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_InputStateControllerManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_HumanPoseHandler_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_HumanPose_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_TwistRelaxer_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_TwistRelaxer_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr__leftKneeTarget;
+
+    private static readonly IntPtr NativeFieldInfoPtr__rightKneeTarget;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_12;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_13;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_14;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_15;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_Boolean_1;
+
+    static VRCFbbIkController()
+    {
+        // Binds the native class, then its fields and methods by name.
+        Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCFbbIkController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr);
+        NativeFieldInfoPtr_ikPoseController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "ikPoseController");
+        NativeFieldInfoPtr_PostIkHeadPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "PostIkHeadPos");
+        NativeFieldInfoPtr_PostIkLeftHandPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "PostIkLeftHandPos");
+        NativeFieldInfoPtr_PostIkRightHandPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "PostIkRightHandPos");
+        NativeFieldInfoPtr_field_Private_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Vector3_0");
+        NativeFieldInfoPtr_field_Private_Quaternion_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_0");
+        NativeFieldInfoPtr_field_Private_Quaternion_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_1");
+        NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_1");
+        NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Int32_0");
+        NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_2");
+        NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_3");
+        NativeFieldInfoPtr_field_Private_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_4");
+        NativeFieldInfoPtr_field_Private_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_5");
+        NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_6");
+        NativeFieldInfoPtr_field_Private_Boolean_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_7");
+        NativeFieldInfoPtr_field_Private_VRCPlayer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_VRCPlayer_0");
+        NativeFieldInfoPtr_field_Private_Transform_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_0");
+        NativeFieldInfoPtr_field_Private_Transform_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_1");
+        NativeFieldInfoPtr_field_Private_Animator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Animator_0");
+        NativeFieldInfoPtr_field_Private_VRC_AnimationController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_VRC_AnimationController_0");
+        NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_AnimatorControllerManager_0");
+        NativeFieldInfoPtr_field_Private_VRCAvatarManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_VRCAvatarManager_0");
+        NativeFieldInfoPtr_field_Private_IKExecutionOrder_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_IKExecutionOrder_0");
+        NativeFieldInfoPtr_field_Private_FullBodyBipedIK_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_FullBodyBipedIK_0");
+        NativeFieldInfoPtr_field_Private_FBBIKHeadEffector_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_FBBIKHeadEffector_0");
+        NativeFieldInfoPtr_field_Private_FBBIKArmBending_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_FBBIKArmBending_0");
+        NativeFieldInfoPtr_field_Private_ShoulderRotator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_ShoulderRotator_0");
+        NativeFieldInfoPtr_field_Private_IkController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_IkController_0");
+        NativeFieldInfoPtr_field_Private_VRCMotionState_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_VRCMotionState_0");
+        NativeFieldInfoPtr_field_Private_InputStateControllerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_InputStateControllerManager_0");
+        NativeFieldInfoPtr_field_Private_Boolean_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_8");
+        NativeFieldInfoPtr_field_Private_HumanPoseHandler_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_HumanPoseHandler_0");
+        NativeFieldInfoPtr_field_Private_HumanPose_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_HumanPose_0");
+        NativeFieldInfoPtr_field_Private_Boolean_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Boolean_9");
+        NativeFieldInfoPtr_field_Private_Quaternion_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_2");
+        NativeFieldInfoPtr_field_Private_Quaternion_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_3");
+        NativeFieldInfoPtr_field_Private_Quaternion_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_4");
+        NativeFieldInfoPtr_field_Private_Quaternion_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_5");
+        NativeFieldInfoPtr_field_Private_TwistRelaxer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_TwistRelaxer_0");
+        NativeFieldInfoPtr_field_Private_TwistRelaxer_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_TwistRelaxer_1");
+        NativeFieldInfoPtr_field_Private_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Vector3_1");
+        NativeFieldInfoPtr_field_Private_Quaternion_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Quaternion_6");
+        NativeFieldInfoPtr_field_Private_Transform_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_2");
+        NativeFieldInfoPtr_field_Private_Transform_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_3");
+        NativeFieldInfoPtr_field_Private_Transform_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_4");
+        NativeFieldInfoPtr__leftKneeTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "_leftKneeTarget");
+        NativeFieldInfoPtr__rightKneeTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "_rightKneeTarget");
+        NativeFieldInfoPtr_field_Private_Vector3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Vector3_2");
+        NativeFieldInfoPtr_field_Private_Vector3_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Vector3_3");
+        NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Single_0");
+        NativeFieldInfoPtr_field_Private_Vector3_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Vector3_4");
+        NativeFieldInfoPtr_field_Private_Vector3_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Vector3_5");
+        NativeFieldInfoPtr_field_Private_Transform_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_5");
+        NativeFieldInfoPtr_field_Private_Transform_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_6");
+        NativeFieldInfoPtr_field_Private_Transform_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Transform_7");
+        NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Static_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Static_Single_1");
+        NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Static_Single_2");
+        NativeFieldInfoPtr_field_Private_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Static_Single_3");
+        NativeFieldInfoPtr_field_Private_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Single_1");
+        NativeFieldInfoPtr_field_Private_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, "field_Private_Single_2");
+        NativeMethodInfoPtr_OnDisable_Private_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_4", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_5", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Single_1", "System.Single", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Boolean_0", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Boolean_PDM_0", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Single_2", "System.Single", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Boolean_1", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_6", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Single_3", "System.Single", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Void_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_OnEnable_Private_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_7", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_8", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_9", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_4", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Single_1", "System.Single", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_10", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Void_PDM_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_11", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Boolean_2", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Void_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_12", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Single_4", "System.Single", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Single_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_get_Single_5", "System.Single", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_13", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_14", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_PDM_15", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_Void_5", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_1", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCFbbIkController>.NativeClassPtr, false, "Method_Private_get_Boolean_1", "System.Boolean", new string[0]);
+    }
+
     [CallerCount(0)]
     public unsafe void OnDisable()
     {

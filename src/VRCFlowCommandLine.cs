@@ -5,6 +5,116 @@ using VRC.Core;
 
 public partial class VRCFlowCommandLine : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_VRCFlowCommandLine_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SpawnRadius;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TargetFps;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CommandLineOperation;
+
+	private static readonly IntPtr NativeFieldInfoPtr_args;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Url;
+
+	private static readonly IntPtr NativeFieldInfoPtr_launchId;
+
+	private static readonly IntPtr NativeFieldInfoPtr_world;
+
+	private static readonly IntPtr NativeFieldInfoPtr_DisableVR;
+
+	private static readonly IntPtr NativeFieldInfoPtr_HideNonPublicWorlds;
+
+	private static readonly IntPtr NativeFieldInfoPtr_EnableDebugGUI;
+
+	private static readonly IntPtr NativeFieldInfoPtr_EnableSDKLogLevels;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ArrayOf_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ArrayOf_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ArrayOf_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ArrayOf_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_3;
+
 	static VRCFlowCommandLine()
 	{
 		// The native class must be resolved and initialised before any field or method lookup

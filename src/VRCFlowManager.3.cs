@@ -102,6 +102,14 @@ public partial class VRCFlowManager : MonoBehaviour
     }
 
     [CallerCount(0)]
+    public unsafe void Awake()
+    {
+        IntPtr intPtr = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRCFlowManager.NativeMethodInfoPtr_Awake_Public_Virtual_New_Void_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    [CallerCount(0)]
     public unsafe Il2CppSystem.Collections.IEnumerator Start()
     {
         IntPtr intPtr = IntPtr.Zero;

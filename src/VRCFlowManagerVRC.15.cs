@@ -8,6 +8,22 @@ public partial class VRCFlowManagerVRC : VRCFlowManager
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCFlowManagerVRC_0;
+
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCFlowManagerVRC>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique>.NativeClassPtr, "field_Private_Int32_0");
+			NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique>.NativeClassPtr, "field_Private_Object_0");
+			NativeFieldInfoPtr_field_Public_VRCFlowManagerVRC_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRVoObMoVoInBoObUnique>.NativeClassPtr, "field_Public_VRCFlowManagerVRC_0");
+		}
+
 		/// <summary>
 		/// Reads and writes go straight to native memory at this object's address plus the field
 		/// offset the runtime reports for the field handle. The handle's static initializer must
@@ -469,5 +485,51 @@ public partial class VRCFlowManagerVRC : VRCFlowManager
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_34;
+
+		static ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCFlowManagerVRC>.NativeClassPtr, "ǄǄǅǅǄǅǄǅǄǅǄǄǄǅǅǄǄǅǅǄǅǄǄǄǄǅǅǄǅǅǅǄǅǄǄǅǄǅǅǅǄǄǄǄǅǅǅ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, "field_Public_Boolean_0");
+			NativeMethodInfoPtr_Method_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_2", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_4", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_5", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_6", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_7", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_8", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_9", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_10", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_11", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_12", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_13", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_14", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_15", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_16", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_17", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_18", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_19", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_20", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_21", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_22", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_23", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_24", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_25", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_26", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_27", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_28", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_29", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_30", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_31", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_32", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_33", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2>.NativeClassPtr, false, "Method_Internal_Void_34", "System.Void", new string[0]);
+		}
+
+		public ObjectNPrivateSealedBoVoVoVoVoVoVoVoVoVo2(IntPtr pointer) : base(pointer) { }
 	}
 }

@@ -7,6 +7,31 @@ public partial class VRCFlowManagerVRC : VRCFlowManager
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCFlowManagerVRC_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ApiWorldInstance_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedInStNu1BoVRUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCFlowManagerVRC>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr, "field_Private_Int32_0");
+			NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr, "field_Private_Object_0");
+			NativeFieldInfoPtr_field_Public_VRCFlowManagerVRC_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr, "field_Public_VRCFlowManagerVRC_0");
+			NativeFieldInfoPtr_field_Public_ApiWorldInstance_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr, "field_Public_ApiWorldInstance_0");
+			NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedInStNu1BoVRUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedInStNu1BoVRUnique_0");
+			NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRApSiObObObUnique>.NativeClassPtr, "field_Private_Single_0");
+		}
+
 		[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType
 		{

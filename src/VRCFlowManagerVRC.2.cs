@@ -5,6 +5,144 @@ using VRC;
 
 public partial class VRCFlowManagerVRC : VRCFlowManager
 {
+	private static readonly IntPtr NativeFieldInfoPtr_BeAnUnresponsiveMaster;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IEnumerator_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_IEnumerator_ArrayOf_EnumNPublicSealedvaShClTrReSkGoNoUs10Unique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ApiWorldInstance_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_8;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiWorld_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_9;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_10;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_11;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_12;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Scene_Scene_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_13;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiWorld_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_Boolean_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_14;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_15;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_16;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_17;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_18;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_19;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_20;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_ObjectPublicObSiObInSiApInStSiVRUnique_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_21;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_22;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
 	/// <summary>
 	/// Wraps a native object that already exists at this pointer. Nothing is allocated, so the
 	/// pointer must refer to an instance of this native class.

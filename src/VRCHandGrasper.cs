@@ -8,6 +8,193 @@ using VRC.SDKBase;
 
 public partial class VRCHandGrasper : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_MinThrowSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxThrowSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MinThrowHoldTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxThrowHoldTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PickupLerpToHandTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxPickupLinearVelocity;
+
+	private static readonly IntPtr NativeFieldInfoPtr_MaxPickupLinearVelocityDelta;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PickupVelocityDampPct;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Nullable_1_Vector3_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Nullable_1_Vector3_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_VelocityHistoryWindowSize;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PostThrowVelocityFramesToIntegrate;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SpeedFramesToIntegrate;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_Pickup_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Boolean_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_AimIK_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_VRC_Pickup_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Rigidbody_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_VRC_Interactable_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_CollisionDetectionMode_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Collider_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_PhysicMaterialCombine_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Rigidbody_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCPlayer_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_changeGraspMoveSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_changeGraspRotationSpeed;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Boolean_0;
+
+	static VRCHandGrasper()
+	{
+		// Binds the native class, then its fields by name.
+		Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCHandGrasper");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr);
+		NativeFieldInfoPtr_MinThrowSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "MinThrowSpeed");
+		NativeFieldInfoPtr_MaxThrowSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "MaxThrowSpeed");
+		NativeFieldInfoPtr_MinThrowHoldTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "MinThrowHoldTime");
+		NativeFieldInfoPtr_MaxThrowHoldTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "MaxThrowHoldTime");
+		NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Single_0");
+		NativeFieldInfoPtr_PickupLerpToHandTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "PickupLerpToHandTime");
+		NativeFieldInfoPtr_field_Private_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Single_1");
+		NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_2");
+		NativeFieldInfoPtr_field_Private_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Single_2");
+		NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Int32_0");
+		NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Int32_1");
+		NativeFieldInfoPtr_field_Private_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Vector3_0");
+		NativeFieldInfoPtr_field_Private_Quaternion_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Quaternion_0");
+		NativeFieldInfoPtr_field_Private_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Vector3_1");
+		NativeFieldInfoPtr_field_Private_Vector3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Vector3_2");
+		NativeFieldInfoPtr_field_Private_Quaternion_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Quaternion_1");
+		NativeFieldInfoPtr_field_Private_Vector3_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Vector3_3");
+		NativeFieldInfoPtr_MaxPickupLinearVelocity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "MaxPickupLinearVelocity");
+		NativeFieldInfoPtr_MaxPickupLinearVelocityDelta = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "MaxPickupLinearVelocityDelta");
+		NativeFieldInfoPtr_PickupVelocityDampPct = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "PickupVelocityDampPct");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Nullable_1_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ArrayOf_Nullable_1_Vector3_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Nullable_1_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ArrayOf_Nullable_1_Vector3_1");
+		NativeFieldInfoPtr_field_Private_Int32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Int32_2");
+		NativeFieldInfoPtr_VelocityHistoryWindowSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "VelocityHistoryWindowSize");
+		NativeFieldInfoPtr_PostThrowVelocityFramesToIntegrate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "PostThrowVelocityFramesToIntegrate");
+		NativeFieldInfoPtr_SpeedFramesToIntegrate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "SpeedFramesToIntegrate");
+		NativeFieldInfoPtr_field_Private_Int32_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Int32_3");
+		NativeFieldInfoPtr_field_Private_VRC_Pickup_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_VRC_Pickup_0");
+		NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_3");
+		NativeFieldInfoPtr_field_Private_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_4");
+		NativeFieldInfoPtr_field_Internal_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_Boolean_1");
+		NativeFieldInfoPtr_field_Private_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_5");
+		NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Single_3");
+		NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_6");
+		NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Static_Single_0");
+		NativeFieldInfoPtr_field_Internal_AimIK_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_AimIK_0");
+		NativeFieldInfoPtr_field_Internal_VRC_Pickup_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_VRC_Pickup_0");
+		NativeFieldInfoPtr_field_Private_Rigidbody_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Rigidbody_0");
+		NativeFieldInfoPtr_field_Private_List_1_VRC_Interactable_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_List_1_VRC_Interactable_0");
+		NativeFieldInfoPtr_field_Private_CollisionDetectionMode_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_CollisionDetectionMode_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Collider_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ArrayOf_Collider_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ArrayOf_Single_0");
+		NativeFieldInfoPtr_field_Private_ArrayOf_PhysicMaterialCombine_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ArrayOf_PhysicMaterialCombine_0");
+		NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_0");
+		NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Boolean_1");
+		NativeFieldInfoPtr_field_Private_Rigidbody_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_Rigidbody_1");
+		NativeFieldInfoPtr_field_Private_VRCPlayer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_VRCPlayer_0");
+		NativeFieldInfoPtr_field_Private_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_GameObject_0");
+		NativeFieldInfoPtr_field_Internal_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_Single_0");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_0");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_1");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_2");
+		NativeFieldInfoPtr_field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_ObjectPublicStSiBoSiObBoSiObStSiUnique_3");
+		NativeFieldInfoPtr_changeGraspMoveSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "changeGraspMoveSpeed");
+		NativeFieldInfoPtr_changeGraspRotationSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "changeGraspRotationSpeed");
+		NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0");
+		NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_1");
+		NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_2");
+		NativeFieldInfoPtr_field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_3");
+		NativeFieldInfoPtr_field_Internal_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCHandGrasper>.NativeClassPtr, "field_Internal_Boolean_0");
+	}
+
 	/// <summary>
 	/// This is kept only so existing callers still compile. New code should use
 	/// Il2CppType.Of&lt;VRCHandGrasper&gt;(), which resolves the same native class pointer.

@@ -12,6 +12,62 @@ public partial class VRCHandGrasper : MonoBehaviour
 {
     public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2VRBoUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VRCHandGrasper_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObFu2VRBoUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_23;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_24;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRCHandGrasper_PDM_16;
+
         [CallerCount(0)]
         public unsafe bool Method_Internal_Boolean_VRCHandGrasper_PDM_17(VRCHandGrasper grasper)
         {

@@ -9,6 +9,32 @@ public partial class VRCPlayableManager : MonoBehaviour
     {
         public sealed partial class ObjectNPrivateSealedStBoKe2AnVoAnBoKe20 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_KeyValuePair_2_AnimationClip_AnimationClip_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
             /// <summary>
             /// Reads and writes go straight into the native object's memory at the field's runtime
             /// offset, so the managed wrapper holds no copy of the string.

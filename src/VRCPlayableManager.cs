@@ -10,6 +10,68 @@ using UnityEngine;
 // VRCPlayableManager
 public partial class VRCPlayableManager : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_VRCPlayableManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_animPreset;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_String_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorLocomotionControl_Animator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_RuntimeAnimatorController_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorLocomotionControl_Animator_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AvatarParameterDriver_Animator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorLocomotionControl_Animator_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_AnimationClip_AnimationClip_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_RuntimeAnimatorController_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorTemporaryPoseSpace_Animator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_RuntimeAnimatorController_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AvatarParameterDriver_Animator_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AvatarParameterDriver_Animator_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorTemporaryPoseSpace_Animator_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_PlayableLayerControl_Animator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AvatarParameterDriver_Animator_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_AnimationClip_AnimationClip_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorLayerControl_Animator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_VRCPlayableManager_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AvatarParameterDriver_Animator_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorLocomotionControl_Animator_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_VRCPlayableManager_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorTemporaryPoseSpace_Animator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_AnimationClip_AnimationClip_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_VRCPlayableManager_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_RuntimeAnimatorController_RuntimeAnimatorController_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_AnimatorTrackingControl_Animator_0;
+
     /// <summary>
     /// Wraps an existing native object; nothing is allocated here. The pointer must refer to an
     /// instance of this class.

@@ -8,6 +8,15 @@ using UnityEngine;
 
 public partial class VRCTrackingManager : MonoBehaviour {
     public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVoObBoVoInMoObVoUnique : Il2CppSystem.Object {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+        static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVoObBoVoInMoObVoUnique() {
+            // Binds the native class, then its fields by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVoObBoVoInMoObVoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCTrackingManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVoObBoVoInMoObVoUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVoObBoVoInMoObVoUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVoObBoVoInMoObVoUnique>.NativeClassPtr, "field_Private_Object_0");
+        }
+
         public unsafe Il2CppSystem.Object field_Private_Object_0 {
             get {
                 // The field's native offset is added to the object's base address; a zero pointer
@@ -20,6 +29,15 @@ public partial class VRCTrackingManager : MonoBehaviour {
         }
     }
     private sealed class MethodInfoStoreGeneric_Method_Public_Static_T_0<T> {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_T_0;
+
+        static MethodInfoStoreGeneric_Method_Public_Static_T_0() {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<MethodInfoStoreGeneric_Method_Public_Static_T_0<T>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCTrackingManager>.NativeClassPtr, "MethodInfoStoreGeneric_Method_Public_Static_T_0`1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MethodInfoStoreGeneric_Method_Public_Static_T_0<T>>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Static_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MethodInfoStoreGeneric_Method_Public_Static_T_0<T>>.NativeClassPtr, false, "Method_Public_Static_T_0", "T", new string[0]);
+        }
+
         /// <summary>
         /// Built once per closed type T when the class is first used, then cached: the open generic
         /// method is wrapped as a reflection object, closed over T's IL2CPP type, and turned back

@@ -11,6 +11,86 @@ public partial class VRCUiCursor : MonoBehaviour
     [ObfuscatedName("VRCUiCursor/ǅǄǅǅǄǅǄǅǅǄǄǅǄǅǅǄǄǅǄǅǅǅǅǄǄǄǅǄǅǅǅǄǅǄǄǅǄǄǅǅǅǄǄǄǅǅǄ")]
     public partial class ObjectNPublicRaBoObVRRaBoLi1VRVRUnique : Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Ray_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_BoundingSphere_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_EnumNPublicSealedvaNoUiWeUiInPiFlPlOtUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_RaycastHit_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRC_UiShape_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_VRC_Interactable_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRC_Pickup_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCPlayer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_23;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_24;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_25;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_26;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_27;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_28;
+
         static ObjectNPublicRaBoObVRRaBoLi1VRVRUnique()
         {
             // The nested class can only be found through the outer VRCUiCursor class pointer, so

@@ -8,6 +8,36 @@ public partial class VRCUiCursor : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedSiUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_Interactable_PDM_12;
+
 		/// <summary>
 		/// Binds this managed wrapper to its native class and caches the field and method handles
 		/// used by every accessor below.

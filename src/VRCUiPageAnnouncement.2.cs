@@ -6,6 +6,112 @@ using UnityEngine.UI;
 
 public partial class VRCUiPageAnnouncement : VRCUiPage
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCFlowManager_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_continueButton;
+
+	private static readonly IntPtr NativeFieldInfoPtr_textTemplate;
+
+	private static readonly IntPtr NativeFieldInfoPtr_loadingIcon;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_GameObject_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_String_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_String_String_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ContinuePressed_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Public_Virtual_Void_10;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_String_String_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_String_String_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_Void_10;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_10;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_8;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_8;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_9;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_10;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_9;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_String_1;
+
 	static VRCUiPageAnnouncement()
 	{
 		// The class is looked up by assembly, empty namespace and name; every field and method

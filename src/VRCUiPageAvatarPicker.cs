@@ -8,6 +8,100 @@ using UnityEngine.UI;
 
 public partial class VRCUiPageAvatarPicker : VRCUiPage
 {
+    private static readonly IntPtr NativeFieldInfoPtr_scrollbar;
+
+    private static readonly IntPtr NativeFieldInfoPtr_pickerPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_panel;
+
+    private static readonly IntPtr NativeFieldInfoPtr_spacing;
+
+    private static readonly IntPtr NativeFieldInfoPtr_list;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Rect_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_VRCUiContentButton_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Selected;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_Void_24;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_11;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_12;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_13;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_14;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_15;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_16;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_17;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_18;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_19;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_20;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_21;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_24;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Public_Virtual_Void_24;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_22;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_23;
+
     /// <summary>
     /// Wraps an existing native object; no native instance is created, and the pointer must stay
     /// valid for as long as the wrapper is used.
@@ -315,6 +409,42 @@ public partial class VRCUiPageAvatarPicker : VRCUiPage
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_22;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_23;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_24;
+
+        static ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique()
+        {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr);
+            NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, "field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique_0");
+            NativeFieldInfoPtr_field_Public_Static_Action_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_0");
+            NativeFieldInfoPtr_field_Public_Static_Action_1_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_1");
+            NativeMethodInfoPtr_Method_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_0", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_1", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Internal_Void_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_2", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_3", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_4", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_5", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_6", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_7", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_8", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_9", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_10", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_11", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_12", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_13", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_14", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_15", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_16", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_17", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_18", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_19", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_20", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_21", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_22", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_23", "System.Void", new string[] { "System.String" });
+            NativeMethodInfoPtr_Method_Internal_Void_String_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique>.NativeClassPtr, false, "Method_Internal_Void_String_24", "System.Void", new string[] { "System.String" });
+        }
 
         [CallerCount(13752)]
         public unsafe void Method_Internal_Void_String_0(string text)

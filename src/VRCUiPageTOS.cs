@@ -1,4 +1,5 @@
 using System;
+using UnhollowerBaseLib;
 
 public partial class VRCUiPageTOS : VRCUiPage {
     /// <summary>
@@ -49,6 +50,58 @@ public partial class VRCUiPageTOS : VRCUiPage {
     private static readonly nint NativeMethodInfoPtr_OnDisable_Public_Virtual_Void_3;
     private static readonly nint NativeMethodInfoPtr_Method_Public_Virtual_Void_2;
     private static readonly nint NativeMethodInfoPtr_Method_Private_Void_1;
+
+    static VRCUiPageTOS() {
+        // Binds the native class, then its fields and methods by name.
+        Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCUiPageTOS");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr);
+        NativeFieldInfoPtr_field_Private_Static_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Static_String_0");
+        NativeFieldInfoPtr_field_Private_VRCFlowManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_VRCFlowManager_0");
+        NativeFieldInfoPtr_continueButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "continueButton");
+        NativeFieldInfoPtr_textTemplate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "textTemplate");
+        NativeFieldInfoPtr_loadingIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "loadingIcon");
+        NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_List_1_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_List_1_GameObject_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Static_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Static_Single_1");
+        NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Static_Single_2");
+        NativeFieldInfoPtr_field_Private_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Static_Single_3");
+        NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, "field_Private_Single_0");
+        NativeMethodInfoPtr_Method_Private_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_IEnumerator_0", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Start_Public_Virtual_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_0", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_ContinuePressed_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "ContinuePressed", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Public_Void_1", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_1", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_1", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Public_Virtual_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_2", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Static_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Static_String_PDM_0", "System.String", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Static_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Static_String_PDM_1", "System.String", new string[0]);
+        NativeMethodInfoPtr_Method_Private_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_String_String_0", "System.String", new string[] { "System.String" });
+        NativeMethodInfoPtr_OpenPrivacyPolicy_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "OpenPrivacyPolicy", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_2", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Public_Virtual_Void_1", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_String_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_String_String_1", "System.String", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_String_3", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_IEnumerator_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_IEnumerator_1", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_BackPressed_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "BackPressed", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_String_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_String_String_2", "System.String", new string[] { "System.String" });
+        NativeMethodInfoPtr_OnDisable_Public_Virtual_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Virtual_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Public_Virtual_Void_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageTOS>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+    }
+
+    public VRCUiPageTOS(IntPtr pointer) : base(pointer) { }
 
     /// <summary>
     /// Hands the text to the native method as an IL2CPP string. A native exception comes back as a

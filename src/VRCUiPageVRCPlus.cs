@@ -1,6 +1,114 @@
 using System;
 
 public partial class VRCUiPageVRCPlus : VRCUiPage {
+    private static readonly IntPtr NativeFieldInfoPtr__mainMenuTabs;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscriptionDescriptionText;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscriptionRenewalTitleText;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscriptionRenewalDateText;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscriptionPriceText;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscriptionOfferCountdownText;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscriptionContents;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscribeMonthlyButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr__subscribeYearlyButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr__manageSubscriptionGroup;
+
+    private static readonly IntPtr NativeFieldInfoPtr__notYetSupportedOnThisPlatformButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr__processingSubscriptionBanner;
+
+    private static readonly IntPtr NativeFieldInfoPtr__SubscriberThankYouBanner;
+
+    private static readonly IntPtr NativeFieldInfoPtr__NonSubscriberBanner;
+
+    private static readonly IntPtr NativeFieldInfoPtr__IntroductoryOfferSubscriptions;
+
+    private static readonly IntPtr NativeFieldInfoPtr__bannerGroup;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaMoYe3vUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaMoYe3vUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ManageSubscription_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OpenTermsAndConditions_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CancelProcessing_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SubscribeYearly_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OpenVRCPlusWebPage_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaMoYe3vUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaMoYe3vUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaMoYe3vUnique_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SubscribeMonthly_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaMoYe3vUnique_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
     /// <summary>
     /// Runs once before the first use of the type. Every field and method handle below depends on
     /// the class pointer resolved first, so the class lookup must stay at the top.

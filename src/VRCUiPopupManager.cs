@@ -8,6 +8,90 @@ using VRC.Core;
 
 public partial class VRCUiPopupManager : MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_Action_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_Action_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Action_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Action_1_FriendGroups_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_Action_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_Action_1_VRCUiPopup_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Action_1_WorldPlaylists_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Action_1_AvatarFavoriteGroups_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Action_1_WorldPlaylists_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_String_Action_Action_1_VRCUiPopup_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_Action_1_AvatarFavoriteGroups_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiWorld_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_Action_1_VRCUiPopup_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Action_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+    static VRCUiPopupManager()
+    {
+        // Binds the native class, then its methods by name.
+        Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCUiPopupManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Public_Void_APIUser_Action_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_APIUser_Action_PDM_1", "System.Void", new string[] { "VRC.Core.APIUser", "System.Action" });
+        NativeMethodInfoPtr_Method_Public_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_PDM_8", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_get_Boolean_0", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_APIUser_Action_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_APIUser_Action_PDM_2", "System.Void", new string[] { "VRC.Core.APIUser", "System.Action" });
+        NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_4", "System.Void", new string[] { "System.String", "System.String", "System.String", "System.Action", "System.Action`1[VRCUiPopup]" });
+        NativeMethodInfoPtr_Method_Public_Void_Action_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_Action_1", "System.Void", new string[] { "System.Action" });
+        NativeMethodInfoPtr_Method_Public_Void_Action_1_FriendGroups_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_Action_1_FriendGroups_PDM_2", "System.Void", new string[] { "System.Action`1[VRC.Core.APIUser+FriendGroups]" });
+        NativeMethodInfoPtr_Method_Public_Void_APIUser_Action_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_APIUser_Action_PDM_3", "System.Void", new string[] { "VRC.Core.APIUser", "System.Action" });
+        NativeMethodInfoPtr_Method_Public_Void_String_String_Action_1_VRCUiPopup_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_String_Action_1_VRCUiPopup_1", "System.Void", new string[] { "System.String", "System.String", "System.Action`1[VRCUiPopup]" });
+        NativeMethodInfoPtr_Method_Public_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_PDM_9", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_String_Action_1_WorldPlaylists_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_Action_1_WorldPlaylists_PDM_1", "System.Void", new string[] { "System.String", "System.Action`1[VRC.Core.APIUser+WorldPlaylists]" });
+        NativeMethodInfoPtr_Method_Public_Void_String_Action_1_AvatarFavoriteGroups_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_Action_1_AvatarFavoriteGroups_PDM_0", "System.Void", new string[] { "System.String", "System.Action`1[VRC.Core.APIUser+AvatarFavoriteGroups]" });
+        NativeMethodInfoPtr_Method_Public_Void_String_Action_1_WorldPlaylists_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_Action_1_WorldPlaylists_PDM_0", "System.Void", new string[] { "System.String", "System.Action`1[VRC.Core.APIUser+WorldPlaylists]" });
+        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_String_Action_Action_1_VRCUiPopup_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_String_String_Action_String_Action_Action_1_VRCUiPopup_1", "System.Void", new string[] { "System.String", "System.String", "System.String", "System.Action", "System.String", "System.Action", "System.Action`1[VRCUiPopup]" });
+        NativeMethodInfoPtr_Method_Public_Void_String_Action_1_AvatarFavoriteGroups_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_Action_1_AvatarFavoriteGroups_PDM_1", "System.Void", new string[] { "System.String", "System.Action`1[VRC.Core.APIUser+AvatarFavoriteGroups]" });
+        NativeMethodInfoPtr_Method_Public_Void_ApiWorld_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_ApiWorld_PDM_0", "System.Void", new string[] { "VRC.Core.ApiWorld" });
+        NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_String_String_Action_1_VRCUiPopup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_String_Action_1_VRCUiPopup_0", "System.Void", new string[] { "System.String", "System.String", "System.Action`1[VRCUiPopup]" });
+        NativeMethodInfoPtr_Method_Public_Void_Action_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_Action_PDM_0", "System.Void", new string[] { "System.Action" });
+        NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_3", "System.Void", new string[] { "System.String", "System.String", "System.String", "System.Action", "System.Action`1[VRCUiPopup]" });
+        NativeMethodInfoPtr_Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_String_String_String_Action_Action_1_VRCUiPopup_2", "System.Void", new string[] { "System.String", "System.String", "System.String", "System.Action", "System.Action`1[VRCUiPopup]" });
+        NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPopupManager>.NativeClassPtr, false, "Method_Public_Void_1", "System.Void", new string[0]);
+    }
+
+    public VRCUiPopupManager(IntPtr pointer) : base(pointer) { }
+
     /// <summary>
     /// Every wrapper below follows the same shape. It checks that this object has a live native
     /// counterpart, packs each argument into a stack array of pointers, invokes through the stored

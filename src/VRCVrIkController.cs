@@ -1,7 +1,210 @@
 using System;
+using UnhollowerBaseLib;
 
 public partial class VRCVrIkController : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_HumanPoseHandler_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_HumanPose_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_11;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_TwistRelaxer_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_TwistRelaxer_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr__leftKneeTarget;
+
+    private static readonly IntPtr NativeFieldInfoPtr__rightKneeTarget;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_12;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostIkHeadPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostIkLeftHandPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PostIkRightHandPos;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_4;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_7;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_8;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_9;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCPlayer_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Animator_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_AnimationController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_AvatarAnimParamController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCAvatarManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IKExecutionOrder_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRIK_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_IkController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRCMotionState_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_InputStateControllerManager_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_10;
+
+    static VRCVrIkController()
+    {
+        // Binds the native class, then its fields by name.
+        Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCVrIkController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr);
+        NativeFieldInfoPtr_field_Private_HumanPoseHandler_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_HumanPoseHandler_0");
+        NativeFieldInfoPtr_field_Private_HumanPose_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_HumanPose_0");
+        NativeFieldInfoPtr_field_Private_Boolean_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_11");
+        NativeFieldInfoPtr_field_Private_Quaternion_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_1");
+        NativeFieldInfoPtr_field_Private_Quaternion_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_2");
+        NativeFieldInfoPtr_field_Private_Quaternion_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_3");
+        NativeFieldInfoPtr_field_Private_Quaternion_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_4");
+        NativeFieldInfoPtr_field_Private_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Vector3_1");
+        NativeFieldInfoPtr_field_Private_Vector3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Vector3_2");
+        NativeFieldInfoPtr_field_Private_TwistRelaxer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_TwistRelaxer_0");
+        NativeFieldInfoPtr_field_Private_TwistRelaxer_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_TwistRelaxer_1");
+        NativeFieldInfoPtr_field_Private_Vector3_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Vector3_3");
+        NativeFieldInfoPtr_field_Private_Quaternion_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_5");
+        NativeFieldInfoPtr_field_Private_Transform_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Transform_2");
+        NativeFieldInfoPtr_field_Private_Transform_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Transform_3");
+        NativeFieldInfoPtr_field_Private_Transform_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Transform_4");
+        NativeFieldInfoPtr__leftKneeTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "_leftKneeTarget");
+        NativeFieldInfoPtr__rightKneeTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "_rightKneeTarget");
+        NativeFieldInfoPtr_field_Private_Boolean_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_12");
+        NativeFieldInfoPtr_field_Private_Transform_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Transform_5");
+        NativeFieldInfoPtr_field_Private_Quaternion_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_6");
+        NativeFieldInfoPtr_field_Private_Vector3_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Vector3_4");
+        NativeFieldInfoPtr_field_Private_Vector3_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Vector3_5");
+        NativeFieldInfoPtr_field_Private_Quaternion_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_7");
+        NativeFieldInfoPtr_field_Private_Quaternion_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_8");
+        NativeFieldInfoPtr_field_Private_Quaternion_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_9");
+        NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Static_Single_0");
+        NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Static_Single_1");
+        NativeFieldInfoPtr_field_Private_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Single_1");
+        NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Static_Single_2");
+        NativeFieldInfoPtr_field_Private_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Static_Single_3");
+        NativeFieldInfoPtr_field_Private_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Single_2");
+        NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Single_3");
+        NativeFieldInfoPtr_field_Private_Single_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Single_4");
+        NativeFieldInfoPtr_PostIkHeadPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "PostIkHeadPos");
+        NativeFieldInfoPtr_PostIkLeftHandPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "PostIkLeftHandPos");
+        NativeFieldInfoPtr_PostIkRightHandPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "PostIkRightHandPos");
+        NativeFieldInfoPtr_field_Private_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Vector3_0");
+        NativeFieldInfoPtr_field_Private_Quaternion_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Quaternion_0");
+        NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_0");
+        NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_1");
+        NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_2");
+        NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Int32_0");
+        NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_3");
+        NativeFieldInfoPtr_field_Private_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_4");
+        NativeFieldInfoPtr_field_Private_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_5");
+        NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_6");
+        NativeFieldInfoPtr_field_Private_Boolean_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_7");
+        NativeFieldInfoPtr_field_Private_Boolean_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_8");
+        NativeFieldInfoPtr_field_Private_Boolean_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_9");
+        NativeFieldInfoPtr_field_Private_VRCPlayer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_VRCPlayer_0");
+        NativeFieldInfoPtr_field_Private_Transform_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Transform_0");
+        NativeFieldInfoPtr_field_Private_Transform_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Transform_1");
+        NativeFieldInfoPtr_field_Private_Animator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Animator_0");
+        NativeFieldInfoPtr_field_Private_VRC_AnimationController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_VRC_AnimationController_0");
+        NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_AnimatorControllerManager_0");
+        NativeFieldInfoPtr_field_Private_AvatarAnimParamController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_AvatarAnimParamController_0");
+        NativeFieldInfoPtr_field_Private_VRCAvatarManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_VRCAvatarManager_0");
+        NativeFieldInfoPtr_field_Private_IKExecutionOrder_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_IKExecutionOrder_0");
+        NativeFieldInfoPtr_field_Private_VRIK_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_VRIK_0");
+        NativeFieldInfoPtr_field_Private_IkController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_IkController_0");
+        NativeFieldInfoPtr_field_Private_VRCMotionState_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_VRCMotionState_0");
+        NativeFieldInfoPtr_field_Private_InputStateControllerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_InputStateControllerManager_0");
+        NativeFieldInfoPtr_field_Private_Boolean_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRCVrIkController>.NativeClassPtr, "field_Private_Boolean_10");
+    }
+
     /// <summary>
     /// Returns the runtime type object for this class, built from the native class pointer that the
     /// interop layer registers for VRCVrIkController. It is kept only so older callers still

@@ -4,6 +4,146 @@ using SYRINOR2;
 
 public partial class VRC_DestructiblePlayer : VRCNetworkBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_CombatSystem_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_maxHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_RagdollController_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Coroutine_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_VisualDamage_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_ValueTypePublicSealed2157InVoIn11Ob44Ob11Unique_Int32_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMaxHealth_Public_Virtual_Final_New_Single_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentHealth_Public_Virtual_Final_New_Single_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyHealing_Public_Virtual_Final_New_Void_Single_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_GameObject_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_Single_Transform_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_ArrayOf_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_GameObject_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetState_Public_Virtual_Final_New_ArrayOf_Object_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowDeath_Public_Void_Player_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Single_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetupVisualDamage_Private_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetHealthRPC_Private_Void_Player_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Respawn_Private_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_Single_Transform_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_Single_Transform_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_IEnumerator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ApplyDamage_Public_Virtual_Final_New_Void_Single_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetState_Public_Virtual_Final_New_Void_ArrayOf_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Boolean_Single_Transform_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_EndDeath_Public_Void_Player_0;
+
     static VRC_DestructiblePlayer()
     {
         // The class lives in the global namespace of Assembly-CSharp, so the namespace argument is

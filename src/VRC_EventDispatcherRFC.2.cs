@@ -2,6 +2,104 @@ public partial class VRC_EventDispatcherRFC : VRC.SDKBase.VRC_EventDispatcher
 {
     public sealed partial class ObjectNPrivateSealedVRVrFu2BoVrTrFu2BoUnique : Il2CppSystem.Object
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_VRC_EventDispatcherRFC_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_VrcEvent_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Func_2_VrcEvent_Boolean_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Func_2_VrcEvent_Boolean_1;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Func_2_TriggerEvent_Boolean_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Func_2_VrcEvent_Boolean_2;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Func_2_TriggerEvent_Boolean_1;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Func_2_VrcEvent_Boolean_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_4;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_5;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_6;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_7;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_8;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_9;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_10;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_11;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_12;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_13;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_4;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_5;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_14;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_6;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_15;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_16;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_17;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_18;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_19;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_7;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_8;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_20;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_9;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_21;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_22;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_23;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_24;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_25;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_26;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_10;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_27;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VrcEvent_PDM_28;
+
         static ObjectNPrivateSealedVRVrFu2BoVrTrFu2BoUnique()
         {
             // The nested type is looked up inside the outer dispatcher class, so the outer class

@@ -6,8 +6,65 @@ using VRC.SDKBase;
 
 public partial class VRC_EventDispatcherRFC : VRC_EventDispatcher
 {
+	static VRC_EventDispatcherRFC()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<VRC_EventDispatcherRFC>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRC_EventDispatcherRFC");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRC_EventDispatcherRFC>.NativeClassPtr);
+	}
+
+	public VRC_EventDispatcherRFC(System.IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class ObjectNPrivateSealedVRUnique : Il2CppSystem.Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_VRC_EventHandler_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_13;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_14;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_15;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_16;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_17;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_18;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_19;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_20;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_21;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_6;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_7;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_9;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_10;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_11;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_EventHandler_PDM_12;
+
 		/// <summary>
 		/// Forwards to the native method bound under the same suffix. The argument array has
 		/// exactly one slot, holding the handler's native pointer. A null handler is passed as a

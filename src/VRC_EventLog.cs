@@ -4,6 +4,142 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class VRC_EventLog : VRCNetworkBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PerFrameExecutionLimit;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ShouldProcessEvents;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_EventReplicator_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_VRC_EventDispatcherRFC_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_List_1_ObjectNPublicInVrInStSiObSiByVrBoUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_VRC_EventLog_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Func_2_ObjectNPublicInVrInStSiObSiByVrBoUnique_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Func_2_ObjectNPublicInVrInStSiObSiByVrBoUnique_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_List_1_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnApplicationQuit_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Func_2_ObjectNPublicInVrInStSiObSiByVrBoUnique_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ObjectNPublicInVrInStSiObSiByVrBoUnique_Player_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Func_2_ObjectNPublicInVrInStSiObSiByVrBoUnique_Boolean_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VrcEvent_VRC_EventHandler_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_List_1_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_List_1_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_List_1_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ObjectNPublicInVrInStSiObSiByVrBoUnique_Player_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ObjectNPublicInVrInStSiObSiByVrBoUnique_Player_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VrcEvent_VRC_EventHandler_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Animator_VrcEvent_VRC_EventHandler_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Func_2_ObjectNPublicInVrInStSiObSiByVrBoUnique_Boolean_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Animator_VrcEvent_VRC_EventHandler_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ObjectNPublicInVrInStSiObSiByVrBoUnique_Player_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_EventHandler_VrcEvent_VrcBroadcastType_Int32_Single_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_3;
+
     /// <summary>
     /// Wraps a native object that already exists at the given pointer. It does not create a new
     /// native instance, so this wrapper's lifetime says nothing about the native object's lifetime.

@@ -8,6 +8,110 @@ using UnityEngine;
 
 public partial class VRC_PlayerAudioOverrideInternal : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_PlayerAudioOverride_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_VRC_PlayerAudioOverride_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_List_1_VRC_PlayerAudioOverride_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_PlayerAudioOverride_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateIComparer1VRC_PlayerAudioOverrideUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InternalApplyOverrideRPC_Private_Void_Boolean_Player_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnPlayerJoined_Private_Void_VRCPlayerApi_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_Player_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_Player_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_4;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_Player_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_12;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_13;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_5;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_6;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_7;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Collider_PDM_7;
+
 	static VRC_PlayerAudioOverrideInternal()
 	{
 		// The native class pointer must be stored before any field or method lookup below, since

@@ -9,6 +9,66 @@ public partial class VRC_PlayerAudioOverrideInternal : MonoBehaviour
 {
     public partial class ObjectNPrivateIComparer1VRC_PlayerAudioOverrideUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_28;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_16;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_27;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_17;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_18;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_19;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_20;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_21;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_22;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_23;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_24;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_25;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_VRC_PlayerAudioOverride_VRC_PlayerAudioOverride_26;
+
         /// <summary>
         /// Forwards one comparison of two override zones to the native implementation and returns
         /// its integer result. A negative, zero or positive result orders the first argument

@@ -4,6 +4,172 @@ using UnhollowerBaseLib.Attributes;
 
 public unsafe partial class VRC_TriggerInternal : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_RecentLogs;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_HashSet_1_VRC_Trigger_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_target;
+
+    private static readonly IntPtr NativeFieldInfoPtr_dataStorage;
+
+    private static readonly IntPtr NativeFieldInfoPtr__collider;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasTimerTriggers;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasColliderTriggers;
+
+    private static readonly IntPtr NativeFieldInfoPtr_hasKeyTriggers;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_MonoBehaviour_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_HashSet_1_ObjectNPrivateCoSiBoUnique_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_EventHandler_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_TriggerEvent_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_ArrayOf_Object_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_TriggerEvent_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_ArrayOf_Object_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Player_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Collider_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Collider_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRC_DataStorage_Int32_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Player_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_VRC_EventHandler_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Player_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRC_DataStorage_Int32_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_ArrayOf_Object_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_VRC_Trigger_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_Collider_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_TriggerEvent_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Collider_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_TriggerEvent_PDM_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_ArrayOf_Object_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_VRC_EventHandler_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_TriggerEvent_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_Trigger_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnNetworkReady_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnSpawn_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_VRC_EventHandler_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_TriggerEvent_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Collider_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_12;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Collider_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_TriggerEvent_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_13;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_14;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_TriggerEvent_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Player_PDM_3;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_15;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_Boolean_1;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_16;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_VRC_Trigger_PDM_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_17;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_2;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Collider_PDM_1;
+
     /// <summary>
     /// Runs once per type on first use, before any property or constructor of this class. Every
     /// handle used elsewhere is filled here, so a failed lookup surfaces later as a bad handle at

@@ -161,6 +161,34 @@ public partial class VRC_TriggerInternal : MonoBehaviour
 
 		private static readonly nint NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_17;
 
+		static TriggerHelperParticleCollision()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRC_TriggerInternal>.NativeClassPtr, "TriggerHelperParticleCollision");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Internal_VRC_TriggerInternal_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, "field_Internal_VRC_TriggerInternal_0");
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_0", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_1", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_2", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_3", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_4", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_5", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_6", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_OnParticleCollision_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "OnParticleCollision", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_7", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_8", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_9", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_10", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_11", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_12", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_13", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_14", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_15", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_16", "System.Void", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_Method_Internal_Void_GameObject_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TriggerHelperParticleCollision>.NativeClassPtr, false, "Method_Internal_Void_GameObject_PDM_17", "System.Void", new string[] { "UnityEngine.GameObject" });
+		}
+
 		[CallerCount(0)]
 		public unsafe void Method_Internal_Void_GameObject_PDM_0(GameObject gameObject)
 		{

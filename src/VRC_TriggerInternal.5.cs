@@ -9,6 +9,34 @@ public partial class VRC_TriggerInternal : MonoBehaviour
     {
         public sealed partial class ObjectNPrivateSealedInUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_TriggerEvent_PDM_11;
+
             static ObjectNPrivateSealedInUnique()
             {
                 // The nested type is found by its exact native name under the outer class pointer.

@@ -40,6 +40,30 @@ public partial class VRC_TriggerInternal : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_18;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_19;
 
+        static ObjectNPrivateSealedVRUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRC_TriggerInternal>.NativeClassPtr, "ǅǄǅǄǅǅǅǄǄǅǅǅǅǄǄǅǅǄǄǄǄǅǅǅǅǅǅǄǄǄǅǄǄǄǄǄǅǄǄǄǅǅǄǅǄǅǄ");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_3", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_4", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_5", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_6", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_7", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_8", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_9", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_10", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_11", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_12", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_13", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_14", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_15", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_16", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_17", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_18", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+            NativeMethodInfoPtr_Method_Internal_Boolean_VRC_TriggerInternal_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedVRUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRC_TriggerInternal_PDM_19", "System.Boolean", new string[] { "VRC_TriggerInternal" });
+        }
+
         /// <summary>
         /// CallerCount records how many native call sites reference this method; zero means none
         /// were counted, so changes here are unlikely to affect code inside the runtime.

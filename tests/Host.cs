@@ -11,6 +11,10 @@ internal static unsafe class Host
 
     public static void Attach<T>(string name, NativeMethodBody body) => NativeRuntime.Attach(Method<T>(name), body);
 
+    /// <summary>Sends an engine message (Awake, Start, ...) to a script, as the engine does whatever its access.</summary>
+    public static void Message(object script, string name)
+        => script.GetType().GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(script, null);
+
     public static NativeCall LastCall(IntPtr method)
     {
         NativeCall last = null;

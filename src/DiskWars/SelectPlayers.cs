@@ -9,6 +9,172 @@ namespace DiskWars
 {
 	public partial class SelectPlayers : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_dataStorage;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_6;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_7;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_8;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_9;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_10;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_11;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_6;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_7;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_8;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_9;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_10;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_11;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_12;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_13;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Instance;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redSpawnPos;
+
+		private static readonly IntPtr NativeFieldInfoPtr_blueSpawnPos;
+
+		private static readonly IntPtr NativeFieldInfoPtr_resetPlayerPos;
+
+		private static readonly IntPtr NativeFieldInfoPtr_spleefSpawns;
+
+		private static readonly IntPtr NativeFieldInfoPtr_doubleDiscsText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_playerBoundriesText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_gameModeText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redPlayersText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_bluePlayersText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redPlayerNamesText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redScoreText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_bluePlayerNamesText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_blueScoreText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_spleefPlayerNamesTexts;
+
+		private static readonly IntPtr NativeFieldInfoPtr_winnerText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redColor;
+
+		private static readonly IntPtr NativeFieldInfoPtr_blueColor;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redDiscSpawnLoc;
+
+		private static readonly IntPtr NativeFieldInfoPtr_blueDiscSpawnLoc;
+
+		private static readonly IntPtr NativeFieldInfoPtr_redDiscPrefab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_blueDiscPrefab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_yellowDiscPrefab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_greenDiscPrefab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_clickEffect;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hitSound;
+
+		static SelectPlayers()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DiskWars", "SelectPlayers");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr);
+			NativeFieldInfoPtr_dataStorage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "dataStorage");
+			NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_0");
+			NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_1");
+			NativeFieldInfoPtr_field_Private_Int32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_2");
+			NativeFieldInfoPtr_field_Private_Int32_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_3");
+			NativeFieldInfoPtr_field_Private_Int32_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_4");
+			NativeFieldInfoPtr_field_Private_Int32_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_5");
+			NativeFieldInfoPtr_field_Private_Int32_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_6");
+			NativeFieldInfoPtr_field_Private_Int32_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_7");
+			NativeFieldInfoPtr_field_Private_Int32_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_8");
+			NativeFieldInfoPtr_field_Private_Int32_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_9");
+			NativeFieldInfoPtr_field_Private_Int32_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_10");
+			NativeFieldInfoPtr_field_Private_Int32_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_11");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_0");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_1");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_2");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_3");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_4");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_5");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_6");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_7");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_8");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_9");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_10");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_VrcDataElement_11");
+			NativeFieldInfoPtr_field_Private_Int32_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_12");
+			NativeFieldInfoPtr_field_Private_Int32_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "field_Private_Int32_13");
+			NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "Instance");
+			NativeFieldInfoPtr_redSpawnPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redSpawnPos");
+			NativeFieldInfoPtr_blueSpawnPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "blueSpawnPos");
+			NativeFieldInfoPtr_resetPlayerPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "resetPlayerPos");
+			NativeFieldInfoPtr_spleefSpawns = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "spleefSpawns");
+			NativeFieldInfoPtr_doubleDiscsText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "doubleDiscsText");
+			NativeFieldInfoPtr_playerBoundriesText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "playerBoundriesText");
+			NativeFieldInfoPtr_gameModeText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "gameModeText");
+			NativeFieldInfoPtr_redPlayersText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redPlayersText");
+			NativeFieldInfoPtr_bluePlayersText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "bluePlayersText");
+			NativeFieldInfoPtr_redPlayerNamesText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redPlayerNamesText");
+			NativeFieldInfoPtr_redScoreText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redScoreText");
+			NativeFieldInfoPtr_bluePlayerNamesText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "bluePlayerNamesText");
+			NativeFieldInfoPtr_blueScoreText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "blueScoreText");
+			NativeFieldInfoPtr_spleefPlayerNamesTexts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "spleefPlayerNamesTexts");
+			NativeFieldInfoPtr_winnerText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "winnerText");
+			NativeFieldInfoPtr_redColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redColor");
+			NativeFieldInfoPtr_blueColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "blueColor");
+			NativeFieldInfoPtr_redDiscSpawnLoc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redDiscSpawnLoc");
+			NativeFieldInfoPtr_blueDiscSpawnLoc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "blueDiscSpawnLoc");
+			NativeFieldInfoPtr_redDiscPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "redDiscPrefab");
+			NativeFieldInfoPtr_blueDiscPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "blueDiscPrefab");
+			NativeFieldInfoPtr_yellowDiscPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "yellowDiscPrefab");
+			NativeFieldInfoPtr_greenDiscPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "greenDiscPrefab");
+			NativeFieldInfoPtr_clickEffect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "clickEffect");
+			NativeFieldInfoPtr_hitSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SelectPlayers>.NativeClassPtr, "hitSound");
+		}
+
 		/// <summary>
 		/// Wraps an existing native object pointer without allocating a new game object; each
 		/// property below reads or writes the native field directly, so no state is held on the

@@ -10,8 +10,33 @@ namespace Il2CppDummyDll;
 
 public sealed partial class ObjectPublicSealedInGC2LiIn1EvOb1ILUnique : Il2CppSystem.Object
 {
+	static ObjectPublicSealedInGC2LiIn1EvOb1ILUnique()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Il2CppDummyDll", "ObjectPublicSealedInGC2LiIn1EvOb1ILUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr);
+	}
+
+	public ObjectPublicSealedInGC2LiIn1EvOb1ILUnique(IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC32LiIn1Ev391Unique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_0;
+
+		static ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0");
+			NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC32LiIn1Ev391Unique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC32LiIn1Ev391Unique_0");
+			NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_IntPtr_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_0");
+		}
+
 		public unsafe static Il2CppSystem.Func<IntPtr, ObjectPublicSealedInGC2LiIn1EvOb1SiUnique> field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0
 		{
 			get
@@ -243,6 +268,37 @@ public sealed partial class ObjectPublicSealedInGC2LiIn1EvOb1ILUnique : Il2CppSy
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+		static ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "ǄǅǄǄǄǅǄǅǅǅǄǄǄǄǄǅǄǄǅǅǅǄǅǅǄǅǄǄǄǄǅǄǄǄǄǄǅǄǄǅǄǄǄǄǄǄǅ");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, "field_Public_EventHandler_1_EventArgsPublicSealedInObInTiObUnique_0");
+			NativeFieldInfoPtr_field_Public_ObjectNPrivateSealed7421VoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, "field_Public_ObjectNPrivateSealed7421VoUnique_0");
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_2", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_4", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_5", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_6", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_7", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_8", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_9", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_10", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_11", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_12", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_13", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_14", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_15", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_16", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_17", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_18", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_19", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedEv121ObVoVoVoVoVoVoUnique>.NativeClassPtr, false, "Method_Internal_Void_PDM_20", "System.Void", new string[0]);
+		}
 
 		[CallerCount(0)]
 		public unsafe void Method_Internal_Void_PDM_0()

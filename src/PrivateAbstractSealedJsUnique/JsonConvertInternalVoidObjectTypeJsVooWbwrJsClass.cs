@@ -14,6 +14,37 @@ namespace PrivateAbstractSealedJsUnique
     {
         public unsafe partial class JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique : Newtonsoft.Json.JsonConverter 
         {
+            private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_Type_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8;
+
+            static JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique()
+            {
+                // Binds the native class, then its methods by name.
+                Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr, "JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr);
+                NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "WriteJson", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_5", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_6", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_7", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+                NativeMethodInfoPtr_Method_Public_Virtual_Boolean_Type_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_Type_5", "System.Boolean", new string[] { "System.Type" });
+                NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "CanConvert", "System.Boolean", new string[] { "System.Type" });
+                NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "ReadJson", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+            }
+
             /// <summary>
             /// Forwards the converter's write to native code; it returns nothing, so errors are the
             /// only signal back to the caller.

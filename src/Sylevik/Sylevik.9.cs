@@ -8,6 +8,54 @@ namespace Sylevik
 	{
 		public sealed partial class ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique : Il2CppSystem.Object
 		{
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Int32_Camera_Camera_PDM_13;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_13;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Int32_Camera_Camera_PDM_14;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_14;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_15;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_16;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_17;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_18;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_19;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Int32_Camera_Camera_PDM_15;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_20;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_21;
+
+			static ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique()
+			{
+				// Binds the native class, then its methods by name.
+				Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Sylevik>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr);
+				NativeMethodInfoPtr_Method_Internal_Int32_Camera_Camera_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_Int32_Camera_Camera_PDM_13", "System.Int32", new string[] { "UnityEngine.Camera", "UnityEngine.Camera" });
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_13", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_Int32_Camera_Camera_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_Int32_Camera_Camera_PDM_14", "System.Int32", new string[] { "UnityEngine.Camera", "UnityEngine.Camera" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_14", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_15", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_16", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_17", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_18", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_19", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_Int32_Camera_Camera_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_Int32_Camera_Camera_PDM_15", "System.Int32", new string[] { "UnityEngine.Camera", "UnityEngine.Camera" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_20", "System.String", new string[] { "System.String" });
+				NativeMethodInfoPtr_Method_Internal_String_String_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique>.NativeClassPtr, false, "Method_Internal_String_String_PDM_21", "System.String", new string[] { "System.String" });
+			}
+
+			public ObjectCompilerGeneratedNPrivateSealedObCo1CaFu2StStFu2Unique(System.IntPtr pointer) : base(pointer) { }
+
 			[CallerCount(0)]
 			public unsafe int Method_Internal_Int32_Camera_Camera_PDM_13(Camera first, Camera second)
 			{

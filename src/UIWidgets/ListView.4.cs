@@ -280,6 +280,32 @@ namespace UIWidgets
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_14;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_15;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_16;
+
+            static ObjectNPrivateSealedStBoVoStBoStBoStBoSt0()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ListView>.NativeClassPtr, "ǅǅǅǅǅǄǄǅǅǄǅǄǄǅǅǄǅǅǄǄǄǅǅǅǄǅǄǅǅǄǅǄǅǅǅǅǄǅǄǄǅǅǅǅǅǄǄ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, "field_Public_String_0");
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_0", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_1", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_2", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_3", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_4", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_5", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_6", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_7", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_8", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_9", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_10", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_11", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_12", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_13", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_14", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_15", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStBoVoStBoStBoStBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_16", "System.Boolean", new string[] { "System.String" });
+            }
         }
     }
 }

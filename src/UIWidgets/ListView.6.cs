@@ -15,6 +15,104 @@ namespace UIWidgets
 	{
 		public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2StBoStFu2LiAcUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObFu2StBoStFu2LiAcUnique_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_String_String_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_String_Boolean_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ListViewStringComponent_Boolean_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_ListViewStringComponent_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_String_String_1;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IEnumerable_1_String_IEnumerable_1_String_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ListViewStringComponent_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ListViewStringComponent_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ListViewStringComponent_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_IEnumerable_1_String_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ListViewStringComponent_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_String_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ListViewStringComponent_PDM_4;
+
 			static ObjectCompilerGeneratedNPrivateSealedObFu2StBoStFu2LiAcUnique()
 			{
 				// The nested runtime type is found by name under the outer ListView class pointer,

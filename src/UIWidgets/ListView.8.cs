@@ -1,9 +1,42 @@
+using UnhollowerBaseLib;
 namespace UIWidgets
 {
     public partial class ListView : ListViewBase
     {
         public sealed partial class ObjectNPrivateSealedLi1InLiUnique : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_List_1_Int32_0;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_ListView_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_1;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_2;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_3;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_4;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_5;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_6;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_7;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_8;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_9;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_10;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_11;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_Int32_PDM_12;
+
             /// <summary>
             /// Kept for callers of the older API; it builds the runtime type from the class pointer
             /// that the static constructor stores.
@@ -139,6 +172,39 @@ namespace UIWidgets
             private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_7;
             private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_4;
             private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_8;
+
+            static ObjectNPrivateSealedLiIL1StInLi1StLi1Unique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ListView>.NativeClassPtr, "ǄǅǄǄǄǅǄǄǄǄǄǅǅǄǅǄǅǄǅǄǄǄǅǄǅǅǄǄǅǅǄǄǅǄǅǅǅǄǄǄǅǄǄǄǄǅǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_ListView_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, "field_Public_ListView_0");
+                NativeFieldInfoPtr_field_Public_IList_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, "field_Public_IList_1_String_0");
+                NativeFieldInfoPtr_field_Public_List_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, "field_Public_List_1_String_0");
+                NativeFieldInfoPtr_field_Public_List_1_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, "field_Public_List_1_String_1");
+                NativeFieldInfoPtr_field_Public_List_1_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, "field_Public_List_1_Int32_0");
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_0", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_1", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_2", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_0", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_0", "System.Void", new string[] { "System.String", "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_1", "System.Void", new string[] { "System.String", "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_2", "System.Void", new string[] { "System.String", "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_1", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_3", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_4", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_5", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_3", "System.Void", new string[] { "System.String", "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_2", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_3", "System.Boolean", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_6", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_7", "System.String", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_4", "System.Void", new string[] { "System.String", "System.Int32" });
+                NativeMethodInfoPtr_Method_Internal_String_Int32_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr, false, "Method_Internal_String_Int32_PDM_8", "System.String", new string[] { "System.Int32" });
+            }
+
+            public ObjectNPrivateSealedLiIL1StInLi1StLi1Unique(System.IntPtr pointer) : base(pointer) { }
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(3338)]
             public unsafe ObjectNPrivateSealedLiIL1StInLi1StLi1Unique() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ListView.ObjectNPrivateSealedLiIL1StInLi1StLi1Unique>.NativeClassPtr))
             {

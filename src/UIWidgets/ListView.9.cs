@@ -9,6 +9,64 @@ namespace UIWidgets
 	{
 		public sealed partial class ObjectNPrivateSealedInUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_21;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_22;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_23;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_24;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_25;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_26;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_19;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ListViewStringComponent_PDM_20;
+
 			/// <summary>
 			/// Calls the native predicate through the runtime and returns its boolean result. A
 			/// native exception is rethrown as a managed one rather than returning false.

@@ -14,6 +14,163 @@ namespace UIWidgets
 {
 	public partial class ListView : ListViewBase
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_EasyLayout_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_ListViewStringComponent_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Color_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_EasyLayout_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_List_1_Int32_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_List_1_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_List_1_String_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_List_1_String_List_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_ListViewItem_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Func_2_IEnumerable_1_String_IEnumerable_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Color_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_TextAsset_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_String_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_String_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Func_2_IEnumerable_1_String_IEnumerable_1_String_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_TextAsset_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ListViewStringComponent_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ListViewStringComponent_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_List_1_Int32_IList_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ScrollRect_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_ScrollRect_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_String_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_ListViewStringComponent_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_ListViewItem_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_TextAsset_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_TextAsset_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_List_1_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_List_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ListViewStringComponent_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Color_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewItem_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Func_2_IEnumerable_1_String_IEnumerable_1_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Func_2_IEnumerable_1_String_IEnumerable_1_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewItem_1;
+
+		static ListView()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<ListView>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIWidgets", "ListView");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListView>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_EasyLayout_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListView>.NativeClassPtr, "field_Private_EasyLayout_0");
+			NativeFieldInfoPtr_field_Private_List_1_ListViewStringComponent_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListView>.NativeClassPtr, "field_Private_List_1_ListViewStringComponent_1");
+			NativeMethodInfoPtr_Method_Public_Color_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Color_PDM_1", "UnityEngine.Color", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Single_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Single_PDM_0", "System.Single", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_EasyLayout_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_EasyLayout_0", "EasyLayout.EasyLayout", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Virtual_New_List_1_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Virtual_New_List_1_Int32_String_0", "System.Collections.Generic.List`1[System.Int32]", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Public_get_List_1_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_List_1_String_PDM_0", "System.Collections.Generic.List`1[System.String]", new string[0]);
+			NativeMethodInfoPtr_Method_Public_set_Void_List_1_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_set_Void_List_1_String_PDM_1", "System.Void", new string[] { "System.Collections.Generic.List`1[System.String]" });
+			NativeMethodInfoPtr_Method_Private_List_1_String_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_List_1_String_List_1_String_0", "System.Collections.Generic.List`1[System.String]", new string[] { "System.Collections.Generic.List`1[System.String]" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_Void_ListViewItem_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_Void_ListViewItem_2", "System.Void", new string[] { "UIWidgets.ListViewItem" });
+			NativeMethodInfoPtr_Method_Public_Func_2_IEnumerable_1_String_IEnumerable_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Func_2_IEnumerable_1_String_IEnumerable_1_String_0", "System.Func`2[System.Collections.Generic.IEnumerable`1[System.String],System.Collections.Generic.IEnumerable`1[System.String]]", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_Color_0", "UnityEngine.Color", new string[0]);
+			NativeMethodInfoPtr_Method_Public_TextAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_TextAsset_0", "UnityEngine.TextAsset", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_ListViewStringComponent_5", "System.Void", new string[] { "UIWidgets.ListViewStringComponent" });
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_String_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Virtual_New_Int32_String_2", "System.Int32", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Private_Void_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_PDM_4", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Awake_Private_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_PDM_5", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Start_Public_Virtual_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Start", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_Boolean_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Virtual_New_Int32_String_3", "System.Int32", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Public_Func_2_IEnumerable_1_String_IEnumerable_1_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Func_2_IEnumerable_1_String_IEnumerable_1_String_1", "System.Func`2[System.Collections.Generic.IEnumerable`1[System.String],System.Collections.Generic.IEnumerable`1[System.String]]", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_TextAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_TextAsset_0", "System.Void", new string[] { "UnityEngine.TextAsset" });
+			NativeMethodInfoPtr_Method_Private_Void_ListViewStringComponent_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_ListViewStringComponent_PDM_1", "System.Void", new string[] { "UIWidgets.ListViewStringComponent" });
+			NativeMethodInfoPtr_Method_Private_ListViewStringComponent_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_ListViewStringComponent_1", "UIWidgets.ListViewStringComponent", new string[0]);
+			NativeMethodInfoPtr_Method_Private_List_1_Int32_IList_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_List_1_Int32_IList_1_String_0", "System.Collections.Generic.List`1[System.Int32]", new string[] { "System.Collections.Generic.IList`1[System.String]" });
+			NativeMethodInfoPtr_Method_Public_get_ScrollRect_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_ScrollRect_0", "UnityEngine.UI.ScrollRect", new string[0]);
+			NativeMethodInfoPtr_Method_Public_set_Void_ScrollRect_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_set_Void_ScrollRect_PDM_0", "System.Void", new string[] { "UnityEngine.UI.ScrollRect" });
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Int32_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Virtual_New_Int32_String_1", "System.Int32", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Private_ListViewStringComponent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_ListViewStringComponent_0", "UIWidgets.ListViewStringComponent", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_Virtual_Void_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_Void_ListViewItem_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_Void_ListViewItem_1", "System.Void", new string[] { "UIWidgets.ListViewItem" });
+			NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Boolean_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_ListViewStringComponent_2", "System.Void", new string[] { "UIWidgets.ListViewStringComponent" });
+			NativeMethodInfoPtr_Method_Public_set_Void_TextAsset_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_set_Void_TextAsset_PDM_0", "System.Void", new string[] { "UnityEngine.TextAsset" });
+			NativeMethodInfoPtr_Method_Public_get_TextAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_TextAsset_0", "UnityEngine.TextAsset", new string[0]);
+			NativeMethodInfoPtr_Method_Public_set_Void_List_1_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_set_Void_List_1_String_PDM_0", "System.Void", new string[] { "System.Collections.Generic.List`1[System.String]" });
+			NativeMethodInfoPtr_Method_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_List_1_String_0", "System.Collections.Generic.List`1[System.String]", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_ListViewStringComponent_3", "System.Void", new string[] { "UIWidgets.ListViewStringComponent" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewStringComponent_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_ListViewStringComponent_4", "System.Void", new string[] { "UIWidgets.ListViewStringComponent" });
+			NativeMethodInfoPtr_Method_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_ListViewStringComponent_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Void_ListViewStringComponent_PDM_0", "System.Void", new string[] { "UIWidgets.ListViewStringComponent" });
+			NativeMethodInfoPtr_Method_Public_get_Color_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_Color_PDM_2", "UnityEngine.Color", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_ListViewItem_0", "System.Void", new string[] { "UIWidgets.ListViewItem" });
+			NativeMethodInfoPtr_Method_Private_Boolean_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Private_Boolean_String_PDM_0", "System.Boolean", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Public_set_Void_Func_2_IEnumerable_1_String_IEnumerable_1_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_set_Void_Func_2_IEnumerable_1_String_IEnumerable_1_String_PDM_0", "System.Void", new string[] { "System.Func`2[System.Collections.Generic.IEnumerable`1[System.String],System.Collections.Generic.IEnumerable`1[System.String]]" });
+			NativeMethodInfoPtr_Method_Public_get_Func_2_IEnumerable_1_String_IEnumerable_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Public_get_Func_2_IEnumerable_1_String_IEnumerable_1_String_0", "System.Func`2[System.Collections.Generic.IEnumerable`1[System.String],System.Collections.Generic.IEnumerable`1[System.String]]", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ListViewItem_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ListView>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_ListViewItem_1", "System.Void", new string[] { "UIWidgets.ListViewItem" });
+		}
+
 		public unsafe ScrollRect prop_ScrollRect_0
 		{
 			[CallerCount(6)]

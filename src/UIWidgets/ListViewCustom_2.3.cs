@@ -236,6 +236,16 @@ namespace UIWidgets
 
 		public sealed partial class ObjectNPrivateSealedLi12LiTCTILiUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_ListViewItem_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_ListViewCustom_2_TComponent_TItem_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TComponent_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_TComponent_Int32_0;
+
 			/// <summary>
 			/// Wraps an existing native instance of the item view helper. No native constructor is
 			/// run here.

@@ -16,6 +16,52 @@ namespace UIWidgets
 	{
 		public sealed partial class ObjectNPrivateSealedInObUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedLi1GaInLi1Li1LiLiUnique_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_19;
+
 			/// <summary>
 			/// Runs once, before the first use of this wrapper; every native pointer the accessors
 			/// below rely on is filled in here, so a failed lookup leaves them unusable.

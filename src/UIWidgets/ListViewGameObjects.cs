@@ -7,6 +7,22 @@ namespace UIWidgets
 {
 	public partial class ListViewGameObjects : ListViewBase
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_OnPointerEnterObject;
+
+		private static readonly IntPtr NativeFieldInfoPtr_OnPointerExitObject;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+		static ListViewGameObjects()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIWidgets", "ListViewGameObjects");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr);
+			NativeFieldInfoPtr_OnPointerEnterObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr, "OnPointerEnterObject");
+			NativeFieldInfoPtr_OnPointerExitObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr, "OnPointerExitObject");
+			NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr, "field_Private_Boolean_0");
+		}
+
 		public unsafe UnityEvent2Int32GameObjectPublicUnique OnPointerEnterObject
 		{
 			get
@@ -358,6 +374,57 @@ namespace UIWidgets
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_38;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_39;
+
+			static ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr, "ǄǄǄǄǄǄǅǄǅǅǅǅǄǄǅǄǅǄǄǄǄǅǄǅǅǅǅǅǄǅǄǄǅǅǅǄǅǄǄǅǅǅǄǄǄǅǄ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, "field_Public_GameObject_0");
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_0", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_1", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_2", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_3", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_4", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_5", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_6", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_7", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_8", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_9", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_10", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_11", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_12", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_13", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_14", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_15", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_16", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_17", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_18", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_19", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_20", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_21", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_22", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_23", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_24", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_25", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_26", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_27", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_28", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_29", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_30", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_31", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_32", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_33", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_34", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_35 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_35", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_36 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_36", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_37 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_37", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_38 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_38", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_GameObject_PDM_39 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0>.NativeClassPtr, false, "Method_Internal_Boolean_GameObject_PDM_39", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+			}
+
+			public ObjectNPrivateSealedGaBoVoGaBoGaBoGaBoGa0(IntPtr pointer) : base(pointer) { }
 		}
 	}
 }

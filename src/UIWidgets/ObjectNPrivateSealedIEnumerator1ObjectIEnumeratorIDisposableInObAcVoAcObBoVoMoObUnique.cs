@@ -11,6 +11,15 @@ namespace UIWidgets
 {
     public partial class Accordion : MonoBehaviour
     {
+        static Accordion()
+        {
+            // Binds the native class.
+            Il2CppClassPointerStore<Accordion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIWidgets", "Accordion");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Accordion>.NativeClassPtr);
+        }
+
+        public Accordion(IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// Wraps a nested native type of Accordion that implements the generic and non-generic
         /// enumerator interfaces and IDisposable. Every member reads or writes native memory

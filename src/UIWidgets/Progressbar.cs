@@ -7,6 +7,148 @@ namespace UIWidgets
 {
 	public partial class Progressbar : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_Max;
+
+		private static readonly IntPtr NativeFieldInfoPtr__value;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Direction;
+
+		private static readonly IntPtr NativeFieldInfoPtr_type;
+
+		private static readonly IntPtr NativeFieldInfoPtr_IndeterminateBar;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DeterminateBar;
+
+		private static readonly IntPtr NativeFieldInfoPtr_EmptyBar;
+
+		private static readonly IntPtr NativeFieldInfoPtr_EmptyBarText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_fullBar;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FullBarText;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BarMask;
+
+		private static readonly IntPtr NativeFieldInfoPtr_textType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Speed;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Func_2_Progressbar_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Nullable_1_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EnumPublicSealedvaNoPeRa4vUnique_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Image_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_RectTransform_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EnumPublicSealedvaDeIn3vUnique_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_EnumPublicSealedvaNoPeRa4vUnique_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Func_2_Progressbar_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Image_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_get_RectTransform_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Func_2_Progressbar_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_EnumPublicSealedvaDeIn3vUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_EnumPublicSealedvaDeIn3vUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_Boolean_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Image_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_EnumPublicSealedvaDeIn3vUnique_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Func_2_Progressbar_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_set_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EnumPublicSealedvaNoPeRa4vUnique_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Image_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_EnumPublicSealedvaNoPeRa4vUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_Boolean_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_EnumPublicSealedvaDeIn3vUnique_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_EnumPublicSealedvaDeIn3vUnique_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_String_Progressbar_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_Boolean_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Image_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_Boolean_4;
+
 		static Progressbar()
 		{
 			// The class pointer must be resolved before any field or method lookup below, since

@@ -11,6 +11,10 @@ namespace UIWidgets
 	/// </summary>
 	public class Spinner : InputField
 	{
+		public Spinner() { }
+
+		public Spinner(System.IntPtr pointer) : base(pointer) { }
+
 		/// <summary>
 		/// Hold button start delay.
 		/// </summary>

@@ -11,8 +11,23 @@ namespace UIWidgets
 {
     public partial class Tabs : UnityEngine.MonoBehaviour
     {
+        public Tabs(IntPtr pointer) : base(pointer) { }
+
         public sealed partial class ObjectNPrivateSealedStTaUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Tabs_0;
+
+            static ObjectNPrivateSealedStTaUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedStTaUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Tabs>.NativeClassPtr, "ObjectNPrivateSealedStTaUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedStTaUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStTaUnique>.NativeClassPtr, "field_Public_String_0");
+                NativeFieldInfoPtr_field_Public_Tabs_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStTaUnique>.NativeClassPtr, "field_Public_Tabs_0");
+            }
+
             public unsafe string field_Public_String_0
             {
                 get
@@ -339,6 +354,36 @@ namespace UIWidgets
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Tab_17;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Tab_18;
+
+            static ObjectNPrivateSealedStUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Tabs>.NativeClassPtr, "ǄǅǄǄǄǄǅǄǄǅǅǄǅǄǅǄǄǅǄǄǅǅǄǅǅǄǅǄǄǅǄǄǄǄǄǄǄǄǅǄǄǅǅǅǅǄǄ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, "field_Public_String_0");
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_0", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_1", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_2", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_3", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_4", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_5", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_6", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_7", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_8", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_9", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_10", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_11", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_12", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_13", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_14", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_15", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_16", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_17", "System.Boolean", new string[] { "UIWidgets.Tab" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Tab_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedStUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Tab_18", "System.Boolean", new string[] { "UIWidgets.Tab" });
+            }
+
+            public ObjectNPrivateSealedStUnique(IntPtr pointer) : base(pointer) { }
         }
     }
 }

@@ -299,6 +299,33 @@ namespace UIWidgets
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_13;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_14;
+
+			static ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ListView>.NativeClassPtr, "ǅǄǄǅǅǅǄǅǄǅǅǄǅǅǄǄǅǄǅǅǄǅǅǄǅǄǄǄǅǄǄǅǄǄǄǄǅǅǅǅǅǄǄǅǄǅǅ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_ListView_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, "field_Public_ListView_0");
+				NativeFieldInfoPtr_field_Public_List_1_ListViewStringComponent_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, "field_Public_List_1_ListViewStringComponent_0");
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_0", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_1", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_2", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_3", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_4", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_5", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_6", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_7", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_8", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_9", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_10", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_11", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_12", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_13", "System.Void", new string[] { "System.String", "System.Int32" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Int32_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Int32_PDM_14", "System.Void", new string[] { "System.String", "System.Int32" });
+			}
+
+			public ObjectNPrivateSealedLi1LiVoStVoInLiStInUnique(IntPtr pointer) : base(pointer) { }
 		}
 	}
 }

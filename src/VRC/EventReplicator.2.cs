@@ -9,6 +9,116 @@ namespace VRC
 {
 	public partial class EventReplicator<EventType, EventEqualityComparerType> : MonoBehaviour where EventType : new() where EventEqualityComparerType : new()
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegateNPublicSealedVoIE1ObUnique_2_EventType_EventEqualityComparerType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Action_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Internal_MulticastDelegateNPublicSealedBoEvUnique_2_EventType_EventEqualityComparerType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_EventType_EventType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_Int32_List_1_EventType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_EventEqualityComparerType_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_ObjectPublicObInPlBoStBoHaStObInUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_ArrayOf_Byte_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_EventType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegateNPublicSealedVoIE1ObUnique_2_EventType_EventEqualityComparerType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_Func_2_EventType_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_EventType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_IEnumerable_1_EventType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ArrayOf_EventType_ObjectPublicObInPlBoStBoHaStObInUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_EventType_ObjectPublicObInPlBoStBoHaStObInUnique_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegateNPublicSealedVoIE1ObUnique_2_EventType_EventEqualityComparerType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Player_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_IEnumerator_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_ObjectPublicObInPlBoStBoHaStObInUnique_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_3;
+
 		static EventReplicator()
 		{
 			// The native class is built by closing the open generic definition "EventReplicator`2"

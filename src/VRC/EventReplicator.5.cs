@@ -10,6 +10,90 @@ namespace VRC
 	{
 		public sealed partial class ObjectNPrivateSealedEv2VoEvVoEvVoEvVoVoUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventReplicator_2_EventType_EventEqualityComparerType_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_EventType_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_19;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_20;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_21;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_22;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_23;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_24;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_25;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_26;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_27;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_28;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_29;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_30;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_31;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_32;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_33;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_34;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_35;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_36;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_37;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_38;
+
 			static ObjectNPrivateSealedEv2VoEvVoEvVoEvVoVoUnique()
 			{
 				// The nested native class is found by name under the outer generic class, and it

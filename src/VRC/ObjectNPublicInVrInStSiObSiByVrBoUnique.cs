@@ -6,8 +6,103 @@ namespace VRC
 {
 	public partial class VRC_EventLog : VRCNetworkBehaviour
 	{
+		static VRC_EventLog()
+		{
+			// Binds the native class.
+			Il2CppClassPointerStore<VRC_EventLog>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "VRC_EventLog");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRC_EventLog>.NativeClassPtr);
+		}
+
 		public partial class ObjectNPublicInVrInStSiObSiByVrBoUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcEvent_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Object_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_VrcBroadcastType_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_ArrayOf_Byte_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Int32_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Single_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_ArrayOf_Byte_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_InterfacePublicAbstractDoBoInByBoVoInDoObByUnique_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_VrcEvent_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Single_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_ArrayOf_Byte_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Double_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Boolean_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_Int32_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_set_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_VrcEvent_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_set_Void_Int32_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Int32_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_VrcEvent_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ArrayOf_Object_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_1;
+
 			/// <summary>
 			/// Value fields are read and written in place at the object's address plus the field
 			/// offset. Nothing is copied or converted, so a write is seen at once by native code

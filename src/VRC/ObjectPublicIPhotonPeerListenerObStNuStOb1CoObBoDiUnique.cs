@@ -9,6 +9,76 @@ namespace VRC;
 
 public partial class ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_PhotonPeerPublicPo1Di2ByObTyUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_PhotonPeerPublicPo1Di2ByObTyUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_ObjectPublicStObBoObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_set_Void_ObjectPublicStObBoObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Nullable_1_ConnectionProtocol_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_Nullable_1_ConnectionProtocol_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Object_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_ObjectPublicStObBoObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_set_Void_Object1PublicObBoDi2InStObBoByObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Object1PublicObBoDi2InStObBoByObUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ArrayOf_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_FamOrAssem_Boolean_Hashtable_Hashtable_ObjectPublicObByBoByBoByBoByBoByUnique_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_1_EventData_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_Hashtable_Hashtable_ObjectPublicObByBoByBoByBoByBoByUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_OperationResponse_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_2;
+
+	static ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique()
+	{
+		// Binds the native class, then its methods by name.
+		Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr);
+		NativeMethodInfoPtr_Method_Public_get_PhotonPeerPublicPo1Di2ByObTyUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_PhotonPeerPublicPo1Di2ByObTyUnique_0", "PhotonPeerPublicPo1Di2ByObTyUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_PhotonPeerPublicPo1Di2ByObTyUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Private_set_Void_PhotonPeerPublicPo1Di2ByObTyUnique_0", "System.Void", new string[] { "PhotonPeerPublicPo1Di2ByObTyUnique" });
+		NativeMethodInfoPtr_Method_Public_get_ObjectPublicStObBoObUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_ObjectPublicStObBoObUnique_0", "ObjectPublicStObBoObUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Internal_set_Void_ObjectPublicStObBoObUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Internal_set_Void_ObjectPublicStObBoObUnique_0", "System.Void", new string[] { "ObjectPublicStObBoObUnique" });
+		NativeMethodInfoPtr_Method_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_Boolean_0", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Nullable_1_ConnectionProtocol_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_Nullable_1_ConnectionProtocol_PDM_0", "System.Nullable`1[ExitGames.Client.Photon.ConnectionProtocol]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_set_Void_Nullable_1_ConnectionProtocol_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Private_set_Void_Nullable_1_ConnectionProtocol_PDM_0", "System.Void", new string[] { "System.Nullable`1[ExitGames.Client.Photon.ConnectionProtocol]" });
+		NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_Object_0", "System.Void", new string[] { "System.Object" });
+		NativeMethodInfoPtr_Method_Public_set_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_set_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_get_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_String_PDM_0", "System.String", new string[0]);
+		NativeMethodInfoPtr_Method_Public_ObjectPublicStObBoObUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_ObjectPublicStObBoObUnique_0", "ObjectPublicStObBoObUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_Boolean_1", "System.Boolean", new string[0]);
+		NativeMethodInfoPtr_Method_Public_set_Void_Object1PublicObBoDi2InStObBoByObUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_set_Void_Object1PublicObBoDi2InStObBoByObUnique_0", "System.Void", new string[] { "Object1PublicObBoDi2InStObBoByObUnique" });
+		NativeMethodInfoPtr_Method_Public_get_Object1PublicObBoDi2InStObBoByObUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_Object1PublicObBoDi2InStObBoByObUnique_0", "Object1PublicObBoDi2InStObBoByObUnique", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Private_Void_ArrayOf_Int32_0", "System.Void", new string[] { "System.Int32[]" });
+		NativeMethodInfoPtr_Method_FamOrAssem_Boolean_Hashtable_Hashtable_ObjectPublicObByBoByBoByBoByBoByUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_FamOrAssem_Boolean_Hashtable_Hashtable_ObjectPublicObByBoByBoByBoByBoByUnique_0", "System.Boolean", new string[] { "System.Collections.Hashtable", "System.Collections.Hashtable", "ObjectPublicObByBoByBoByBoByBoByUnique" });
+		NativeMethodInfoPtr_Method_Public_add_Void_Action_1_EventData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_add_Void_Action_1_EventData_0", "System.Void", new string[] { "System.Action`1[ExitGames.Client.Photon.EventData]" });
+		NativeMethodInfoPtr_Method_Public_Boolean_Hashtable_Hashtable_ObjectPublicObByBoByBoByBoByBoByUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_Boolean_Hashtable_Hashtable_ObjectPublicObByBoByBoByBoByBoByUnique_PDM_0", "System.Boolean", new string[] { "System.Collections.Hashtable", "System.Collections.Hashtable", "ObjectPublicObByBoByBoByBoByBoByUnique" });
+		NativeMethodInfoPtr_Method_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_Int32_0", "System.Int32", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_OperationResponse_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Private_Void_OperationResponse_PDM_0", "System.Void", new string[] { "ExitGames.Client.Photon.OperationResponse" });
+		NativeMethodInfoPtr_Method_Public_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectPublicIPhotonPeerListenerObStNuStOb1CoObBoDiUnique>.NativeClassPtr, false, "Method_Public_get_Boolean_2", "System.Boolean", new string[0]);
+	}
+
 	/// <summary>
 	/// The getter and setter call separate native methods. The setter's method is private on the
 	/// native side, but it is still reachable through this public wrapper.

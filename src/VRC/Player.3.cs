@@ -10,6 +10,70 @@ namespace VRC
 		[ObfuscatedName("VRC.Player/ǅǄǄǅǅǅǄǅǅǄǅǅǄǅǄǄǅǅǄǅǄǅǄǅǅǅǄǅǄǄǄǅǅǅǄǅǄǅǅǅǄǅǄǄǅǅǄ")]
 		public sealed partial class ObjectNPrivateSealedStPlUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Player_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_19;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_20;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_21;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_22;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_23;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_24;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_25;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_26;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_27;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectNPublicInVrInStSiObSiByVrBoUnique_PDM_28;
+
 			static ObjectNPrivateSealedStPlUnique()
 			{
 				// The nested class pointer must be resolved through the outer Player class

@@ -578,5 +578,81 @@ namespace VRC
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_set_Void_Boolean_1;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_1;
+
+		static Player()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<Player>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "Player");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_APIUser_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field_Private_APIUser_0");
+			NativeFieldInfoPtr_field_Internal_VRCPlayer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field_Internal_VRCPlayer_0");
+			NativeFieldInfoPtr_field_Private_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field_Private_String_0");
+			NativeFieldInfoPtr_field_Private_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field_Private_String_1");
+			NativeFieldInfoPtr_field_Private_VRCPlayerApi_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player>.NativeClassPtr, "field_Private_VRCPlayerApi_0");
+			NativeMethodInfoPtr_Method_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_Void_Boolean_0", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_OnNetworkReady_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "OnNetworkReady", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_USpeaker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_USpeaker_0", "USpeaker", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_PDM_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_1", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_get_VRCPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Internal_get_VRCPlayer_0", "VRCPlayer", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_2", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Int32_0", "System.Int32", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_3", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Boolean_PDM_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_set_Void_String_0", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Private_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_Void_Boolean_1", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_Start_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Start", "System.Collections.IEnumerator", new string[0]);
+			NativeMethodInfoPtr_Method_Public_set_Void_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_set_Void_String_1", "System.Void", new string[] { "System.String" });
+			NativeMethodInfoPtr_Method_Public_VRCPlayerApi_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_VRCPlayerApi_0", "VRC.SDKBase.VRCPlayerApi", new string[0]);
+			NativeMethodInfoPtr_Method_Private_set_Void_USpeaker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_set_Void_USpeaker_0", "System.Void", new string[] { "USpeaker" });
+			NativeMethodInfoPtr_Method_Public_get_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_4", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_String_0", "System.String", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Boolean_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_5", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_6", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_ObjectPublicObInPlBoStBoHaStObInUnique_0", "ObjectPublicObInPlBoStBoHaStObInUnique", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_7", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_ApiAvatar_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_ApiAvatar_PDM_0", "VRC.Core.ApiAvatar", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_String_PDM_0", "System.String", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_8", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0", "System.Void", new string[] { "ObjectPublicObInPlBoStBoHaStObInUnique" });
+			NativeMethodInfoPtr_Method_Public_get_Boolean_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_9", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_10", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_set_Void_Boolean_0", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_Method_Private_set_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_set_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0", "System.Void", new string[] { "ObjectPublicObInPlBoStBoHaStObInUnique" });
+			NativeMethodInfoPtr_Method_Public_get_Boolean_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_11", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_APIUser_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Void_APIUser_0", "System.Void", new string[] { "VRC.Core.APIUser" });
+			NativeMethodInfoPtr_Method_Internal_get_APIUser_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Internal_get_APIUser_0", "VRC.Core.APIUser", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_12", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Internal_set_Void_Boolean_0", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_Method_Public_get_Boolean_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_13", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_Void_Boolean_2", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Update", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_PDM_1", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "ToString", "System.String", new string[0]);
+			NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_set_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_set_Void_Boolean_1", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_PDM_2", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_VRCPlayerApi_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_VRCPlayerApi_0", "VRC.SDKBase.VRCPlayerApi", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Boolean_1", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Boolean_PDM_1", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Boolean_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Boolean_PDM_2", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Boolean_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Boolean_PDM_3", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_get_PlayerNet_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Internal_get_PlayerNet_0", "PlayerNet", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Static_get_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Internal_Static_get_Player_0", "VRC.Player", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Void_1", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_String_PDM_0", "System.String", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_Int32_1", "System.Int32", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Boolean_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Boolean_PDM_3", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_Int32_0", "System.Int32", new string[0]);
+			NativeMethodInfoPtr_Method_Private_set_Void_APIUser_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Private_set_Void_APIUser_0", "System.Void", new string[] { "VRC.Core.APIUser" });
+			NativeMethodInfoPtr_Method_Internal_set_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Internal_set_Void_Boolean_1", "System.Void", new string[] { "System.Boolean" });
+			NativeMethodInfoPtr_Method_Public_get_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "Method_Public_get_String_1", "System.String", new string[0]);
+		}
+
+		public Player(IntPtr pointer) : base(pointer) { }
 	}
 }

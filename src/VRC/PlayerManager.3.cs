@@ -11,6 +11,46 @@ namespace VRC
     {
         public sealed partial class ObjectNPrivateSealedPlUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Player_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_13;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_15;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_16;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_17;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_3;
+
             /// <summary>
             /// Wraps an existing native object by its pointer. Nothing is allocated or copied here,
             /// so the managed wrapper is only valid while the native object lives.
@@ -152,6 +192,61 @@ namespace VRC
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_3;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_4;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4;
+
+            static ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique_0");
+                NativeFieldInfoPtr_field_Public_Static_Action_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Action_1_String_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_Player_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_Player_Boolean_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_Player_FlatBufferNetworkSerializer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_Player_FlatBufferNetworkSerializer_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_FlatBufferNetworkSerializer_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_FlatBufferNetworkSerializer_Boolean_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_FlatBufferNetworkSerializer_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_FlatBufferNetworkSerializer_Single_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_FlatBufferNetworkSerializer_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_FlatBufferNetworkSerializer_Player_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_Player_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_Player_Single_0");
+                NativeFieldInfoPtr_field_Public_Static_Func_2_Player_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_Player_Boolean_1");
+                NativeFieldInfoPtr_field_Public_Static_Func_1_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, "field_Public_Static_Func_1_Boolean_0");
+                NativeMethodInfoPtr_Method_Internal_Single_FlatBufferNetworkSerializer_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_FlatBufferNetworkSerializer_PDM_0", "System.Single", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_Player_PDM_0", "System.Single", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_0", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_FlatBufferNetworkSerializer_Player_PDM_0", "VRC.Networking.FlatBufferNetworkSerializer", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_FlatBufferNetworkSerializer_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_FlatBufferNetworkSerializer_PDM_0", "System.Boolean", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_1", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_Player_PDM_1", "System.Single", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_FlatBufferNetworkSerializer_Player_PDM_1", "VRC.Networking.FlatBufferNetworkSerializer", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_Player_PDM_2", "System.Single", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_2", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_Player_PDM_3", "System.Single", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_FlatBufferNetworkSerializer_Player_PDM_2", "VRC.Networking.FlatBufferNetworkSerializer", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Single_FlatBufferNetworkSerializer_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_FlatBufferNetworkSerializer_PDM_1", "System.Single", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_3", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_0", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_1", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Player_FlatBufferNetworkSerializer_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Player_FlatBufferNetworkSerializer_PDM_0", "VRC.Player", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_2", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Player_FlatBufferNetworkSerializer_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Player_FlatBufferNetworkSerializer_PDM_1", "VRC.Player", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Player_FlatBufferNetworkSerializer_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Player_FlatBufferNetworkSerializer_PDM_2", "VRC.Player", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_4", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_3", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_Player_PDM_4", "System.Single", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Player_FlatBufferNetworkSerializer_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Player_FlatBufferNetworkSerializer_PDM_3", "VRC.Player", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_5", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Single_Player_PDM_5", "System.Single", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_FlatBufferNetworkSerializer_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_FlatBufferNetworkSerializer_PDM_1", "System.Boolean", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_6", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Player_FlatBufferNetworkSerializer_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Player_FlatBufferNetworkSerializer_PDM_4", "VRC.Player", new string[] { "VRC.Networking.FlatBufferNetworkSerializer" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_7", "System.Boolean", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_FlatBufferNetworkSerializer_Player_PDM_3", "VRC.Networking.FlatBufferNetworkSerializer", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_FlatBufferNetworkSerializer_Player_PDM_4", "VRC.Networking.FlatBufferNetworkSerializer", new string[] { "VRC.Player" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1StFu2PlBoFlFuUnique>.NativeClassPtr, false, "Method_Internal_Boolean_PDM_4", "System.Boolean", new string[0]);
+            }
 
             /// <summary>
             /// Each wrapper below passes one argument and relies on the same pattern. The argument

@@ -11,6 +11,48 @@ namespace VRC
 	{
 		public sealed partial class ObjectNPrivateSealedFu2PlBoVeUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Func_2_Player_Boolean_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_7;
+
 			[CallerCount(0)]
 			public unsafe bool Method_Internal_Boolean_Player_PDM_8(Player player)
 			{
@@ -317,6 +359,49 @@ namespace VRC
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_31;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_32;
+
+			static ObjectNPrivateSealedSiObUnique()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "ǅǄǅǅǄǅǅǅǄǄǅǅǄǅǅǅǄǄǄǅǅǄǅǄǅǄǅǄǄǅǅǅǅǅǄǅǄǄǅǅǄǄǄǄǅǄǅ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, "field_Public_Single_0");
+				NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedFu2PlBoVeUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, "field_Public_ObjectNPrivateSealedFu2PlBoVeUnique_0");
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_0", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_1", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_2", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_3", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_4", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_5", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_6", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_7", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_8", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_9", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_10", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_11", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_12", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_13", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_14", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_15", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_16", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_17", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_18", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_19", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_20", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_21", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_22", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_23", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_24", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_25", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_26", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_27", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_28", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_29", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_30", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_31", "System.Boolean", new string[] { "VRC.Player" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedSiObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Player_PDM_32", "System.Boolean", new string[] { "VRC.Player" });
+			}
 		}
 	}
 }

@@ -109,6 +109,64 @@ public partial class PlayerManager : MonoBehaviour
 
 	private unsafe static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
+	static PlayerManager()
+	{
+		// Binds the native class, then its fields and methods by name.
+		Il2CppClassPointerStore<PlayerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "PlayerManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr);
+		NativeFieldInfoPtr_field_Private_Static_List_1_APIUser_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "field_Private_Static_List_1_APIUser_0");
+		NativeFieldInfoPtr_field_Private_Static_PlayerManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "field_Private_Static_PlayerManager_0");
+		NativeFieldInfoPtr_field_Private_List_1_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "field_Private_List_1_Player_0");
+		NativeFieldInfoPtr_field_Private_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "field_Private_Player_0");
+		NativeFieldInfoPtr_field_Private_Dictionary_2_Int32_Player_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, "field_Private_Dictionary_2_Int32_Player_0");
+		NativeMethodInfoPtr_Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_PDM_0", "System.Void", new string[] { "ObjectPublicObInPlBoStBoHaStObInUnique" });
+		NativeMethodInfoPtr_Method_Public_Static_List_1_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_Player_PDM_0", "System.Collections.Generic.List`1[VRC.Player]", new string[0]);
+		NativeMethodInfoPtr_OnPlayerDisconnected_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "OnPlayerDisconnected", "System.Void", new string[] { "ObjectPublicObInPlBoStBoHaStObInUnique" });
+		NativeMethodInfoPtr_Method_Public_Static_Player_ObjectPublicObInPlBoStBoHaStObInUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Player_ObjectPublicObInPlBoStBoHaStObInUnique_0", "VRC.Player", new string[] { "ObjectPublicObInPlBoStBoHaStObInUnique" });
+		NativeMethodInfoPtr_Method_Public_Static_List_1_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_Player_PDM_1", "System.Collections.Generic.List`1[VRC.Player]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Single_Player_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Single_Player_Player_PDM_0", "System.Single", new string[] { "VRC.Player", "VRC.Player" });
+		NativeMethodInfoPtr_Method_Private_Static_Void_Player_APIUser_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Static_Void_Player_APIUser_0", "System.Void", new string[] { "VRC.Player", "VRC.Core.APIUser" });
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Player_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Player_Int32_0", "VRC.Player", new string[] { "System.Int32" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_PDM_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Void_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Player_0", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_OnDestroy_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Single_Player_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Single_Player_Player_PDM_1", "System.Single", new string[] { "VRC.Player", "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_get_Int32_0", "System.Int32", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_List_1_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_Player_PDM_2", "System.Collections.Generic.List`1[VRC.Player]", new string[0]);
+		NativeMethodInfoPtr_Awake_Private_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_PDM_2", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_List_1_Int32_String_String_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_Int32_String_String_Boolean_PDM_0", "Il2CppSystem.Collections.Generic.List`1[System.Int32]", new string[] { "System.String", "System.String", "System.Boolean" });
+		NativeMethodInfoPtr_Method_Public_get_ArrayOf_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_get_ArrayOf_Player_0", "VRC.Player[]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Player_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Player_String_0", "VRC.Player", new string[] { "System.String" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_Player_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Player_1", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_ArrayOf_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_ArrayOf_Player_0", "VRC.Player[]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Void_Action_1_List_1_APIUser_Action_1_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Action_1_List_1_APIUser_Action_1_String_PDM_0", "System.Void", new string[] { "System.Action`1[System.Collections.Generic.List`1[VRC.Core.APIUser]]", "System.Action`1[System.String]" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_Action_1_List_1_APIUser_Action_1_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Action_1_List_1_APIUser_Action_1_String_PDM_1", "System.Void", new string[] { "System.Action`1[System.Collections.Generic.List`1[VRC.Core.APIUser]]", "System.Action`1[System.String]" });
+		NativeMethodInfoPtr_Method_Public_Static_List_1_APIUser_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_APIUser_PDM_0", "System.Collections.Generic.List`1[VRC.Core.APIUser]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_get_PlayerManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_get_PlayerManager_0", "VRC.PlayerManager", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_List_1_Player_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_Player_PDM_3", "System.Collections.Generic.List`1[VRC.Player]", new string[0]);
+		NativeMethodInfoPtr_Start_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Start", "System.Collections.IEnumerator", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Void_Player_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Player_PDM_0", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_Static_PlayerManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_PlayerManager_0", "VRC.PlayerManager", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_ArrayOf_Player_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_ArrayOf_Player_0", "VRC.Player[]", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_PDM_1", "System.Void", new string[] { "ObjectPublicObInPlBoStBoHaStObInUnique" });
+		NativeMethodInfoPtr_Method_Public_Static_List_1_Player_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_List_1_Player_PDM_4", "System.Collections.Generic.List`1[VRC.Player]", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Void_Player_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Player_2", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_PDM_1", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Void_Player_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Player_PDM_1", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_Static_Void_Player_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Void_Player_3", "System.Void", new string[] { "VRC.Player" });
+		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Private_Void_0", "System.Void", new string[0]);
+		NativeMethodInfoPtr_Method_Public_Static_Player_Int32_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Player_Int32_1", "VRC.Player", new string[] { "System.Int32" });
+		NativeMethodInfoPtr_Method_Public_Static_IEnumerable_1_Player_Vector3_Single_Nullable_1_Int32_Func_2_Player_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_IEnumerable_1_Player_Vector3_Single_Nullable_1_Int32_Func_2_Player_Boolean_PDM_0", "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Player]", new string[] { "UnityEngine.Vector3", "System.Single", "Il2CppSystem.Nullable`1[System.Int32]", "Il2CppSystem.Func`2[VRC.Player,System.Boolean]" });
+		NativeMethodInfoPtr_Method_Public_Static_Single_Player_Player_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Static_Single_Player_Player_PDM_2", "System.Single", new string[] { "VRC.Player", "VRC.Player" });
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerManager>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+	}
+
+	public PlayerManager(IntPtr pointer) : base(pointer) { }
+
 	[CallerCount(0)]
 	public unsafe void Method_Private_Void_ObjectPublicObInPlBoStBoHaStObInUnique_PDM_0(ObjectPublicObInPlBoStBoHaStObInUnique networkPlayer)
 	{

@@ -5,6 +5,174 @@ namespace VRC
 {
     public partial class PoseRecorder : global::VRCNetworkBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Boolean_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Static_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_bones;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ObjectPublicICollection1TIEnumerable1TIEnumerableIList1TLi1TInBoTInBoUnique_1_Object1PublicUIVeQuSiUIByVeQuBoByUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_HandGestureController_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_IkController_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Animator_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_VRC_AnimationController_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_RagdollController_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_VRCMotionState_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Transform_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Object1PublicUIVeQuSiUIByVeQuBoByUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_HumanPose_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_HumanPoseHandler_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_InterfacePublicAbstractInObVoObSiInObObUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object1PublicUIVeQuSiUIByVeQuBoByUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_SyncPhysics_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Virtual_IEnumerator_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_ValueTypePublicSealed2157InVoIn11Ob44Ob11Unique_Int32_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_byref_HumanPose_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_ValueTypePublicSealed2157InVoIn11Ob44Ob11Unique_Int32_Single_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_get_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_AnimationController_HandGestureController_IkController_Animator_VRCMotionState_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_byref_HumanPose_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_get_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_EnumPublicSealedvaNOSyPlDeDaSyPoUdSyUnique_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_ObjectPublicInObDiIn2StInBoObInUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_byref_HumanPose_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRC_AnimationController_HandGestureController_IkController_Animator_VRCMotionState_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_2;
+
         static PoseRecorder()
         {
             // The native class is looked up by assembly, namespace and name, so renaming or moving

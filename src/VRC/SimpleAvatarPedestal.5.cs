@@ -10,6 +10,22 @@ namespace VRC
 	{
 		public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Object_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_1;
+
+			static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique()
+			{
+				// Binds the native class, then its fields by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SimpleAvatarPedestal>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique>.NativeClassPtr, "field_Public_Object_0");
+				NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique>.NativeClassPtr, "field_Public_Boolean_0");
+				NativeFieldInfoPtr_field_Private_GameObject_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiStBoStObGaGaObUnique>.NativeClassPtr, "field_Private_GameObject_1");
+			}
+
 			/// <summary>
 			/// Writing stores the native pointer behind the wrapper, so passing null clears the
 			/// field in the native object.

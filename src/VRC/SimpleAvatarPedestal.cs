@@ -8,6 +8,112 @@ namespace VRC;
 
 public partial class SimpleAvatarPedestal : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_maleAnims;
+
+	private static readonly IntPtr NativeFieldInfoPtr_femaleAnims;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_Action_3_String_GameObject_AvatarPerformanceStats_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_avatarScale;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Internal_ApiAvatar_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Material_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_DateTime_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_AvatarPerformanceStats_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tempAvatarPrefab;
+
+	private static readonly IntPtr NativeFieldInfoPtr_errorAvatarPrefab;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_GameObject_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_Boolean_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_ApiAvatar_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_GameObject_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_GameObject_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerator_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_GameObject_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Int32_Material_Material_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_Object_String_Boolean_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_Object_String_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_GameObject_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_String_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_String_Object_String_Boolean_PDM_1;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_CustomYieldInstructionPublicObAsByStInStCoBoObInUnique_Boolean_PDM_3;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_String_String_EnumPublicSealedvaNoMiFiUnCoSeAsDuAsUnique_PDM_1;
+
 	[CallerCount(19)]
 	public unsafe void Method_Public_Void_ApiAvatar_0(ApiAvatar avatar)
 	{

@@ -422,6 +422,34 @@ namespace VRC
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_16;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_17;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_18;
+
+            static ObjectNPrivateSealedFu1IEUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCWorker>.NativeClassPtr, "ǄǅǄǄǅǄǅǄǅǄǄǅǄǅǅǅǅǅǄǄǄǄǄǅǄǄǄǅǄǄǄǄǄǄǄǅǅǄǄǅǅǄǅǄǄǄǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_Func_1_IEnumerator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, "field_Public_Func_1_IEnumerator_0");
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_0", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_1", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_2", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_3", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_4", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_5", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_6", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_7", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_8", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_9", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_10", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_11", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_12", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_13", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_14", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_15", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_16", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_17", "System.Void", new string[] { "System.Object" });
+                NativeMethodInfoPtr_Method_Internal_Void_Object_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedFu1IEUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_PDM_18", "System.Void", new string[] { "System.Object" });
+            }
             [CallerCount(0)]
             public unsafe void Method_Internal_Void_Object_PDM_0(Il2CppSystem.Object argument)
             {

@@ -9,6 +9,61 @@ public partial class VRCWorker : MonoBehaviour
 {
     public sealed partial class ObjectNPrivateSealedAcAcUnique : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Object_14;
+
+        static ObjectNPrivateSealedAcAcUnique()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCWorker>.NativeClassPtr, "ObjectNPrivateSealedAcAcUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Internal_Void_Object_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_7", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_4", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_8", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_5", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_6", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_7", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_8", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_9", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_9", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_10", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_10", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_11", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_12", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Object_Object_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Object_Object_PDM_11", "System.Object", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_13", "System.Void", new string[] { "System.Object" });
+            NativeMethodInfoPtr_Method_Internal_Void_Object_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAcAcUnique>.NativeClassPtr, false, "Method_Internal_Void_Object_14", "System.Void", new string[] { "System.Object" });
+        }
+
         /// <summary>
         /// Every member of this class follows the same fixed order. First the receiver is checked,
         /// then the one argument is marshalled, then the routine runs, and finally any native error

@@ -6,6 +6,144 @@ namespace VRC
 {
     public partial class VRCWorker : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicObLi1TInObBoUnique_1_ObjectNPublicFu2ObAcOb1BoNuInObUnique_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_CustomSampler_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_CustomSampler_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_VRCWorker_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Nullable_1_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicIDisposableObInBoUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicIDisposableObInBoUnique_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ThreadWait;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_AutoResetEvent_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Thread_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicObLi1TInObBoUnique_1_ObjectNPublicFu2ObAcOb1BoNuInObUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicFu2ObAcOb1BoNuInObUnique_String_Action_Action_Nullable_1_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicFu2ObAcOb1BoNuInObUnique_String_Action_Action_Nullable_1_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Action_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_Int32_CustomSampler_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Int32_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Action_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicFu2ObAcOb1BoNuInObUnique_String_Action_Action_Nullable_1_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicFu2ObAcOb1BoNuInObUnique_String_Action_Action_Nullable_1_Int32_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Func_1_IEnumerator_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Action_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Int32_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Int32_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Func_1_IEnumerator_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_set_Void_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Int32_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicFu2ObAcOb1BoNuInObUnique_String_OutcomeType_Func_2_OutcomeType_OutcomeType_Action_1_OutcomeType_Nullable_1_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Int32_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Int32_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicFu2ObAcOb1BoNuInObUnique_String_Action_Action_Nullable_1_Int32_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_3;
+
         /// <summary>
         /// Wraps an existing native object pointer. This does not create a new native instance, and
         /// the pointer must refer to an object of this class or one derived from it.

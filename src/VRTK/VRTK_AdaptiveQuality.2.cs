@@ -4,6 +4,176 @@ namespace VRTK
 {
 	public sealed unsafe partial class VRTK_AdaptiveQuality : UnityEngine.MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_drawDebugVisualization;
+
+		private static readonly IntPtr NativeFieldInfoPtr_allowKeyboardShortcuts;
+
+		private static readonly IntPtr NativeFieldInfoPtr_allowCommandLineArguments;
+
+		private static readonly IntPtr NativeFieldInfoPtr_msaaLevel;
+
+		private static readonly IntPtr NativeFieldInfoPtr_scaleRenderViewport;
+
+		private static readonly IntPtr NativeFieldInfoPtr_renderScaleLimits;
+
+		private static readonly IntPtr NativeFieldInfoPtr_minimumRenderScale;
+
+		private static readonly IntPtr NativeFieldInfoPtr_maximumRenderScale;
+
+		private static readonly IntPtr NativeFieldInfoPtr_maximumRenderTargetDimension;
+
+		private static readonly IntPtr NativeFieldInfoPtr_renderScaleFillRateStepSizeInPercent;
+
+		private static readonly IntPtr NativeFieldInfoPtr_scaleRenderTargetResolution;
+
+		private static readonly IntPtr NativeFieldInfoPtr_overrideRenderViewportScale;
+
+		private static readonly IntPtr NativeFieldInfoPtr_overrideRenderViewportScaleLevel;
+
+		private static readonly IntPtr NativeFieldInfoPtr_renderScales;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedTInInTInTTInUnique_1_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedTInInTInTTInUnique_1_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedSiInUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_GameObject_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Material_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Vector2_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Vector2_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_Single_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Vector2_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Vector2_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Vector2_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Int32_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Vector2_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Camera_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_Single_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Vector2_Single_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Vector2_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Int32_Int32_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Vector2_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Int32_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Int32_Int32_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_Single_Single_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Int32_Int32_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Vector2_Single_PDM_2;
+
 		/// <summary>
 		/// Kept for callers that still read the runtime type through this property. The type is
 		/// built from the same native class pointer that the static constructor stores.

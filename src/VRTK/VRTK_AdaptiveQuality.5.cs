@@ -11,6 +11,21 @@ namespace VRTK
 	{
 		public sealed partial class ObjectNPrivateSealedSiInUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Single_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+			static ObjectNPrivateSealedSiInUnique()
+			{
+				// Binds the native class, then its fields by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedSiInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRTK_AdaptiveQuality>.NativeClassPtr, "ObjectNPrivateSealedSiInUnique");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedSiInUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Private_ArrayOf_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSiInUnique>.NativeClassPtr, "field_Private_ArrayOf_Single_0");
+				NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedSiInUnique>.NativeClassPtr, "field_Private_Int32_0");
+			}
+
+			public ObjectNPrivateSealedSiInUnique(IntPtr pointer) : base(pointer) { }
+
 			/// <summary>
 			/// Exposes the native float array field; each get builds a new wrapper over the same
 			/// native array, so two reads are not reference-equal even when nothing has changed.

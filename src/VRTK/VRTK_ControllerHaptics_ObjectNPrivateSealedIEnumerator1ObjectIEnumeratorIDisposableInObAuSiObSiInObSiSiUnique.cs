@@ -9,6 +9,40 @@ public partial class VRTK_ControllerHaptics : UnityEngine.MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_ObjectPublicIEquatable1ObfDi2UIObGaUIGaObUIGaUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicSiUISiInUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_4;
+
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRTK_ControllerHaptics>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Public_ObjectPublicIEquatable1ObfDi2UIObGaUIGaObUIGaUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Public_ObjectPublicIEquatable1ObfDi2UIObGaUIGaObUIGaUnique_0");
+			NativeFieldInfoPtr_field_Private_ObjectPublicSiUISiInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_ObjectPublicSiUISiInUnique_0");
+			NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_Single_0");
+			NativeFieldInfoPtr_field_Private_ArrayOf_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_ArrayOf_Single_0");
+			NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_Int32_1");
+			NativeFieldInfoPtr_field_Private_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_Single_1");
+			NativeFieldInfoPtr_field_Private_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_Single_2");
+			NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_Single_3");
+			NativeFieldInfoPtr_field_Private_Single_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAuSiObSiInObSiSiUnique>.NativeClassPtr, "field_Private_Single_4");
+		}
+
 		/// <summary>
 		/// Reference fields store a native object pointer at the field's offset; null maps to a
 		/// zero pointer in both directions, so the getter returns null instead of wrapping

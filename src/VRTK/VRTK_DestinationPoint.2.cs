@@ -4,6 +4,160 @@ namespace VRTK
 {
     public partial class VRTK_DestinationPoint : VRTK.VRTK_DestinationMarker
     {
+        private static readonly IntPtr NativeFieldInfoPtr_defaultCursorObject;
+
+        private static readonly IntPtr NativeFieldInfoPtr_hoverCursorObject;
+
+        private static readonly IntPtr NativeFieldInfoPtr_lockedCursorObject;
+
+        private static readonly IntPtr NativeFieldInfoPtr_destinationLocation;
+
+        private static readonly IntPtr NativeFieldInfoPtr_snapToPoint;
+
+        private static readonly IntPtr NativeFieldInfoPtr_hidePointerCursorOnHover;
+
+        private static readonly IntPtr NativeFieldInfoPtr_hideDirectionIndicatorOnHover;
+
+        private static readonly IntPtr NativeFieldInfoPtr_snapToRotation;
+
+        private static readonly IntPtr NativeFieldInfoPtr_teleporter;
+
+        private static readonly IntPtr NativeFieldInfoPtr_currentDestinationPoint;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_4;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Collider_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Rigidbody_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_EnumNPublicSealedvaOnAl4vAlUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_4;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_5;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Transform_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Transform_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_GameObject_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Nullable_1_Quaternion_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_BasePointerRenderer_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_BasePointerRenderer_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_GameObject_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInVoObBeInIAAsVo0_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Boolean_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_6;
+
         /// <summary>
         /// Runs once per process, on first use of this type, and resolves every native handle the
         /// wrapper needs. All handles are filled before any instance member can run, so members may

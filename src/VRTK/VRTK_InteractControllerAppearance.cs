@@ -6,6 +6,174 @@ namespace VRTK
 {
 	public partial class VRTK_InteractControllerAppearance : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_hideControllerOnTouch;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideDelayOnTouch;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideControllerOnGrab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideDelayOnGrab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideControllerOnUse;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideDelayOnUse;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerHidden;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerVisible;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerAppearanceOverride;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerModelReveal;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerModelShow;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerModeCountdown;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerModelHiddenWithObject;
+
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerModelVisibleWithObject;
+
+		private static readonly IntPtr NativeFieldInfoPtr_shownOnTouch;
+
+		private static readonly IntPtr NativeFieldInfoPtr_shownOnGrab;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideRoutine;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandlerUnused_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandlerUnused_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandlerUnused_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetControllerState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ToggleControllerDelayed;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandlerUnused_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetController;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CreateEventArgs;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandlerUnused_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetControllerState_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandlerUnused_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetControllerState_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetControllerState_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetControllerState_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_14;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_HideAfterDelayRoutine;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_15;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDisable;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetState;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_16;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_17;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnAppearanceEvent_18;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetControllerState_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddHandler_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnEnable;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveHandler_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InvokeHandler_9;
+
 		/// <summary>
 		/// Static constructor runs once, before any member of this wrapper is touched, so every
 		/// native field and method handle below is resolved before first use.

@@ -8,6 +8,84 @@ namespace VRTK
 {
     public partial class VRTK_InteractGrab : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealed18Ga0_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_15;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Rigidbody_0;
+
+        static VRTK_InteractGrab()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRTK", "VRTK_InteractGrab");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique" });
+            NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealed18Ga0_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_ValueTypePublicSealed18Ga0_3", "System.Void", new string[] { "SYRINORBaseVerification.ValueTypePublicSealed18Ga0" });
+            NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+            NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_VRTK_InteractableObject_1", "System.Void", new string[] { "VRTK.VRTK_InteractableObject" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_VRTK_InteractableObject_2", "System.Void", new string[] { "VRTK.VRTK_InteractableObject" });
+            NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_GameObject_0", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_1", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_GameObject_0", "System.Void", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7_1", "System.Void", new string[] { "SYRINORBaseVerification.MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_GameObject_1", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_GameObject_2", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7_2", "System.Void", new string[] { "SYRINORBaseVerification.MulticastDelegatePublicSealedVoObInObVoBeInIAObAs7" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_2", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_New_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_Virtual_New_GameObject_0", "UnityEngine.GameObject", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_GameObject_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_GameObject_3", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_0", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Rigidbody_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_InteractGrab>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_Rigidbody_0", "System.Void", new string[] { "UnityEngine.Rigidbody" });
+        }
+
+        public VRTK_InteractGrab(IntPtr pointer) : base(pointer) { }
+
         [CallerCount(0)]
         public unsafe void OnDisable()
         {

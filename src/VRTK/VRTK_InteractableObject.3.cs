@@ -7,6 +7,8 @@ namespace VRTK
 {
     public partial class VRTK_InteractableObject : MonoBehaviour
     {
+        public VRTK_InteractableObject(System.IntPtr pointer) : base(pointer) { }
+
         /// <summary>
         /// The static constructor runs once, before the first use of this type, and fills every
         /// native field and method handle the wrapper relies on. All of these handles are

@@ -5,6 +5,156 @@ namespace VRTK {
     using UnityEngine;
     
     public partial class VRTK_Pointer : VRTK_DestinationMarker {
+        private static readonly IntPtr NativeFieldInfoPtr_pointerRenderer;
+
+        private static readonly IntPtr NativeFieldInfoPtr_activationButton;
+
+        private static readonly IntPtr NativeFieldInfoPtr_holdButtonToActivate;
+
+        private static readonly IntPtr NativeFieldInfoPtr_activateOnEnable;
+
+        private static readonly IntPtr NativeFieldInfoPtr_activationDelay;
+
+        private static readonly IntPtr NativeFieldInfoPtr_selectionButton;
+
+        private static readonly IntPtr NativeFieldInfoPtr_selectOnPress;
+
+        private static readonly IntPtr NativeFieldInfoPtr_selectionDelay;
+
+        private static readonly IntPtr NativeFieldInfoPtr_selectAfterHoverDuration;
+
+        private static readonly IntPtr NativeFieldInfoPtr_interactWithObjects;
+
+        private static readonly IntPtr NativeFieldInfoPtr_grabToPointerTip;
+
+        private static readonly IntPtr NativeFieldInfoPtr_attachedTo;
+
+        private static readonly IntPtr NativeFieldInfoPtr_controllerEvents;
+
+        private static readonly IntPtr NativeFieldInfoPtr_interactUse;
+
+        private static readonly IntPtr NativeFieldInfoPtr_customOrigin;
+
+        private static readonly IntPtr NativeFieldInfoPtr_controller;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_EnumNPublicSealedvaUnTrGrTrToGrBuTrToUnique_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_EnumNPublicSealedvaUnTrGrTrToGrBuTrToUnique_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Single_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Single_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Single_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Collider_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedObSiVeSiVeSiUnique_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_VRTK_InteractableObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedObSiVeSiVeSiUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_VRTK_BasePointerRenderer_0;
+
+        static VRTK_Pointer() {
+            // Binds the native class, then its fields and methods by name.
+            Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRTK", "VRTK_Pointer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr);
+            NativeFieldInfoPtr_pointerRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "pointerRenderer");
+            NativeFieldInfoPtr_activationButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "activationButton");
+            NativeFieldInfoPtr_holdButtonToActivate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "holdButtonToActivate");
+            NativeFieldInfoPtr_activateOnEnable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "activateOnEnable");
+            NativeFieldInfoPtr_activationDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "activationDelay");
+            NativeFieldInfoPtr_selectionButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "selectionButton");
+            NativeFieldInfoPtr_selectOnPress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "selectOnPress");
+            NativeFieldInfoPtr_selectionDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "selectionDelay");
+            NativeFieldInfoPtr_selectAfterHoverDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "selectAfterHoverDuration");
+            NativeFieldInfoPtr_interactWithObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "interactWithObjects");
+            NativeFieldInfoPtr_grabToPointerTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "grabToPointerTip");
+            NativeFieldInfoPtr_attachedTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "attachedTo");
+            NativeFieldInfoPtr_controllerEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "controllerEvents");
+            NativeFieldInfoPtr_interactUse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "interactUse");
+            NativeFieldInfoPtr_customOrigin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "customOrigin");
+            NativeFieldInfoPtr_controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "controller");
+            NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0");
+            NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1");
+            NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_2");
+            NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_3");
+            NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_0");
+            NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_1");
+            NativeFieldInfoPtr_field_Protected_EnumNPublicSealedvaUnTrGrTrToGrBuTrToUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Protected_EnumNPublicSealedvaUnTrGrTrToGrBuTrToUnique_0");
+            NativeFieldInfoPtr_field_Protected_EnumNPublicSealedvaUnTrGrTrToGrBuTrToUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Protected_EnumNPublicSealedvaUnTrGrTrToGrBuTrToUnique_1");
+            NativeFieldInfoPtr_field_Protected_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Protected_Boolean_0");
+            NativeFieldInfoPtr_field_Protected_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Protected_Single_0");
+            NativeFieldInfoPtr_field_Protected_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Protected_Single_1");
+            NativeFieldInfoPtr_field_Protected_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, "field_Protected_Single_2");
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_Collider_0", "System.Void", new string[] { "UnityEngine.Collider" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_1", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Virtual_New_Boolean_0", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedObSiVeSiVeSiUnique_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedObSiVeSiVeSiUnique_3", "System.Void", new string[] { "System.Object", "ValueTypePublicSealedObSiVeSiVeSiUnique" });
+            NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Virtual_New_Boolean_1", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_0", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique" });
+            NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_0", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1" });
+            NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_VRTK_InteractableObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_VRTK_InteractableObject_0", "System.Boolean", new string[] { "VRTK.VRTK_InteractableObject" });
+            NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Void_MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1_PDM_0", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA1" });
+            NativeMethodInfoPtr_Method_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_Transform_0", "System.Void", new string[] { "UnityEngine.Transform" });
+            NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique_1", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb75InVoObBeIn75IAUnique" });
+            NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedObSiVeSiVeSiUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_ValueTypePublicSealedObSiVeSiVeSiUnique_0", "System.Void", new string[] { "ValueTypePublicSealedObSiVeSiVeSiUnique" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_VRTK_BasePointerRenderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_Pointer>.NativeClassPtr, false, "Method_Protected_Virtual_New_VRTK_BasePointerRenderer_0", "VRTK.VRTK_BasePointerRenderer", new string[0]);
+        }
+
         
         /// <summary>
         /// This wraps an existing native object at the given address. It allocates nothing natively

@@ -14,6 +14,67 @@ namespace VRTK
 	{
 		public sealed partial class ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VRTK_SDKSetup_Boolean_1;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VRTK_SDKSetup_Boolean_2;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VRTK_SDKSetup_IEnumerable_1_String_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Comparison_1_ObjectNPublicSealedSDMeUnique_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ObjectNPublicSealedSDMeUnique_Boolean_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_ObjectNPublicSealedSDMeUnique_String_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_ObjectNPublicSealedSDMeUnique_ObjectNPublicSealedSDMeUnique_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_String_ObjectNPublicSealedSDMeUnique_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_ObjectNPublicSealedSDMeUnique_ObjectNPublicSealedSDMeUnique_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_2;
+
+			static ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRTK_SDKManager>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_Static_Func_2_VRTK_SDKSetup_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, "field_Public_Static_Func_2_VRTK_SDKSetup_Boolean_1");
+				NativeFieldInfoPtr_field_Public_Static_Func_2_VRTK_SDKSetup_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, "field_Public_Static_Func_2_VRTK_SDKSetup_Boolean_2");
+				NativeFieldInfoPtr_field_Public_Static_Func_2_VRTK_SDKSetup_IEnumerable_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, "field_Public_Static_Func_2_VRTK_SDKSetup_IEnumerable_1_String_0");
+				NativeFieldInfoPtr_field_Public_Static_Comparison_1_ObjectNPublicSealedSDMeUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, "field_Public_Static_Comparison_1_ObjectNPublicSealedSDMeUnique_0");
+				NativeFieldInfoPtr_field_Public_Static_Func_2_ObjectNPublicSealedSDMeUnique_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, "field_Public_Static_Func_2_ObjectNPublicSealedSDMeUnique_Boolean_0");
+				NativeFieldInfoPtr_field_Public_Static_Func_2_ObjectNPublicSealedSDMeUnique_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, "field_Public_Static_Func_2_ObjectNPublicSealedSDMeUnique_String_0");
+				NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRTK_SDKSetup_PDM_13", "System.Boolean", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_0", "System.Collections.Generic.IEnumerable`1[System.String]", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRTK_SDKSetup_PDM_14", "System.Boolean", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_1", "System.Collections.Generic.IEnumerable`1[System.String]", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRTK_SDKSetup_PDM_15", "System.Boolean", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_Int32_ObjectNPublicSealedSDMeUnique_ObjectNPublicSealedSDMeUnique_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Int32_ObjectNPublicSealedSDMeUnique_ObjectNPublicSealedSDMeUnique_PDM_0", "System.Int32", new string[] { "VRTK.VRTK_SDKManager+ObjectNPublicSealedSDMeUnique", "VRTK.VRTK_SDKManager+ObjectNPublicSealedSDMeUnique" });
+				NativeMethodInfoPtr_Method_Internal_String_ObjectNPublicSealedSDMeUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_String_ObjectNPublicSealedSDMeUnique_PDM_1", "System.String", new string[] { "VRTK.VRTK_SDKManager+ObjectNPublicSealedSDMeUnique" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRTK_SDKSetup_PDM_16", "System.Boolean", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_Int32_ObjectNPublicSealedSDMeUnique_ObjectNPublicSealedSDMeUnique_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Int32_ObjectNPublicSealedSDMeUnique_ObjectNPublicSealedSDMeUnique_PDM_1", "System.Int32", new string[] { "VRTK.VRTK_SDKManager+ObjectNPublicSealedSDMeUnique", "VRTK.VRTK_SDKManager+ObjectNPublicSealedSDMeUnique" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRTK_SDKSetup_PDM_17", "System.Boolean", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_VRTK_SDKSetup_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_Boolean_VRTK_SDKSetup_PDM_18", "System.Boolean", new string[] { "VRTK.VRTK_SDKSetup" });
+				NativeMethodInfoPtr_Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1VRFuPr1VR2StUnique>.NativeClassPtr, false, "Method_Internal_IEnumerable_1_String_VRTK_SDKSetup_PDM_2", "System.Collections.Generic.IEnumerable`1[System.String]", new string[] { "VRTK.VRTK_SDKSetup" });
+			}
+
 			/// <summary>
 			/// Every wrapper here repeats one pattern: pin arguments into a stack array, invoke the
 			/// native method through its stored method info, rethrow any native exception, then

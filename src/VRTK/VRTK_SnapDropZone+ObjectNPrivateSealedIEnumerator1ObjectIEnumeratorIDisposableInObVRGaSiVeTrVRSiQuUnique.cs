@@ -9,6 +9,70 @@ public partial class VRTK_SnapDropZone : MonoBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRGaSiVeTrVRSiQuUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRTK_InteractableObject_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_GameObject_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Vector3_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRTK_SnapDropZone_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Transform_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Quaternion_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Vector3_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_8;
+
 		public unsafe int field_Private_Int32_0
 		{
 			get

@@ -5,6 +5,226 @@ namespace VRTK;
 
 public partial class VRTK_SnapDropZone : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr_highlightObjectPrefab;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_snapType;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_snapDuration;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_applyScalingOnSnap;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_cloneNewOnUnsnap;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_highlightColor;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_validHighlightColor;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_highlightAlwaysActive;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_validObjectListPolicy;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_displayDropZoneInEditor;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_defaultSnappedInteractableObject;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_defaultSnappedObject;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_3;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_GameObject_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_GameObject_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_GameObject_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_GameObject_3;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_List_1_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_GameObject_4;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_ArrayOf_Boolean_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Boolean_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Boolean_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Boolean_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Boolean_3;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_VRTK_BaseHighlighter_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_2;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Boolean_4;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_3;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Static_String_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Static_String_1;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Protected_Static_String_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Vector3_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_23;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Component_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_VRTK_InteractableObject_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_GameObject_Vector3_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_23;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Transform_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_8;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGa1_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_9;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_10;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_11;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_12;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_13;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGa1_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_23;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGa1_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_14;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_GameObject_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGa1_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_4;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_List_1_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Component_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_15;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_GameObject_byref_GameObject_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_String_String_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerEnter_Protected_Virtual_New_Void_Collider_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_5;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_GameObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_16;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_17;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_6;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_23;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_18;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_19;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_New_Void_23;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_GameObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Rigidbody_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Transform_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoObInObVoBeInIAObAs2_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_20;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_VRTK_InteractableObject_GameObject_Vector3_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnTriggerExit_Protected_Virtual_New_Void_Collider_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGa1_4;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGa2_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_7;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Rigidbody_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_VRTK_InteractableObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_GameObject_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_VRTK_InteractableObject_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_8;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_List_1_GameObject_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_VRTK_InteractableObject_9;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_21;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_22;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_VRTK_InteractableObject_Transform_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGa2_1;
+
+    public VRTK_SnapDropZone(System.IntPtr pointer) : base(pointer) { }
+
     static VRTK_SnapDropZone()
     {
         // The native class handle is stored first because every lookup below reads it back from

@@ -1,9 +1,11 @@
 // Stand-in of the game runtime's class library (mscorlib, as proxies): System.Object.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         static Object()
@@ -16,6 +18,7 @@ namespace Il2CppSystem
         public Object() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         static ValueType()

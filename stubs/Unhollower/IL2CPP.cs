@@ -77,7 +77,7 @@ namespace UnhollowerBaseLib
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void* param, ref IntPtr exc)
             => NativeRuntime.Invoke(method, obj, (void**)param, ref exc);
 
-        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.VirtualMethod(obj, method);
 
         /// <summary>A null result (a method with no body) unboxes to zeroed memory, so a value reads as its default.</summary>
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? NativeRuntime.Alloc(256) : obj + NativeRuntime.HeaderSize;

@@ -22,9 +22,9 @@ namespace UnhollowerBaseLib
             if (nativeClassPtr != IntPtr.Zero) return;
             // Primitives, strings, enums and other types with no proxy: looked up by their name.
             var ns = t.Namespace ?? "";
+            var name = t.IsNested ? t.FullName.Substring(ns.Length == 0 ? 0 : ns.Length + 1) : t.Name;
             var assembly = t.Assembly == typeof(object).Assembly ? "mscorlib.dll" : t.Assembly.GetName().Name + ".dll";
-            if (ns == "System" && assembly == "mscorlib.dll") NativeClassPtr = IL2CPP.GetIl2CppClass(assembly, ns, t.Name);
-            else if (!typeof(Il2CppObjectBase).IsAssignableFrom(t) || t.IsEnum) NativeClassPtr = IL2CPP.GetIl2CppClass(assembly, ns, t.Name);
+            if (!typeof(Il2CppObjectBase).IsAssignableFrom(t)) NativeClassPtr = IL2CPP.GetIl2CppClass(assembly, ns, name);
         }
     }
 }

@@ -1,8 +1,11 @@
 // Stand-in of the interop runtime's base of every proxy: it holds the native object's pointer.
 using System;
+using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
 {
+    // Sequential, so that the proxies of value types (sequential classes) may derive from it.
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public IntPtr Pointer { get; }

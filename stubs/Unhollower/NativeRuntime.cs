@@ -383,6 +383,35 @@ namespace UnhollowerBaseLib
             return m.Arity = counts.Length == 1 ? counts[0] : 0;
         }
 
+        private static string ShortName(NativeMethod m)
+        {
+            var name = Describe(m);
+            name = name.Substring(name.IndexOf('.') + 1);
+            foreach (var v in new[] { "_Public_", "_Private_", "_Protected_", "_Internal_" })
+            {
+                var i = name.IndexOf(v, StringComparison.Ordinal);
+                if (i > 0 && !name.StartsWith("Method_")) return name.Substring(0, i);
+            }
+            return name;
+        }
+
+        /// <summary>The method that runs for an object: its class's (or nearest base class's) method of the same name, else the one asked for.</summary>
+        internal static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
+        {
+            NativeMethod m;
+            lock (Gate) if (!Methods.TryGetValue(method, out m)) return method;
+            var wanted = ShortName(m);
+            var arity = Arity(m);
+            for (var c = ClassOfObject(obj); c != null && c != m.Owner; c = c.Managed?.BaseType == null ? null : ClassOfManaged(c.Managed.BaseType))
+            {
+                NativeMethod[] candidates;
+                lock (Gate) candidates = Methods.Values.Where(x => x.Owner == c).ToArray();
+                var found = candidates.FirstOrDefault(x => ShortName(x) == wanted && Arity(x) == arity);
+                if (found != null) return found.Handle;
+            }
+            return method;
+        }
+
         internal static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, ref IntPtr exc)
         {
             NativeMethod m;

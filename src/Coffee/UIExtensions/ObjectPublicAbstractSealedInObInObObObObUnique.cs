@@ -300,6 +300,19 @@ namespace Coffee.UIExtensions
 			private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Component_AsyncCallback_Object_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0;
+
+			static MulticastDelegateNPublicSealedBoCoUnique()
+			{
+				// Binds the native class, then its methods by name.
+				Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoCoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedInObInObObObObUnique>.NativeClassPtr, "ǅǅǄǅǅǄǄǄǅǅǄǅǅǅǅǄǄǄǄǄǄǄǅǄǅǅǄǅǅǄǅǅǄǅǄǅǄǅǅǅǄǄǄǅǄǅǅ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoCoUnique>.NativeClassPtr);
+				NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoCoUnique>.NativeClassPtr, false, "Method_Public_Void_Object_IntPtr_0", "System.Void", new string[] { "System.Object", "System.IntPtr" });
+				NativeMethodInfoPtr_Invoke_Public_Virtual_New_Boolean_Component_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoCoUnique>.NativeClassPtr, false, "Invoke", "System.Boolean", new string[] { "UnityEngine.Component" });
+				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Component_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoCoUnique>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", new string[] { "UnityEngine.Component", "System.AsyncCallback", "System.Object" });
+				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedBoCoUnique>.NativeClassPtr, false, "EndInvoke", "System.Boolean", new string[] { "Il2CppSystem.IAsyncResult" });
+			}
+
+			public MulticastDelegateNPublicSealedBoCoUnique(IntPtr pointer) : base(pointer) { }
 		}
 	}
 }

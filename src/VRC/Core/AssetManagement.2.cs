@@ -10,6 +10,176 @@ namespace VRC.Core
 {
     public partial class AssetManagement : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_DisabledTexture;
+
+        private static readonly IntPtr NativeFieldInfoPtr_FailShader;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ReplaceShader;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MatCapShader;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MatCapTex;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MinimumUIRenderQueue;
+
+        private static readonly IntPtr NativeFieldInfoPtr_DefaultUIShader;
+
+        private static readonly IntPtr NativeFieldInfoPtr_UnityDefaultUIShader;
+
+        private static readonly IntPtr NativeFieldInfoPtr_TouchMaterials;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MaterialsStandardShaderFix;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MaterialsRenderQueueAdjustment;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MaterialsShaderSwap;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_HashSet_1_String_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ProfilerMarker_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ProfilerMarker_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_ArrayOf_VRC_SceneDescriptor_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_StandardShaders;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_AssetManagement_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_String_Shader_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_String_Shader_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_3;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_4;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_5;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_6;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Int32_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Material_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_IEnumerator_String_LoadSceneMode_Single_Action_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Shader_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_set_Void_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_IEnumerable_1_T_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_set_Void_Material_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_AssetManagement_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Object_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Material_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_IEnumerator_String_LoadSceneMode_Single_Action_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Shader_String_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_AssetManagement_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Material_Color_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_IEnumerable_1_VRC_SceneDescriptor_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_IEnumerator_String_Action_1_Object_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Shader_Shader_Int32_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Material_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_T_Object_Vector3_Quaternion_Boolean_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Graphic_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_Object_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_IEnumerator_String_LoadSceneMode_Single_Action_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_String_Material_String_Material_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Material_Material_Int32_Boolean_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Object_Object_Boolean_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Material_Material_Color_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Boolean_String_Material_Material_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_IEnumerable_1_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Graphic_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_T_Object_Boolean_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Int32_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Object_Object_Vector3_Quaternion_Boolean_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Shader_Shader_Int32_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_IEnumerable_1_VRC_SceneDescriptor_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Shader_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_String_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Renderer_Boolean_Boolean_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Material_Material_Int32_Boolean_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_IEnumerable_1_GameObject_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Material_Material_Int32_Boolean_Boolean_Boolean_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Material_Material_Color_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Material_0;
+
         /// <summary>
         /// Runs once, before any member of this wrapper is used. Every handle below is resolved
         /// here, so the field and method accessors depend on this having completed.

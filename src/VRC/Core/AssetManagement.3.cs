@@ -436,6 +436,19 @@ namespace VRC.Core
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_Material_String_Boolean_PDM_0;
 
+            static ObjectNPrivateAbstractSealedUnique()
+            {
+                // Binds the native class, then its methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AssetManagement>.NativeClassPtr, "ǄǅǄǄǄǅǄǅǅǄǅǄǅǄǄǄǅǅǅǄǄǅǅǅǅǅǅǅǅǅǅǄǄǄǄǅǅǅǄǄǄǄǄǅǄǅǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr);
+                NativeMethodInfoPtr_Method_Private_Static_EnumNPrivateSealedvaSpMeDi4vUnique_Material_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr, false, "Method_Private_Static_EnumNPrivateSealedvaSpMeDi4vUnique_Material_PDM_0", "VRC.Core.AssetManagement+EnumNPrivateSealedvaSpMeDi4vUnique", new string[] { "UnityEngine.Material" });
+                NativeMethodInfoPtr_Method_Public_Static_Void_Material_EnumNPublicSealedvaOpCuFaTr5vUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr, false, "Method_Public_Static_Void_Material_EnumNPublicSealedvaOpCuFaTr5vUnique_0", "System.Void", new string[] { "UnityEngine.Material", "EnumNPublicSealedvaOpCuFaTr5vUnique" });
+                NativeMethodInfoPtr_Method_Private_Static_EnumNPrivateSealedvaSpAl3vUnique_Material_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr, false, "Method_Private_Static_EnumNPrivateSealedvaSpAl3vUnique_Material_PDM_0", "VRC.Core.AssetManagement+EnumNPrivateSealedvaSpAl3vUnique", new string[] { "UnityEngine.Material" });
+                NativeMethodInfoPtr_Method_Private_Static_Void_Material_EnumNPrivateSealedvaSpMeDi4vUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr, false, "Method_Private_Static_Void_Material_EnumNPrivateSealedvaSpMeDi4vUnique_0", "System.Void", new string[] { "UnityEngine.Material", "VRC.Core.AssetManagement+EnumNPrivateSealedvaSpMeDi4vUnique" });
+                NativeMethodInfoPtr_Method_Public_Static_Void_Material_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr, false, "Method_Public_Static_Void_Material_0", "System.Void", new string[] { "UnityEngine.Material" });
+                NativeMethodInfoPtr_Method_Private_Static_Void_Material_String_Boolean_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateAbstractSealedUnique>.NativeClassPtr, false, "Method_Private_Static_Void_Material_String_Boolean_PDM_0", "System.Void", new string[] { "UnityEngine.Material", "System.String", "System.Boolean" });
+            }
+
             [CallerCount(0)]
             public static unsafe EnumNPrivateSealedvaSpMeDi4vUnique Method_Private_Static_EnumNPrivateSealedvaSpMeDi4vUnique_Material_PDM_0(Material material)
             {

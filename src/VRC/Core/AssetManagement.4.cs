@@ -10,6 +10,98 @@ namespace VRC.Core
 	{
 		public sealed partial class ObjectCompilerGeneratedNPrivateSealedObCo1Ke2StShFuBo2Unique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObCo1Ke2StShFuBo2Unique_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Comparison_1_KeyValuePair_2_String_Shader_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_Shader_Boolean_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Comparison_1_KeyValuePair_2_String_Shader_1;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_VRC_SceneDescriptor_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_19;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_20;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Int32_KeyValuePair_2_String_Shader_KeyValuePair_2_String_Shader_PDM_21;
+
 			/// <summary>
 			/// Runs once, on first use of the type, and binds the native class, its static fields
 			/// and its methods in that order; no field or method pointer can be looked up until the

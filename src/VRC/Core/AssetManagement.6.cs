@@ -9,6 +9,72 @@ namespace VRC.Core
     {
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObLoStSiAcBoSiScAsUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_LoadSceneMode_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_1;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Scene_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_AsyncOperation_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7;
+
             static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObLoStSiAcBoSiScAsUnique()
             {
                 // Resolves the native class as a nested type of the already-registered

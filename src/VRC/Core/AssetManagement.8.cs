@@ -9,6 +9,50 @@ namespace VRC.Core
     {
         public sealed partial class ObjectNPrivateSealedShUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Shader_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_13;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_15;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_16;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_17;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_18;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Shader_PDM_19;
+
             /// <summary>
             /// Runs once, before any member of this wrapper is used. The enclosing class's native
             /// pointer must already be registered, because the nested type is found by name inside

@@ -1,11 +1,77 @@
 using Il2CppSystem;
+using UnhollowerBaseLib;
 
 namespace VRC.Core
 {
 	public sealed partial class ObjectPublicSealedIDisposableInGC32LiIn1EvOb10 : Object
 	{
+		static ObjectPublicSealedIDisposableInGC32LiIn1EvOb10()
+		{
+			// Binds the native class.
+			Il2CppClassPointerStore<ObjectPublicSealedIDisposableInGC32LiIn1EvOb10>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.Core", "ObjectPublicSealedIDisposableInGC32LiIn1EvOb10");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedIDisposableInGC32LiIn1EvOb10>.NativeClassPtr);
+		}
+
 		public sealed partial class ObjectNPrivateSealedEv185ObVoVoVoVoVoVoUnique : Object
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInStInUnique_0;
+
+			private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedOb85VoUnique_0;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_1;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_2;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_3;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_4;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_5;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_6;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_7;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_8;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_9;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_10;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_11;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_12;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_13;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_14;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_15;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_16;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_17;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_18;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_19;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_20;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_21;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_22;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_23;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_24;
+
+			private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_25;
+
 			/// <summary>
 			/// Builds the runtime type from the stored native class pointer. That pointer is only
 			/// set once the static constructor has run.

@@ -8,6 +8,16 @@ namespace VRC.Core
 {
 	public partial class UpdateDispatcher : MonoBehaviour
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_T_0;
+
+		static UpdateDispatcher()
+		{
+			// Binds the native class, then its methods by name.
+			Il2CppClassPointerStore<UpdateDispatcher>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.Core", "UpdateDispatcher");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UpdateDispatcher>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Public_Static_Void_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UpdateDispatcher>.NativeClassPtr, false, "Method_Public_Static_Void_T_0", "System.Void", new string[] { "T" });
+		}
+
 		public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2UpBoPr1ObPr1Unique : Il2CppSystem.Object
 		{
 			public ObjectCompilerGeneratedNPrivateSealedObFu2UpBoPr1ObPr1Unique(nint pointer) : base(pointer)

@@ -10,6 +10,40 @@ public partial class AssetManagement
 {
 	public sealed partial class ObjectNPrivateSealedStUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_13;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_VRC_SceneDescriptor_PDM_14;
+
 		public unsafe string field_Public_String_0
 		{
 			get

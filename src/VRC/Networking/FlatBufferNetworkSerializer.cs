@@ -9,6 +9,105 @@ namespace VRC.Networking
 {
 	public partial class FlatBufferNetworkSerializer : VRCNetworkBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Byte_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_6;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_HashSet_1_FlatBufferNetworkSerializer_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_HashSet_1_FlatBufferNetworkSerializer_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Nullable_1_Int32_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Dictionary_2_Byte_ArrayOf_Byte_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectPublicObInDi2TySiInDoUIInUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object1PublicVoInByVoInByVoInByVoUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Single_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Static_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_MonoBehaviour_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_get_Boolean_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_get_Single_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnSpawn_Private_Void_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_Action_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Int32_ArrayOf_Byte_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+		static FlatBufferNetworkSerializer()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.Networking", "FlatBufferNetworkSerializer");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Single_3");
+			NativeFieldInfoPtr_field_Private_Byte_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Byte_3");
+			NativeFieldInfoPtr_field_Private_Single_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Single_4");
+			NativeFieldInfoPtr_field_Private_Boolean_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Boolean_6");
+			NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Static_Single_0");
+			NativeFieldInfoPtr_field_Private_Static_HashSet_1_FlatBufferNetworkSerializer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Static_HashSet_1_FlatBufferNetworkSerializer_0");
+			NativeFieldInfoPtr_field_Private_Static_HashSet_1_FlatBufferNetworkSerializer_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Static_HashSet_1_FlatBufferNetworkSerializer_1");
+			NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_ArrayOf_Byte_0");
+			NativeFieldInfoPtr_field_Private_Nullable_1_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Nullable_1_Int32_0");
+			NativeFieldInfoPtr_field_Private_Dictionary_2_Byte_ArrayOf_Byte_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Dictionary_2_Byte_ArrayOf_Byte_0");
+			NativeFieldInfoPtr_field_Private_ObjectPublicObInDi2TySiInDoUIInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_ObjectPublicObInDi2TySiInDoUIInUnique_0");
+			NativeFieldInfoPtr_field_Private_Object1PublicVoInByVoInByVoInByVoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Object1PublicVoInByVoInByVoInByVoUnique_0");
+			NativeFieldInfoPtr_field_Private_Static_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Static_Single_1");
+			NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Static_Single_2");
+			NativeFieldInfoPtr_field_Private_Single_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Single_5");
+			NativeFieldInfoPtr_field_Private_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, "field_Private_Static_Single_3");
+			NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Private_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Static_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Private_Static_Void_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Boolean_MonoBehaviour_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Private_Boolean_MonoBehaviour_PDM_0", "System.Boolean", new string[] { "UnityEngine.MonoBehaviour" });
+			NativeMethodInfoPtr_Method_Private_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Private_Void_PDM_2", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_get_Boolean_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Internal_get_Boolean_PDM_3", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_VRCPlayerApi_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Public_Void_VRCPlayerApi_0", "System.Void", new string[] { "VRC.SDKBase.VRCPlayerApi" });
+			NativeMethodInfoPtr_Method_Public_Single_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Public_Single_PDM_0", "System.Single", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_get_Single_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Internal_get_Single_PDM_1", "System.Single", new string[0]);
+			NativeMethodInfoPtr_OnSpawn_Private_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "OnSpawn", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Void_Action_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Internal_Void_Action_PDM_0", "System.Void", new string[] { "System.Action" });
+			NativeMethodInfoPtr_OnDestroy_Private_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Internal_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Internal_Static_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Int32_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Private_Int32_ArrayOf_Byte_0", "System.Int32", new string[] { "System.Byte[]" });
+			NativeMethodInfoPtr_Method_Private_Void_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FlatBufferNetworkSerializer>.NativeClassPtr, false, "Method_Private_Void_PDM_3", "System.Void", new string[0]);
+		}
+
+		public FlatBufferNetworkSerializer(IntPtr pointer) : base(pointer) { }
+
 		[CallerCount(0)]
 		public unsafe Il2CppSystem.Collections.IEnumerator Method_Private_IEnumerator_PDM_0()
 		{

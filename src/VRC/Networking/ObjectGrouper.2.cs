@@ -8,6 +8,104 @@ namespace VRC.Networking
 	{
 		public partial class ObjectNPrivateHa1FlBySiBoSiFlSiUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_HashSet_1_FlatBufferNetworkSerializer_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Byte_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_1;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Single_2;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_FlatBufferNetworkSerializer_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_6;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_18;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_19;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_20;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_21;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_22;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_23;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_24;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_25;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_26;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_27;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_28;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_29;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_30;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_31;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_32;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_33;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_34;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_35;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_36;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_37;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_38;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_39;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Boolean_40;
+
 			static ObjectNPrivateHa1FlBySiBoSiFlSiUnique()
 			{
 				// The nested type is looked up by name inside the outer class's native pointer, so

@@ -11,6 +11,43 @@ namespace VRC.Networking
 		{
 			public partial class ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique : Il2CppSystem.Object
 			{
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_2;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_3;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_6;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_15;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_4;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_5;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_7;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_8;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_9;
+
+				private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_Object_Object_19;
+
+				static ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique()
+				{
+					// Binds the native class, then its methods by name.
+					Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectNPrivateIDisposableDi2UIObBoDi2UIObSiUnique>.NativeClassPtr, "ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique");
+					IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr);
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_2", "System.Int32", new string[] { "VRC.Networking.FlatBufferNetworkSerializer", "VRC.Networking.FlatBufferNetworkSerializer" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_3", "System.Int32", new string[] { "VRC.Networking.FlatBufferNetworkSerializer", "VRC.Networking.FlatBufferNetworkSerializer" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_Object_Object_6", "System.Int32", new string[] { "System.Object", "System.Object" });
+					NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Compare", "System.Int32", new string[] { "VRC.Networking.FlatBufferNetworkSerializer", "VRC.Networking.FlatBufferNetworkSerializer" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_4", "System.Int32", new string[] { "VRC.Networking.FlatBufferNetworkSerializer", "VRC.Networking.FlatBufferNetworkSerializer" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_FlatBufferNetworkSerializer_FlatBufferNetworkSerializer_5", "System.Int32", new string[] { "VRC.Networking.FlatBufferNetworkSerializer", "VRC.Networking.FlatBufferNetworkSerializer" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_Object_Object_7", "System.Int32", new string[] { "System.Object", "System.Object" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_Object_Object_8", "System.Int32", new string[] { "System.Object", "System.Object" });
+					NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Int32_Object_Object_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Method_Public_Virtual_Final_New_Int32_Object_Object_9", "System.Int32", new string[] { "System.Object", "System.Object" });
+					NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_Object_Object_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateIComparer1FlatBufferNetworkSerializerIComparerUnique>.NativeClassPtr, false, "Compare", "System.Int32", new string[] { "System.Object", "System.Object" });
+				}
+
 				/// <summary>
 				/// Thin bridge to a native comparison of two serializers; all ordering logic lives
 				/// on the native side and this wrapper only marshals and unboxes.

@@ -12,6 +12,16 @@ namespace VRC.Networking
     {
         public sealed partial class ObjectNPrivateSealedIEnumerable1FlatBufferNetworkSerializerIEnumerableIEnumerator1FlatBufferNetworkSerializerIEnumeratorIDisposableInFlUIInEnUI1ObFlFlUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Enumerator_FlatBufferNetworkSerializer_0;
+
+            static ObjectNPrivateSealedIEnumerable1FlatBufferNetworkSerializerIEnumerableIEnumerator1FlatBufferNetworkSerializerIEnumeratorIDisposableInFlUIInEnUI1ObFlFlUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerable1FlatBufferNetworkSerializerIEnumerableIEnumerator1FlatBufferNetworkSerializerIEnumeratorIDisposableInFlUIInEnUI1ObFlFlUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectGrouper>.NativeClassPtr, "ObjectNPrivateSealedIEnumerable1FlatBufferNetworkSerializerIEnumerableIEnumerator1FlatBufferNetworkSerializerIEnumeratorIDisposableInFlUIInEnUI1ObFlFlUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerable1FlatBufferNetworkSerializerIEnumerableIEnumerator1FlatBufferNetworkSerializerIEnumeratorIDisposableInFlUIInEnUI1ObFlFlUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Private_Enumerator_FlatBufferNetworkSerializer_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerable1FlatBufferNetworkSerializerIEnumerableIEnumerator1FlatBufferNetworkSerializerIEnumeratorIDisposableInFlUIInEnUI1ObFlFlUnique>.NativeClassPtr, "field_Private_Enumerator_FlatBufferNetworkSerializer_0");
+            }
+
             public unsafe Il2CppSystem.Collections.Generic.HashSet<FlatBufferNetworkSerializer>.Enumerator field_Private_Enumerator_FlatBufferNetworkSerializer_0
             {
                 get

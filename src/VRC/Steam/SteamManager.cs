@@ -13,6 +13,114 @@ namespace VRC.Steam
 {
     public partial class SteamManager : MonoBehaviour
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_UInt32_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_UInt32_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_SteamManager_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_AuthTicket_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_UInt32_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_SteamManager_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_SteamManager_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_SteamManager_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_AuthTicket_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_AuthTicket_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_AuthTicket_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_AuthTicket_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_AuthTicket_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_UInt32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_GameObject_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_IEnumerator_PDM_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_SteamManager_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_UInt32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_PDM_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Void_PDM_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_UInt32_1;
+
         /// <summary>
         /// This wraps an existing native object. It allocates nothing and does not run the object's
         /// constructor.

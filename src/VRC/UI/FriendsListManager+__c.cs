@@ -30,6 +30,84 @@ namespace VRC.UI
 
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique : Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObAc1StAc1StUnique_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1_String_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_13;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_15;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_16;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_17;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_18;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_19;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_20;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_21;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_22;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_23;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_24;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_25;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_26;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_27;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_28;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_29;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_30;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_31;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_32;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_33;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_34;
+
 
             #region "IL2Cpp Type Information"
 

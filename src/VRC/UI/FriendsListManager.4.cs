@@ -10,6 +10,12 @@ namespace VRC.UI
     {
         public sealed partial class ObjectNPrivateSealedFrVoFr1 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_FriendLocation_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_FriendsListManager_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
             static ObjectNPrivateSealedFrVoFr1()
             {
                 // Resolves this nested type by name under the outer class's native pointer. The
@@ -136,6 +142,48 @@ namespace VRC.UI
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_12;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_11;
+
+            static ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FriendsListManager>.NativeClassPtr, "ǄǄǅǅǅǄǄǅǄǅǅǅǄǄǄǅǅǅǅǅǄǄǄǄǄǅǅǅǅǄǅǅǅǄǄǅǄǄǄǄǅǄǄǄǅǅǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, "field_Public_Int32_0");
+                NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, "field_Public_Boolean_0");
+                NativeFieldInfoPtr_field_Public_ObjectNPrivateSealedFrVoFr1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, "field_Public_ObjectNPrivateSealedFrVoFr1_0");
+                NativeMethodInfoPtr_Method_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_0", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_0", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_1", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_2", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_3", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_1", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_2", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_3", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_4", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_4", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_5", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_4", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_6", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_7", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_5", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_6", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_8", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_7", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_8", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_9", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_9", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_10", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_11", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_10", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_IEnumerable_1_APIUser_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_IEnumerable_1_APIUser_PDM_12", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.IEnumerable`1[VRC.Core.APIUser]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_5", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedInBoObVoBoIE1APStVoUnique>.NativeClassPtr, false, "Method_Internal_Boolean_11", "System.Boolean", new string[0]);
+            }
 
             /// <summary>
             /// The attribute records how many native call sites were found for the target. It does

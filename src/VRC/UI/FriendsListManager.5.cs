@@ -15,6 +15,34 @@ namespace VRC.UI
 		[UnhollowerBaseLib.Attributes.ObfuscatedName("VRC.UI.FriendsListManager/ǄǄǄǅǄǅǄǄǄǅǄǅǄǄǅǄǄǄǅǄǅǅǄǄǄǄǄǅǄǅǅǄǄǄǄǄǄǄǄǅǅǅǅǅǄǅǄ")]
 		public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_FriendsListManager_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedFrVoFr1_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Enumerator_FriendLocation_0;
+
+			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_2;
+
+			static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1()
+			{
+				// Binds the native class, then its fields by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FriendsListManager>.NativeClassPtr, "ǄǄǄǅǄǅǄǄǄǅǄǅǄǄǅǄǄǄǅǄǅǅǄǄǄǄǄǅǄǅǅǄǄǄǄǄǄǄǄǅǅǅǅǅǄǅǄ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Private_Int32_0");
+				NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Private_Object_0");
+				NativeFieldInfoPtr_field_Public_FriendsListManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Public_FriendsListManager_0");
+				NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedFrVoFr1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Private_ObjectNPrivateSealedFrVoFr1_0");
+				NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Private_Int32_1");
+				NativeFieldInfoPtr_field_Private_Enumerator_FriendLocation_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Private_Enumerator_FriendLocation_0");
+				NativeFieldInfoPtr_field_Private_Int32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObFrEnObIn1VoFrBo1>.NativeClassPtr, "field_Private_Int32_2");
+			}
+
 			/// <summary>
 			/// This wraps an already existing native object at the given pointer and does not
 			/// allocate one. The pointer must stay valid while the wrapper is used.
@@ -186,6 +214,43 @@ namespace VRC.UI
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_23;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_24;
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_25;
+
+			static ObjectNPrivateSealedAPBoStUnique()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FriendsListManager>.NativeClassPtr, "ǅǄǄǄǅǅǄǅǄǄǅǅǄǅǄǅǅǄǄǄǄǄǄǄǄǄǅǅǄǅǄǅǅǅǄǄǄǄǅǅǄǅǄǄǄǄǄ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_APIUser_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, "field_Public_APIUser_0");
+				NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, "field_Public_Boolean_0");
+				NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, "field_Public_String_0");
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_0", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_1", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_2", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_3", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_4", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_5", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_6", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_7", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_8", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_9", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_10", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_11", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_12", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_13", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_14", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_15", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_16", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_17", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_18", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_19", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_20", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_21", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_22", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_23", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_24", "System.Void", new string[] { "VRC.Core.APIUser" });
+				NativeMethodInfoPtr_Method_Internal_Void_APIUser_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAPBoStUnique>.NativeClassPtr, false, "Method_Internal_Void_APIUser_PDM_25", "System.Void", new string[] { "VRC.Core.APIUser" });
+			}
 
 			/// <summary>
 			/// This is the shared path for every per-user callback below. Only the method info

@@ -73,6 +73,28 @@ namespace VRC.UI
             private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_5;
+
+            static ObjectNPrivateSealedAvPaUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PageAvatar>.NativeClassPtr, "ǅǅǄǄǅǄǄǅǅǅǅǅǅǅǅǅǅǅǄǄǅǄǅǅǅǄǄǅǄǄǅǅǄǅǅǄǄǅǅǅǄǅǅǄǄǅǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_AvatarFavoriteGroups_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, "field_Public_AvatarFavoriteGroups_0");
+                NativeFieldInfoPtr_field_Public_PageAvatar_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, "field_Public_PageAvatar_0");
+                NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_0", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.ApiFavorite]" });
+                NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_1", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.ApiFavorite]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_0", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_2", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.ApiFavorite]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_2", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_3", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.ApiFavorite]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_3", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_4", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_4", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.ApiFavorite]" });
+                NativeMethodInfoPtr_Method_Internal_Void_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_String_PDM_5", "System.Void", new string[] { "System.String" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAvPaUnique>.NativeClassPtr, false, "Method_Internal_Void_ApiModelContainer_1_ApiFavorite_PDM_5", "System.Void", new string[] { "VRC.Core.ApiModelContainer`1[VRC.Core.ApiFavorite]" });
+            }
         }
 
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAcAcAcAcUnique : Il2CppSystem.Object

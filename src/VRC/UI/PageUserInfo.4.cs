@@ -11,6 +11,16 @@ namespace VRC.UI
 		[ObfuscatedName("VRC.UI.PageUserInfo/<>c")]
 		public sealed partial class ObjectCompilerGeneratedNPrivateSealedObAc1ApFu2VRBoStFuUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Action_1;
+
+			static ObjectCompilerGeneratedNPrivateSealedObAc1ApFu2VRBoStFuUnique()
+			{
+				// Binds the native class, then its fields by name.
+				Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApFu2VRBoStFuUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PageUserInfo>.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApFu2VRBoStFuUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_Static_Action_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObAc1ApFu2VRBoStFuUnique>.NativeClassPtr, "field_Public_Static_Action_1");
+			}
+
 			/// <summary>
 			/// Reads and writes go straight to the native static field, so every managed caller
 			/// shares one slot with native code.
@@ -85,6 +95,36 @@ namespace VRC.UI
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_16;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_17;
+
+			static ObjectNPrivateSealedPaStUnique()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PageUserInfo>.NativeClassPtr, "ǄǄǄǅǅǅǄǅǄǄǄǄǅǅǅǄǅǄǄǄǄǅǅǄǄǄǄǅǅǄǅǅǄǄǄǄǄǅǅǅǅǅǅǅǄǅǅ");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_PageUserInfo_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, "field_Public_PageUserInfo_0");
+				NativeFieldInfoPtr_field_Public_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, "field_Public_String_0");
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_0", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_1", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_2", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_3", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_4", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_5", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_6", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_7", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_8", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_9", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_10", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_11", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_12", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_13", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_14", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_15", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_16", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+				NativeMethodInfoPtr_Method_Internal_Void_String_Texture2D_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedPaStUnique>.NativeClassPtr, false, "Method_Internal_Void_String_Texture2D_PDM_17", "System.Void", new string[] { "System.String", "UnityEngine.Texture2D" });
+			}
+
+			public ObjectNPrivateSealedPaStUnique(IntPtr pointer) : base(pointer) { }
 
 			/// <summary>
 			/// Each of these methods forwards a text value and a texture to its matching native

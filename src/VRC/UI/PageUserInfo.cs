@@ -4,6 +4,294 @@ namespace VRC.UI
 {
     public partial class PageUserInfo : VRCUiPage
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr_user;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_notification;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_avatarImage;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_userName;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_worldImage;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_onlineStatusText;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_userStatusIcon;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_userStatusText;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_userTrustLevel;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_worldScroller;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_UiWorldList_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_notificationMessageText;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_onlineInPrivateWorldTexture;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Texture_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_userButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_modButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_sentFriendRequestButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_receivedFriendRequestButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_onlineFriendButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_offlineFriendButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_invitationButtons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_favoriteButton;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_reportButton;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_supporterButton;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_earlyAdopterIcon;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_supporterOverlayIcon;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_dynamicOverlayIcons;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Internal_Static_String_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Internal_Static_String_1;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_1;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_2;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_3;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_4;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_5;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_6;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_String_7;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaNoOnOfSeReBlInFa9vUnique_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ApiWorld_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_iconImage;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_ApiWorld_1;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_menuController;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_userWorldIcons;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Back_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_APIUser_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ModeratorWarn_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ModeratorMicGainUp_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShowWeldaRiaUpgradePage_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToggleBlock_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_DeclineFriendRequest_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_APIUser_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ToggleMute_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ModeratorTurnOffMic_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_FriendGroups_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ShowPlaylists_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Report_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_InitiateVoteToKick_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiWorld_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_APIUser_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_APIUser_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_EnumNPublicSealedvaNoOnOfSeReBlInFa9vUnique_APIUser_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_SendFriendRequest_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_FriendGroups_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ModeratorKick_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_4;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_APIUser_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Boolean_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_5;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_EnumNPublicSealedvaNoOnOfSeReBlInFa9vUnique_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_EnumNPublicSealedvaNoOnOfSeReBlInFa9vUnique_EnumNPublicSealedvaNoInFrOnOfSeInFa9vUnique_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_6;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_JoinFriend_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_RequestInvitation_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ApiWorld_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_10;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_APIUser_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_11;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_InviteFriend_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_12;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Texture2D_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_APIUser_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_13;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_String_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_7;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_14;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ModeratorMicGainDown_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_String_PDM_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_15;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_EnumNPublicSealedvaNoGeFrInFrBlMuReVoUnique_APIUser_PDM_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_UnfriendUser_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_APIUser_PDM_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_ApiWorld_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_16;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_String_Boolean_1;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Boolean_PDM_2;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_8;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_AcceptFriendRequest_Public_Void_3;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiContainer_PDM_4;
+
         /// <summary>
         /// Runs once, before the first use of any static member of PageUserInfo. It fills every
         /// native class, field and method pointer that the wrapper members read, so none of them

@@ -8,6 +8,68 @@ namespace VRC.UI
     {
         public sealed partial class ObjectNPrivateSealedStVoBaVoBaVoBaVoBaVo1 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_13;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_15;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_16;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_17;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_18;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_19;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_20;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_21;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_22;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_23;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_24;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_25;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_26;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_27;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_BaseEventData_PDM_28;
+
             static ObjectNPrivateSealedStVoBaVoBaVoBaVoBaVo1()
             {
                 // The nested type is looked up inside PageWorldInfo's native class, so

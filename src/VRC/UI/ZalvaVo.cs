@@ -6,8 +6,51 @@ namespace VRC.UI
 {
     public unsafe partial class ZalvaVo : UnityEngine.MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_IEnumerator_List_1_T_Int32_Boolean_VRCUiContentButton_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Void_List_1_T_Int32_Boolean_VRCUiContentButton_0;
+
+        static ZalvaVo()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<ZalvaVo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.UI", "ZalvaVo");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZalvaVo>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Protected_IEnumerator_List_1_T_Int32_Boolean_VRCUiContentButton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZalvaVo>.NativeClassPtr, false, "Method_Protected_IEnumerator_List_1_T_Int32_Boolean_VRCUiContentButton_0", "System.Collections.IEnumerator", new string[] { "Il2CppSystem.Collections.Generic.List`1[T]", "System.Int32", "System.Boolean", "VRCUiContentButton" });
+            NativeMethodInfoPtr_Method_Protected_Void_List_1_T_Int32_Boolean_VRCUiContentButton_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ZalvaVo>.NativeClassPtr, false, "Method_Protected_Void_List_1_T_Int32_Boolean_VRCUiContentButton_0", "System.Void", new string[] { "Il2CppSystem.Collections.Generic.List`1[T]", "System.Int32", "System.Boolean", "VRCUiContentButton" });
+        }
+
+        public ZalvaVo(IntPtr pointer) : base(pointer) { }
+
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T> : Il2CppSystem.Object where T : class
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_ZalvaVo_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_T_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_VRCUiContentButton_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Boolean_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+
+            static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ZalvaVo>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique`1");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Private_Int32_0");
+                NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Private_Object_0");
+                NativeFieldInfoPtr_field_Public_ZalvaVo_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Public_ZalvaVo_0");
+                NativeFieldInfoPtr_field_Public_List_1_T_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Public_List_1_T_0");
+                NativeFieldInfoPtr_field_Public_VRCUiContentButton_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Public_VRCUiContentButton_0");
+                NativeFieldInfoPtr_field_Public_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Public_Boolean_0");
+                NativeFieldInfoPtr_field_Public_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObUiLi1TVRBoInObUnique<T>>.NativeClassPtr, "field_Public_Int32_0");
+            }
+
             /// <summary>
             /// Wraps an existing native instance of the paging routine; the pointer is taken as
             /// given and nothing is checked here.

@@ -10,6 +10,142 @@ namespace VRTK.GrabAttachMechanics
 {
 	public partial class VRTK_RotateTransformGrabAttach : VRTK_BaseGrabAttach
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_detachDistance;
+
+		private static readonly IntPtr NativeFieldInfoPtr_originDeadzone;
+
+		private static readonly IntPtr NativeFieldInfoPtr_rotateAround;
+
+		private static readonly IntPtr NativeFieldInfoPtr_rotationAction;
+
+		private static readonly IntPtr NativeFieldInfoPtr_rotationFriction;
+
+		private static readonly IntPtr NativeFieldInfoPtr_releaseDecelerationDamper;
+
+		private static readonly IntPtr NativeFieldInfoPtr_resetToOrignOnReleaseSpeed;
+
+		private static readonly IntPtr NativeFieldInfoPtr_angleLimits;
+
+		private static readonly IntPtr NativeFieldInfoPtr_minMaxThreshold;
+
+		private static readonly IntPtr NativeFieldInfoPtr_minMaxNormalizedThreshold;
+
+		private static readonly IntPtr NativeFieldInfoPtr_originRotation;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Vector3_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Vector3_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Bounds_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Vector3_2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_ArrayOf_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Protected_ObjectPublicIEquatable1ObfDi2UIObGaUIGaObUIGaUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Vector3_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_GameObject_GameObject_Rigidbody_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_ValueTypePublicSealedGaSiVeSiUnique_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Single_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3;
+
+		static VRTK_RotateTransformGrabAttach()
+		{
+			// Binds the native class, then its fields and methods by name.
+			Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRTK.GrabAttachMechanics", "VRTK_RotateTransformGrabAttach");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr);
+			NativeFieldInfoPtr_detachDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "detachDistance");
+			NativeFieldInfoPtr_originDeadzone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "originDeadzone");
+			NativeFieldInfoPtr_rotateAround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "rotateAround");
+			NativeFieldInfoPtr_rotationAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "rotationAction");
+			NativeFieldInfoPtr_rotationFriction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "rotationFriction");
+			NativeFieldInfoPtr_releaseDecelerationDamper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "releaseDecelerationDamper");
+			NativeFieldInfoPtr_resetToOrignOnReleaseSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "resetToOrignOnReleaseSpeed");
+			NativeFieldInfoPtr_angleLimits = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "angleLimits");
+			NativeFieldInfoPtr_minMaxThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "minMaxThreshold");
+			NativeFieldInfoPtr_minMaxNormalizedThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "minMaxNormalizedThreshold");
+			NativeFieldInfoPtr_originRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "originRotation");
+			NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_0");
+			NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_1");
+			NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2");
+			NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3");
+			NativeFieldInfoPtr_field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Private_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_4");
+			NativeFieldInfoPtr_field_Protected_Vector3_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_Vector3_0");
+			NativeFieldInfoPtr_field_Protected_Vector3_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_Vector3_1");
+			NativeFieldInfoPtr_field_Protected_Bounds_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_Bounds_0");
+			NativeFieldInfoPtr_field_Protected_Vector3_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_Vector3_2");
+			NativeFieldInfoPtr_field_Protected_Coroutine_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_Coroutine_0");
+			NativeFieldInfoPtr_field_Protected_Coroutine_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_Coroutine_1");
+			NativeFieldInfoPtr_field_Protected_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_ArrayOf_Boolean_0");
+			NativeFieldInfoPtr_field_Protected_ObjectPublicIEquatable1ObfDi2UIObGaUIGaObUIGaUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, "field_Protected_ObjectPublicIEquatable1ObfDi2UIObGaUIGaObUIGaUnique_0");
+			NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_0", "System.Void", new string[] { "ValueTypePublicSealedGaSiVeSiUnique" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Vector3_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_Vector3_2", "UnityEngine.Vector3", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_IEnumerator_0", "System.Collections.IEnumerator", new string[0]);
+			NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_Boolean_GameObject_GameObject_Rigidbody_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_GameObject_GameObject_Rigidbody_0", "System.Boolean", new string[] { "UnityEngine.GameObject", "UnityEngine.GameObject", "UnityEngine.Rigidbody" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_5", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_6", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_ValueTypePublicSealedGaSiVeSiUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_ValueTypePublicSealedGaSiVeSiUnique_0", "ValueTypePublicSealedGaSiVeSiUnique", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_1", "System.Void", new string[] { "ValueTypePublicSealedGaSiVeSiUnique" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_3", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_4", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_Virtual_New_Single_2", "System.Single", new string[0]);
+			NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_0", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_2", "System.Void", new string[] { "ValueTypePublicSealedGaSiVeSiUnique" });
+			NativeMethodInfoPtr_Method_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Protected_Virtual_Void_0", "System.Void", new string[0]);
+			NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique" });
+			NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_RotateTransformGrabAttach>.NativeClassPtr, false, "Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3", "System.Void", new string[] { "MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique" });
+		}
+
 		/// <summary>
 		/// Detaches a handler from the native update event; the handler goes over as a raw object
 		/// pointer and may be null, since Il2CppObjectBaseToPtr is used rather than the NotNull

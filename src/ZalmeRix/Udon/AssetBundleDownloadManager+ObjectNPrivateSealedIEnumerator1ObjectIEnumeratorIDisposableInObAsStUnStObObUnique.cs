@@ -7,8 +7,32 @@ namespace ZalmeRix.Udon;
 
 public partial class AssetBundleDownloadManager : UnityEngine.MonoBehaviour
 {
+	public AssetBundleDownloadManager(IntPtr pointer) : base(pointer) { }
+
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public_AssetBundleDownloadManager_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_String_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_UnityWebRequest_0;
+
+		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique()
+		{
+			// Binds the native class, then its fields by name.
+			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr);
+			NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr, "field_Private_Object_0");
+			NativeFieldInfoPtr_field_Public_AssetBundleDownloadManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr, "field_Public_AssetBundleDownloadManager_0");
+			NativeFieldInfoPtr_field_Private_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr, "field_Private_String_0");
+			NativeFieldInfoPtr_field_Private_String_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr, "field_Private_String_1");
+			NativeFieldInfoPtr_field_Private_UnityWebRequest_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique>.NativeClassPtr, "field_Private_UnityWebRequest_0");
+		}
+
 		/// <summary>
 		/// Reads and writes go straight to the native object's memory at an offset the runtime
 		/// reports for this field, so the managed wrapper itself holds no copy of the value.

@@ -5,6 +5,126 @@ namespace VRTK.Controllables.ArtificialBased
 {
     public partial class VRTK_ArtificialPusher : VRTK_BaseControllable
     {
+        private static readonly IntPtr NativeFieldInfoPtr_pressedDistance;
+
+        private static readonly IntPtr NativeFieldInfoPtr_stayPressed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_minMaxLimitThreshold;
+
+        private static readonly IntPtr NativeFieldInfoPtr_restingPosition;
+
+        private static readonly IntPtr NativeFieldInfoPtr_restingPositionThreshold;
+
+        private static readonly IntPtr NativeFieldInfoPtr_positionTarget;
+
+        private static readonly IntPtr NativeFieldInfoPtr_pressSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_returnSpeed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Coroutine_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Single_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_1;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_2;
+
+        private static readonly IntPtr NativeFieldInfoPtr_field_Protected_Boolean_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Collider_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_Vector3_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Vector3_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_7;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Collider_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_8;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_9;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_10;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_11;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Void_Boolean_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Vector3_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Collider_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_12;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_New_Boolean_Vector3_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_13;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_14;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_Collider_3;
+
         /// <summary>
         /// Binds this managed wrapper to the native push-button class and caches the field and
         /// method handles that every member below relies on.

@@ -8,6 +8,90 @@ namespace VRTK.Controllables.ArtificialBased
 {
     public partial class VRTK_ArtificialSlider : VRTK.Controllables.VRTK_BaseControllable
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGaVeVeVeVeUnique_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGa2_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_1;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_5;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Boolean_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_2;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_3;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_ValueTypePublicSealedCoVRSiSiUnique_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_6;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Protected_Virtual_Void_4;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Single_3;
+
+        static VRTK_ArtificialSlider()
+        {
+            // Binds the native class, then its methods by name.
+            Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRTK.Controllables.ArtificialBased", "VRTK_ArtificialSlider");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr);
+            NativeMethodInfoPtr_Method_Protected_Virtual_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_Void_2", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_IEnumerator_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_IEnumerator_2", "System.Collections.IEnumerator", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGaVeVeVeVeUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGaVeVeVeVeUnique_1", "System.Void", new string[] { "System.Object", "ValueTypePublicSealedGaVeVeVeVeUnique" });
+            NativeMethodInfoPtr_Method_Protected_Virtual_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_Void_3", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGa2_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_Object_ValueTypePublicSealedGa2_2", "System.Void", new string[] { "System.Object", "ValueTypePublicSealedGa2" });
+            NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_1", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Virtual_Single_0", "System.Single", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_0", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_Single_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Virtual_Single_1", "System.Single", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_Single_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Virtual_Single_2", "System.Single", new string[0]);
+            NativeMethodInfoPtr_OnDrawGizmosSelected_Protected_Virtual_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_1", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_5", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_2", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_2", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Boolean_3", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_ValueTypePublicSealedCoVRSiSiUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_ValueTypePublicSealedCoVRSiSiUnique_0", "ValueTypePublicSealedCoVRSiSiUnique", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_New_Void_6", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Protected_Virtual_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Protected_Virtual_Void_4", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Method_Public_Virtual_Single_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRTK_ArtificialSlider>.NativeClassPtr, false, "Method_Public_Virtual_Single_3", "System.Single", new string[0]);
+        }
+
+        public VRTK_ArtificialSlider(IntPtr pointer) : base(pointer) { }
+
         [CallerCount(0)]
         public unsafe void Method_Protected_Virtual_Void_2()
         {

@@ -10,6 +10,19 @@ namespace SYRINOR2.Validation.Performance.Filters
         // Nested Types
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Component_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+            static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AbstractPerformanceFilter>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Private_ArrayOf_Component_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique>.NativeClassPtr, "field_Private_ArrayOf_Component_0");
+                NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoTyCoInObObUnique>.NativeClassPtr, "field_Private_Int32_1");
+            }
+
             // Properties
             public unsafe Il2CppReferenceArray<Component> field_Private_ArrayOf_Component_0
             {

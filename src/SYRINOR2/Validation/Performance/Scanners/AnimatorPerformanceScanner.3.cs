@@ -8,6 +8,43 @@ namespace SYRINOR2.Validation.Performance.Scanners
     {
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedBoCoUnique_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_AnimatorPerformanceScanner_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_GameObject_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedObUnique_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_AvatarPerformanceStats_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Animator_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_List_1_Animation_0;
+
+            static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AnimatorPerformanceScanner>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Private_Int32_0");
+                NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Private_Object_0");
+                NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedBoCoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Public_MulticastDelegateNPublicSealedBoCoUnique_0");
+                NativeFieldInfoPtr_field_Public_AnimatorPerformanceScanner_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Public_AnimatorPerformanceScanner_0");
+                NativeFieldInfoPtr_field_Public_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Public_GameObject_0");
+                NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedObUnique_0");
+                NativeFieldInfoPtr_field_Public_AvatarPerformanceStats_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Public_AvatarPerformanceStats_0");
+                NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Private_Int32_1");
+                NativeFieldInfoPtr_field_Private_List_1_Animator_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Private_List_1_Animator_0");
+                NativeFieldInfoPtr_field_Private_List_1_Animation_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAnObGaAvLiIn1ObUnique>.NativeClassPtr, "field_Private_List_1_Animation_0");
+            }
+
             /// <summary>
             /// Value fields are stored inline in the native object, so this reads and writes the
             /// integer in place with no wrapper or null check.

@@ -7,6 +7,15 @@ namespace SYRINOR2.Validation.Performance.Scanners
 {
 	public sealed partial class AnimatorPerformanceScanner : AbstractPerformanceScanner
 	{
+		static AnimatorPerformanceScanner()
+		{
+			// Binds the native class.
+			Il2CppClassPointerStore<AnimatorPerformanceScanner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SYRINOR2.Validation.Performance.Scanners", "AnimatorPerformanceScanner");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimatorPerformanceScanner>.NativeClassPtr);
+		}
+
+		public AnimatorPerformanceScanner(IntPtr pointer) : base(pointer) { }
+
 		[ObfuscatedName("SYRINOR2.Validation.Performance.Scanners.AnimatorPerformanceScanner/ǅǅǄǅǅǄǄǅǄǄǅǄǄǄǄǄǄǄǄǅǄǄǅǄǅǄǅǄǄǅǅǄǄǄǅǅǄǄǄǅǄǅǅǄǄǅǅ")]
 		public sealed partial class ObjectNPrivateSealedObUnique : Il2CppSystem.Object
 		{

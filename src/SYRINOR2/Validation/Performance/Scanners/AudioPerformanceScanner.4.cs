@@ -12,6 +12,46 @@ namespace SYRINOR2.Validation.Performance.Scanners
 	{
 		public sealed partial class ObjectNPrivateSealedObUnique : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedBoCoUnique_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_7;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_8;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_9;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_10;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_11;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_12;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_13;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_14;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_15;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_16;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_17;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_1;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_2;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_3;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_4;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_5;
+
+			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_AudioSource_PDM_6;
+
 			[CallerCount(0)]
 			public unsafe bool Method_Internal_Boolean_AudioSource_PDM_7(AudioSource audioSource)
 			{

@@ -365,6 +365,39 @@ namespace SYRINOR2.Validation.Performance.Scanners
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_19;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_20;
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_21;
+
+            static ObjectNPrivateSealedObUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DynamicBonePerformanceScanner>.NativeClassPtr, "ǅǄǄǄǅǅǄǄǅǄǅǅǅǅǅǄǅǄǄǅǄǅǄǅǅǄǅǅǅǄǅǅǄǅǄǅǅǅǅǅǅǅǅǅǅǄǄ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedBoCoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, "field_Public_MulticastDelegateNPublicSealedBoCoUnique_0");
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_0", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_1", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_2", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_3", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_4", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_5", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_6", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_7", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_8", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_9", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_10", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_11", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_12", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_13", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_14", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_15", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_16", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_17", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_18", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_19", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_20", "System.Boolean", new string[] { "UnityEngine.Component" });
+                NativeMethodInfoPtr_Method_Internal_Boolean_Component_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedObUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Component_PDM_21", "System.Boolean", new string[] { "UnityEngine.Component" });
+            }
+
+            public ObjectNPrivateSealedObUnique(IntPtr pointer) : base(pointer) { }
         }
     }
 }

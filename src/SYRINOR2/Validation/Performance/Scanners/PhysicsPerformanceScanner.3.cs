@@ -15,6 +15,72 @@ namespace SYRINOR2.Validation.Performance.Scanners
 {
     public sealed partial class PhysicsPerformanceScanner : AbstractPerformanceScanner {
         public sealed partial class ObjectNPrivateSealedObUnique : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedBoCoUnique_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_3;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_4;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_5;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_1;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_7;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_13;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_14;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_8;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_9;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_15;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_10;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_11;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_16;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Rigidbody_PDM_12;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Collider_PDM_17;
+
             /// <summary>
             /// Resolves the nested type by its metadata name within the outer class. This must run
             /// first, because every lookup below reads NativeClassPtr and would get a zero pointer
@@ -355,6 +421,46 @@ namespace SYRINOR2.Validation.Performance.Scanners
             private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8;
+
+            static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique()
+            {
+                // Binds the native class, then its fields and methods by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, "ǅǄǅǅǅǄǅǄǅǄǅǅǄǄǅǅǄǄǅǄǅǅǄǅǄǅǅǄǄǄǅǅǄǄǄǅǄǅǄǅǅǅǅǄǄǄǅ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Private_Int32_0");
+                NativeFieldInfoPtr_field_Private_Object_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Private_Object_0");
+                NativeFieldInfoPtr_field_Public_MulticastDelegateNPublicSealedBoCoUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Public_MulticastDelegateNPublicSealedBoCoUnique_0");
+                NativeFieldInfoPtr_field_Public_PhysicsPerformanceScanner_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Public_PhysicsPerformanceScanner_0");
+                NativeFieldInfoPtr_field_Public_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Public_GameObject_0");
+                NativeFieldInfoPtr_field_Private_ObjectNPrivateSealedObUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Private_ObjectNPrivateSealedObUnique_0");
+                NativeFieldInfoPtr_field_Public_AvatarPerformanceStats_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Public_AvatarPerformanceStats_0");
+                NativeFieldInfoPtr_field_Private_List_1_Collider_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Private_List_1_Collider_0");
+                NativeFieldInfoPtr_field_Private_List_1_Rigidbody_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, "field_Private_List_1_Rigidbody_0");
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_0", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_0", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Object_0", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_0", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_1", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Public_Void_Int32_0", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_1", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_2", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_3", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_2", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_3", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_4", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_5", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_4", "System.Object", new string[0]);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_6", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_1", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_get_Object_1", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_5", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Void_7", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_6", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_7", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Boolean_2", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPhObGaAvLi1ObCoUnique>.NativeClassPtr, false, "Method_Private_Virtual_Final_New_Object_8", "System.Object", new string[0]);
+            }
         }
     }
 }

@@ -8,6 +8,37 @@ namespace SYRINOR2.Validation.Performance.Scanners
 {
 	public sealed partial class PhysicsPerformanceScanner : AbstractPerformanceScanner
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_10;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_11;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_12;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_13;
+
+		static PhysicsPerformanceScanner()
+		{
+			// Binds the native class, then its methods by name.
+			Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SYRINOR2.Validation.Performance.Scanners", "PhysicsPerformanceScanner");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr);
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_6", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_7", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_8", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_9", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_10", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_11", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_12", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+			NativeMethodInfoPtr_Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PhysicsPerformanceScanner>.NativeClassPtr, false, "Method_Public_Virtual_IEnumerator_GameObject_AvatarPerformanceStats_MulticastDelegateNPublicSealedBoCoUnique_13", "System.Collections.IEnumerator", new string[] { "UnityEngine.GameObject", "SYRINOR2.Validation.Performance.Stats.AvatarPerformanceStats", "ObjectPublicAbstractSealedInObInObObObObUnique+MulticastDelegateNPublicSealedBoCoUnique" });
+		}
+
 		/// <summary>
 		/// Wraps the native virtual scan. The call only builds the enumerator; the scan advances as
 		/// the caller steps it with MoveNext.

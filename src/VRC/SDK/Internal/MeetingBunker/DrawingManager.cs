@@ -11,6 +11,130 @@ using VRC.Udon;
 
 namespace VRC.SDK.Internal.MeetingBunker {
   public partial class DrawingManager : MonoBehaviour {
+    private static readonly System.IntPtr NativeFieldInfoPtr_vector3ListHack;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_colorListHack;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__inkPrefab;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_PLAYBACK_INTERVAL;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Drawing_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_List_1_Drawing_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_InkStroke_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_InkStroke_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_SendStrokeRPC_Private_Void_InkStroke_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CleanRoom_Public_Void_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_InkStroke_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnPlayerJoined_Private_Void_VRCPlayerApi_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_4;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_5;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CleanRoomRPC_Private_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_6;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_InkStroke_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_7;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_8;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_1_WaitForSeconds_VRCPlayerApi_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_9;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnNetworkReady_Private_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_10;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_11;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_12;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeleteStrokeRPC_Public_Void_InkStroke_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_PDM_13;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_InkStroke_PDM_3;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_InkStroke_2;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
     /// <summary>
     /// The static constructor resolves the native class first, then forces its static initializer
     /// to run, and only then looks up fields and methods. Lookups against a class that is not yet

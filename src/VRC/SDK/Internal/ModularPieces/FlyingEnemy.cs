@@ -663,5 +663,7 @@ namespace VRC.SDK.Internal.ModularPieces
 		private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+
+		public FlyingEnemy(IntPtr pointer) : base(pointer) { }
 	}
 }

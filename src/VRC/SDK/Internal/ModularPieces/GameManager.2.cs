@@ -171,6 +171,14 @@ namespace VRC.SDK.Internal.ModularPieces
 			GameManager.NativeMethodInfoPtr_Method_Private_Void_Team_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameManager>.NativeClassPtr, 100738803);
 			GameManager.NativeMethodInfoPtr_Method_Public_Team_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameManager>.NativeClassPtr, 100738804);
 			GameManager.NativeMethodInfoPtr_LocalToggleAllPlayersNameplateVisibility_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameManager>.NativeClassPtr, 100738805);
+			NativeFieldInfoPtr_field_Private_VRC_EventHandler_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_VRC_EventHandler_0");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_VrcDataElement_0");
+			NativeFieldInfoPtr_field_Private_VrcDataElement_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_VrcDataElement_1");
+			NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_Boolean_0");
+			NativeFieldInfoPtr_field_Private_Static_GameManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_Static_GameManager_0");
+			NativeFieldInfoPtr_field_Private_Action_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_Action_0");
+			NativeFieldInfoPtr_field_Private_Action_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_Action_1");
+			NativeFieldInfoPtr_field_Private_VRC_CombatSystem_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "field_Private_VRC_CombatSystem_0");
 		}
 
 		/// <summary>
@@ -585,6 +593,220 @@ namespace VRC.SDK.Internal.ModularPieces
 		}
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_players;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_EventHandler_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_GameManager_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_0;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Action_1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Private_VRC_CombatSystem_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Team_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnGameStarted_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetMenuStateCallBack_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPlayerLeft_Private_Void_VRCPlayerApi_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AskForMenuTeamState_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TeleportLocalPlayerToLobby_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartCountdown_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_1_VRCPlayerApi_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetScores_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_JoinTeam_Public_Void_String_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeTeamToBlue_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Boolean_Int32_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LocalToggleOtherTeamsNamePlateVisibility_Public_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetTeamRedStateDelay_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRCPlayerApi_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LeaveCurrentTeam_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetMenuState_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Team_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_1_VRCPlayerApi_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Color_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRCPlayerApi_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Single_Destination_GameObject_String_ArrayOf_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AddPoints_Public_Void_Int32_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DisableAllMenuStates_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RestoreMyNamePlateColor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnNetworkReady_Private_Void_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_Int32_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetAllPlayerHealth_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPlayerJoined_Private_Void_VRCPlayerApi_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_1_VRCPlayerApi_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartGame_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetScoreboardScore_Public_Void_GameObject_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GameOverRPC_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_1_VRCPlayerApi_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TeleportLocalPlayerToTeamSpawn_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TeleportPlayerToLobby_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetTeamBlueStateDelay_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ChangeTeamToRed_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetPlayerCanceledText_Public_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetTeamRedState_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetDelayedMenuState_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RestoreAllNamePlateColors_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetTeamBlueState_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TeleportPlayerRPC_Public_Void_Vector3_Quaternion_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Int32_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetMenuState_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetTimeToStart_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Single_VRCPlayerApi_GameObject_String_ArrayOf_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_VRCPlayerApi_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_JoinGameInProgress_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_EndGame_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CancelStartCountdown_Public_Void_VRCPlayerApi_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Action_1_VRCPlayerApi_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_get_GameManager_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_GameObject_String_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_rem_Void_Action_PDM_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DeserializeStateData_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ClearTeams_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_PDM_3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_VRCPlayerApi_Single_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_add_Void_Action_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Int32_PDM_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetupLocalCombatSystemSpawn_Public_Void_4;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Team_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Team_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LocalToggleAllPlayersNameplateVisibility_Public_Void_Boolean_0;
 
 		/// <summary>
 		/// The list is the live native List, not a snapshot. Adding or removing through the wrapper

@@ -12,6 +12,16 @@ namespace VRC.SDK.Internal.Shootout
     {
         public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVRGaObObUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_GameManager_0;
+
+            static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVRGaObObUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVRGaObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVRGaObObUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVRGaObObUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Public_GameManager_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObSiVRGaObObUnique>.NativeClassPtr, "field_Public_GameManager_0");
+            }
+
             public unsafe GameManager field_Public_GameManager_0
             {
                 get

@@ -7,6 +7,240 @@ namespace VRC.SDK.Internal.Shootout
 {
 	public partial class ShootoutManager : MonoBehaviour
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_prisonSpawn;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldNeededForWin;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_amountOfGold;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_matchLength;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Static_ShootoutManager_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldStolen;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldReturned;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldScored;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_outlawWin;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_allGoldStolen;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_sheriffWin;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_allBanditsCaptured;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_countdown;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_sheriffIntroAudioSource;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_outlawIntroAudioSource;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_announcerAudioSource;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldStolenAudioSource;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_jailedAudioSource;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_timeLeftText;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_scoreText;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_OnGameWonTrigger;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_OpenGatesTrigger;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_sheriffTeamName;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_outlawTeamName;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_sheriffColor;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_outlawColor;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_prisonColor;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldColor;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_saloonTeleporter;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_safes;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_uiGoldTaken;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldCaptureArea;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_prisonDoor;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_prisonTrigger;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_VRC_DataStorage_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Single_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_Boolean_1;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_destObjects;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_goldIndicators;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_1;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_2;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_field_Private_VrcDataElement_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Int32_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Int32_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceAllBanditsJailed_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_String_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_PlayTeamInfo_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceOutlawWin_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_6;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Single_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetIcons_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceGoldStolen_Public_Void_Vector3_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Int32_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Single_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Static_get_ShootoutManager_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnGoldScored_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AskForActiveGoldObjects_Public_Void_VRCPlayerApi_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_PDM_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_PDM_3;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_7;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_JoinInProgressCheck_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceGoldReturned_Public_Void_Vector3_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetActiveSafeDoors_Public_Void_String_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnNetworkReady_Private_Void_2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Boolean_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceGoldScored_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_VRCPlayerApi_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceCountdown_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_PDM_4;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_StartCountdownToStart_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Int32_PDM_1;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_ResetGame_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_SendPlayerToPrison_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnGameEnded_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_6;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_EndGame_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_SetActiveGoldObjects_Public_Void_String_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_String_PDM_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_StartGame_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceAllGoldTaken_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_UpdateText_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_7;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_9;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_AnnounceSheriffWin_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_Single_PDM_5;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnGameWon_Public_Void_8;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_IEnumerator_Single_PDM_2;
+
 		/// <summary>
 		/// The static constructor runs once per process, before the first use of ShootoutManager.
 		/// It fills every native field and method handle the wrappers use, so none of them is valid

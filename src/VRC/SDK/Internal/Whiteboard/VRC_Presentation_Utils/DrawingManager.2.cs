@@ -137,6 +137,33 @@ namespace VRC.SDK.Internal.Whiteboard.VRC_Presentation_Utils
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_15;
 
 			private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_16;
+
+			static ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique()
+			{
+				// Binds the native class, then its fields and methods by name.
+				Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DrawingManager>.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr);
+				NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, "field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique_0");
+				NativeFieldInfoPtr_field_Public_Static_Predicate_1_Drawing_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, "field_Public_Static_Predicate_1_Drawing_0");
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_0", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_1", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_2", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_3", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_4", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_5", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_6", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_7", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_8", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_9", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_10", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_11", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_12", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_13", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_14", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_15", "System.Boolean", new string[] { "Drawing" });
+				NativeMethodInfoPtr_Method_Internal_Boolean_Drawing_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObPr1DrUnique>.NativeClassPtr, false, "Method_Internal_Boolean_Drawing_PDM_16", "System.Boolean", new string[] { "Drawing" });
+			}
 		}
 
 		public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObDrObObUnique : Object

@@ -9,6 +9,16 @@ namespace VRC.SDK.Internal.Whiteboard.VRC_Presentation_Utils
     {
         public sealed partial class ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_InkStroke_0;
+
+            static ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique()
+            {
+                // Binds the native class, then its fields by name.
+                Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DrawingManager>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique>.NativeClassPtr);
+                NativeFieldInfoPtr_field_Private_InkStroke_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique>.NativeClassPtr, "field_Private_InkStroke_0");
+            }
+
             /// <summary>
             /// Wraps a native reference field of the nested type; every read builds a fresh managed
             /// wrapper around the stored native pointer, so two reads never return the same managed

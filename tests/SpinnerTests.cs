@@ -1,0 +1,87 @@
+using UIWidgets;
+using UnityEngine;
+using Xunit;
+
+public class SpinnerTests
+{
+    private static Spinner Started(int min = 0, int max = 100, int step = 1)
+    {
+        var spinner = new Spinner();
+        Host.Message(spinner, "Start");
+        spinner.mMin = min;
+        spinner.mMax = max;
+        spinner.mStep = step;
+        return spinner;
+    }
+
+    [Fact]
+    public void ValueStaysWithinMinMaxAndOnTheStep()
+    {
+        var spinner = Started(min: 10, max: 50, step: 5);
+        spinner.mValue = 23;
+        Assert.Equal(25, spinner.GetValue());
+        Assert.Equal("25", spinner.text);
+        spinner.mValue = 99;
+        Assert.Equal(50, spinner.mValue);
+        spinner.mValue = -7;
+        Assert.Equal(10, spinner.mValue);
+        spinner.mValue = 50;
+        spinner.mMax = 30;
+        Assert.Equal(30, spinner.mValue);
+    }
+
+    [Fact]
+    public void PlusAndMinusMoveByTheStep()
+    {
+        var spinner = Started(step: 3);
+        var changes = 0;
+        spinner.onValueChangeInt = new UnityEngine.Events.UnityEvent<int>();
+        spinner.onValueChangeInt.AddListener((System.Action<int>)(_ => changes++));
+        spinner.Plus();
+        spinner.Plus();
+        spinner.Minus();
+        Assert.Equal(3, spinner.mValue);
+        Assert.Equal(3, changes);
+    }
+
+    [Fact]
+    public void HoldingRepeatsUntilReleased()
+    {
+        var spinner = Started();
+        spinner.PlusPressDown(null);
+        Assert.Equal(1, spinner.mValue);
+        MonoBehaviour.Step();
+        MonoBehaviour.Step();
+        Assert.Equal(3, spinner.mValue);
+        spinner.PlusPressUp(null);
+        MonoBehaviour.Step();
+        Assert.Equal(3, spinner.mValue);
+        spinner.MinusPressDown(null);
+        Assert.Equal(2, spinner.mValue);
+        spinner.MinusPressUp(null);
+    }
+
+    [Fact]
+    public void EntryIsCheckedAtTheEndOfTheEdit()
+    {
+        var spinner = Started(min: 5, max: 100);
+        int? ended = null;
+        spinner.onEndEditInt = new UnityEngine.Events.UnityEvent<int>();
+        spinner.onEndEditInt.AddListener((System.Action<int>)(v => ended = v));
+
+        spinner.text = "";
+        spinner.onEndEdit.Invoke(spinner.text);
+        Assert.Equal(5, ended);
+
+        spinner.text = "250";
+        spinner.onEndEdit.Invoke(spinner.text);
+        Assert.Equal(100, spinner.mValue);
+        Assert.Equal("100", spinner.text);
+
+        ended = null;
+        spinner.text = "abc";
+        spinner.onEndEdit.Invoke(spinner.text);
+        Assert.Null(ended);
+        Assert.Equal(100, spinner.mValue);
+    }
+}
