@@ -50,7 +50,7 @@ public class ButtonControllerBindings : MonoBehaviour
 	/// allocation happens in the chained constructor, so the object exists before the invoke.
 	/// </summary>
 	[CallerCount(129)]
-	public ButtonControllerBindings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonControllerBindings>.NativeClassPtr))
+	public unsafe ButtonControllerBindings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonControllerBindings>.NativeClassPtr))
 	{
 		// A native exception is written into this slot instead of unwinding through managed code.
 		// The next call rethrows it as a managed exception.

@@ -69,10 +69,10 @@ public class CC_Grayscale : CC_Base
 		// Argument block for il2cpp_runtime_invoke: one pointer slot per parameter, in declaration
 		// order. It lives on the stack, so it is valid only for the duration of this call.
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
 		// A null managed texture is passed as a zero pointer. Whether the native method accepts
 		// that is decided on the native side.
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		// The virtual method is resolved against the actual native object, so a subclass override
 		// runs instead of this class's own body.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_OnRenderImage_Protected_Virtual_New_Void_RenderTexture_RenderTexture_18), base.Pointer, (void**)ptr, ref intPtr);
@@ -91,8 +91,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_0), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -103,8 +103,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_1), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -115,8 +115,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_2), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -127,8 +127,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_3), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -139,8 +139,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_4), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -151,8 +151,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_5), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -163,8 +163,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_6), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -175,8 +175,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_7), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -187,8 +187,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_8), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -199,8 +199,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_9), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -211,8 +211,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_10), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -223,8 +223,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_11), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -235,8 +235,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_12), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -247,8 +247,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_13), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -259,8 +259,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_14), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -271,8 +271,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_15), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -283,8 +283,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_16), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -295,8 +295,8 @@ public class CC_Grayscale : CC_Base
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
 		void** ptr = stackalloc void*[2];
-		*ptr = (void*)((source != null) ? source.Pointer : ((void*)0));
-		ptr[1] = (void*)((destination != null) ? destination.Pointer : ((void*)0));
+		*ptr = (void*)((source != null) ? source.Pointer : IntPtr.Zero);
+		ptr[1] = (void*)((destination != null) ? destination.Pointer : IntPtr.Zero);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, CC_Grayscale.NativeMethodInfoPtr_Method_Protected_Virtual_New_Void_RenderTexture_RenderTexture_17), base.Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -3,9 +3,17 @@ using System.Text;
 using UnityEngine;
 using VRC;
 using SYRINOR2;
+using UnhollowerBaseLib;
 
 public partial class DebugTriggerInfo : MonoBehaviour
 {
+    static DebugTriggerInfo()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<DebugTriggerInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DebugTriggerInfo");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugTriggerInfo>.NativeClassPtr);
+    }
+
     public TextMeshUpdator UpdatorPrefab;
     public Vector3 Scale;
 

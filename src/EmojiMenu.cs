@@ -245,7 +245,7 @@ public class EmojiMenu : MonoBehaviour
 		{
 			// The offset is fetched from the runtime on every access rather than cached, so the
 			// read always uses the current field layout for this class.
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_pages);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_pages);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			// The field holds a raw object pointer; a zero pointer means the native field is
 			// empty.
@@ -268,7 +268,7 @@ public class EmojiMenu : MonoBehaviour
 		{
 			// Writes the pointer straight into the object's memory; assigning null stores a zero
 			// pointer, leaving the native field empty.
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_pages);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_pages);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
@@ -278,7 +278,7 @@ public class EmojiMenu : MonoBehaviour
 	{
 		get
 		{
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_tooltipText);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_tooltipText);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			IntPtr value = *(IntPtr*)(void*)intPtr;
 			Text result;
@@ -296,7 +296,7 @@ public class EmojiMenu : MonoBehaviour
 		}
 		set
 		{
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_tooltipText);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_tooltipText);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}
@@ -308,14 +308,14 @@ public class EmojiMenu : MonoBehaviour
 		{
 			// A value-type field, so the bytes at the offset are the integer itself, with no null
 			// case.
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_field_Private_Int32_0);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_field_Private_Int32_0);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			return *(int*)(void*)intPtr;
 		}
 		set
 		{
 			// The value is stored as is; no range is enforced on this side.
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_field_Private_Int32_0);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_field_Private_Int32_0);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			*(int*)(void*)intPtr = value;
 		}
@@ -325,7 +325,7 @@ public class EmojiMenu : MonoBehaviour
 	{
 		get
 		{
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_menuController);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_menuController);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			IntPtr value = *(IntPtr*)(void*)intPtr;
 			MenuController result;
@@ -343,7 +343,7 @@ public class EmojiMenu : MonoBehaviour
 		set
 		{
 			// The same pointer-store pattern as the other reference properties: null writes zero.
-			int num = IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_menuController);
+			int num = (int)IL2CPP.il2cpp_field_get_offset(EmojiMenu.NativeFieldInfoPtr_menuController);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)this.Pointer + num);
 			*(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		}

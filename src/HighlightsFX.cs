@@ -7,6 +7,7 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
+using UnityStandardAssets.ImageEffects;
 
 public class HighlightsFX : PostEffectsBase
 {

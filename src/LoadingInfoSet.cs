@@ -105,7 +105,7 @@ public class LoadingInfoSet : ScriptableObject
         // this array. A null list is passed as a zero pointer instead of throwing here, so any
         // null handling is left to the native method.
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
         // If the native method throws, the runtime writes the managed exception into intPtr rather
         // than unwinding through this frame.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Int32_List_1_LoadingInfoData_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
@@ -123,7 +123,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Same boxed-return rule as the int variants, but only a single bool is read from the
@@ -137,7 +137,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Int32_List_1_LoadingInfoData_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -178,7 +178,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -202,7 +202,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -214,7 +214,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -238,7 +238,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Int32_List_1_LoadingInfoData_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -250,7 +250,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -266,7 +266,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(models);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(models);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_LoadingInfoData_List_1_LoadingInfoModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
@@ -317,7 +317,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -329,7 +329,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -341,7 +341,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(models);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(models);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_LoadingInfoData_List_1_LoadingInfoModel_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
@@ -381,7 +381,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -405,7 +405,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameters);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_Dictionary_2_String_String_PDM_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -440,7 +440,7 @@ public class LoadingInfoSet : ScriptableObject
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-        *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
+        *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(infos);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Int32_List_1_LoadingInfoData_PDM_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -719,7 +719,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The float is copied out of the boxed result only after any native exception has been
@@ -733,7 +733,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -745,7 +745,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -757,7 +757,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -769,7 +769,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -781,7 +781,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -793,7 +793,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -805,7 +805,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -817,7 +817,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -829,7 +829,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -841,7 +841,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -867,7 +867,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_11, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -879,7 +879,7 @@ public class LoadingInfoSet : ScriptableObject
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* values = stackalloc IntPtr[(int)(UIntPtr)1u];
-            *(IntPtr*)(void*)((UIntPtr)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
+            *(IntPtr*)(void*)((byte*)values + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(info);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_LoadingInfoData_PDM_12, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -27,12 +27,12 @@ public sealed class MulticastDelegatePrivateSealedVoInStObVoBeInStIAAs1 : Il2Cpp
 	{
 		// Fails early if this wrapper holds no native object; the result is unused.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exception;
+		IntPtr exception = IntPtr.Zero;
 		// One slot because the native call takes a single argument; a null result passes a zero
 		// pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		// A native exception comes back as a pointer and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -36,6 +36,10 @@ public sealed partial class ObjectPrivateAbstractSealedJsUnique : Il2CppSystem.O
             NativeMethodInfoPtr_Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_10", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
         }
 
+        public JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Calls the native virtual method through the runtime; the override on the actual object's
         /// class runs, not necessarily this class's body. The other three wrappers differ only in

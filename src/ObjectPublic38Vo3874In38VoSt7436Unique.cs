@@ -125,7 +125,7 @@ public class ObjectPublic38Vo3874In38VoSt7436Unique : Il2CppSystem.Object
 		set
 		{
 			// Stores only the native pointer. Assigning null clears the native field.
-			IL2CPP.il2cpp_field_static_set_value(ObjectPublic38Vo3874In38VoSt7436Unique.NativeFieldInfoPtr_field_Private_Static_MulticastDelegatePrivateSealedVoInUnique_0, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ObjectPublic38Vo3874In38VoSt7436Unique.NativeFieldInfoPtr_field_Private_Static_MulticastDelegatePrivateSealedVoInUnique_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -151,7 +151,7 @@ public class ObjectPublic38Vo3874In38VoSt7436Unique : Il2CppSystem.Object
 		set
 		{
 			// Assigning null clears this native field as well.
-			IL2CPP.il2cpp_field_static_set_value(ObjectPublic38Vo3874In38VoSt7436Unique.NativeFieldInfoPtr_field_Private_Static_MulticastDelegatePrivateSealedVoInUnique_1, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ObjectPublic38Vo3874In38VoSt7436Unique.NativeFieldInfoPtr_field_Private_Static_MulticastDelegatePrivateSealedVoInUnique_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -177,7 +177,7 @@ public class ObjectPublic38Vo3874In38VoSt7436Unique : Il2CppSystem.Object
 		set
 		{
 			// Assigning null clears this native field as well.
-			IL2CPP.il2cpp_field_static_set_value(ObjectPublic38Vo3874In38VoSt7436Unique.NativeFieldInfoPtr_field_Private_Static_MulticastDelegatePrivateSealedVoInUnique_2, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(ObjectPublic38Vo3874In38VoSt7436Unique.NativeFieldInfoPtr_field_Private_Static_MulticastDelegatePrivateSealedVoInUnique_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -4,6 +4,13 @@ using UnhollowerBaseLib.Attributes;
 
 public sealed partial class ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique : Il2CppSystem.Object
 {
+    static ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique()
+    {
+        // Binds the native class.
+        Il2CppClassPointerStore<ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealedIE1ShGaStAcIEGaStBoUnique>.NativeClassPtr);
+    }
+
     public sealed partial class ObjectNPrivateSealedMaUnique : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_Material_PDM_5;

@@ -151,7 +151,7 @@ public sealed class ObjectPublicAbstractSealedLi1ObUnique : Il2CppSystem.Object
 		{
 			// Writes the native pointer of value, replacing the list shared by all native code
 			// that uses this field.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Private_Static_List_1_Object_0, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Private_Static_List_1_Object_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

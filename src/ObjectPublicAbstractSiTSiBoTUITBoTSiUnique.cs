@@ -206,7 +206,7 @@ public class ObjectPublicAbstractSiTSiBoTUITBoTSiUnique<T> : Il2CppSystem.Object
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_T_0));
             // With isFieldPointer set, the slot is read as a stored reference and wrapped as T,
             // rather than treated as the object itself.
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -215,7 +215,7 @@ public class ObjectPublicAbstractSiTSiBoTUITBoTSiUnique<T> : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_T_1));
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -224,7 +224,7 @@ public class ObjectPublicAbstractSiTSiBoTUITBoTSiUnique<T> : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_T_2));
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 
@@ -233,7 +233,7 @@ public class ObjectPublicAbstractSiTSiBoTUITBoTSiUnique<T> : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_T_3));
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWrapperType: false);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 

@@ -23,6 +23,10 @@ public partial class ObjectPublicInOb826VoBoObVo29InUnique : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1>.NativeClassPtr);
 		}
 
+		public MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs1(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// This returns the runtime type object for the native class. Il2CppType.Of is the
 		/// replacement its attribute names.

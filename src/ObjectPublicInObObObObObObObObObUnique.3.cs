@@ -403,6 +403,10 @@ public partial class ObjectPublicInObObObObObObObObObUnique : Il2CppSystem.Objec
             NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVoInByInUnique>.NativeClassPtr, false, "EndInvoke", "System.Void", new string[] { "System.IAsyncResult" });
         }
 
+        public MulticastDelegateNPublicSealedVoInByInUnique(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Ends an asynchronous call begun on this instance. Like the others, it depends on its
         /// EndInvoke pointer having been resolved first; if the pointer is still zero, the virtual

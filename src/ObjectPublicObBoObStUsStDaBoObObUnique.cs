@@ -34,6 +34,10 @@ public partial class ObjectPublicObBoObStUsStDaBoObObUnique : Il2CppSystem.Objec
 			NativeFieldInfoPtr_field_Private_TaskAwaiter_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique>.NativeClassPtr, "field_Private_TaskAwaiter_0");
 		}
 
+		public ValueTypeNPrivateSealedIAsyncStateMachineInAsObTaObUnique(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Reads the reference stored at the field's native offset inside this state machine; a
 		/// zero pointer yields null rather than a wrapper around nothing.

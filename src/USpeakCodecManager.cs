@@ -4,6 +4,7 @@ using VRC.SDKBase;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using RalriVel.USpeak.Codec;
 using static USpeak;
 
 /// <summary>
@@ -18,4 +19,8 @@ public class USpeakCodecManager : ScriptableObject
 	public string[] CodecNames;
 
 	public string[] FriendlyNames;
+
+	public USpeakCodecManager(System.IntPtr pointer) : base(pointer)
+	{
+	}
 }

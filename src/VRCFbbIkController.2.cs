@@ -30,7 +30,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 			// The field offset is looked up from native metadata on each access rather than
 			// cached. This keeps the accessor correct for whatever layout the loaded runtime
 			// reports.
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_ikPoseController);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_ikPoseController);
 			// The raw slot is checked for zero before wrapping, because building a wrapper around
 			// a zero pointer would yield a non-null managed object over nothing.
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
@@ -287,7 +287,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_VRCPlayer_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_VRCPlayer_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -309,7 +309,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_Transform_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_Transform_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -328,7 +328,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_Transform_1);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_Transform_1);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -347,7 +347,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_Animator_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_Animator_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -366,7 +366,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_VRC_AnimationController_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_VRC_AnimationController_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -385,7 +385,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_AnimatorControllerManager_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -404,7 +404,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_VRCAvatarManager_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_VRCAvatarManager_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -423,7 +423,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_IKExecutionOrder_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_IKExecutionOrder_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -446,7 +446,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_FullBodyBipedIK_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_FullBodyBipedIK_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -465,7 +465,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_FBBIKHeadEffector_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_FBBIKHeadEffector_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -484,7 +484,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_FBBIKArmBending_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_FBBIKArmBending_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -503,7 +503,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_ShoulderRotator_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_ShoulderRotator_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;
@@ -522,7 +522,7 @@ public unsafe partial class VRCFbbIkController : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_IkController_0);
+			IntPtr num = (IntPtr)IL2CPP.il2cpp_field_get_offset(VRCFbbIkController.NativeFieldInfoPtr_field_Private_IkController_0);
 			if (*(IntPtr*)(void*)(intPtr + (int)num) == IntPtr.Zero)
 			{
 				return null;

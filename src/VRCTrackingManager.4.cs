@@ -21,7 +21,7 @@ public partial class VRCTrackingManager : MonoBehaviour {
             get {
                 // The field's native offset is added to the object's base address; a zero pointer
                 // read there is returned as null, not wrapped.
-                IntPtr ptr = Marshal.ReadIntPtr(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Object_0));
+                IntPtr ptr = Marshal.ReadIntPtr(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Object_0));
                 return ptr == IntPtr.Zero ? null : new Il2CppSystem.Object(ptr);
             }
             // Writes the raw pointer in place, so a null value stores zero.

@@ -9,4 +9,8 @@ public class VRCVrCameraOculus : VRCVrCamera
     /// Assigned in the scene; raises or lowers the player's view.
     /// </summary>
     public Transform cameraLiftTransform;
+
+    public VRCVrCameraOculus(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

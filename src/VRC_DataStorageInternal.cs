@@ -65,7 +65,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		// The argument array lives on the stack and holds one native pointer per parameter, in
 		// declaration order. It is valid only until this method returns.
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[1];
 		// A null element becomes a zero pointer and is passed on as a null argument, not rejected
@@ -156,7 +155,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 			default(IntPtr);
 		// The two slots must keep the native parameter order: the element first, then the target.
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[2];
 		value[0u] =
@@ -201,7 +199,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[2];
 		value[0u] =
@@ -272,7 +269,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[1];
 		// Only the string crosses over; the instance is passed as the receiver, not inside the
@@ -299,7 +295,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[2];
 		value[0u] =
@@ -343,7 +338,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* ptr =
-			(IntPtr*)
 			stackalloc
 				IntPtr[1];
 		// A null argument is passed through as a zero pointer.
@@ -372,7 +366,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[2];
 		value[0u] =
@@ -419,7 +412,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* ptr =
-			(IntPtr*)
 			stackalloc
 				IntPtr[1];
 		ptr[0u] =
@@ -446,7 +438,6 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		IntPtr exception =
 			default(IntPtr);
 		IntPtr* value =
-			(IntPtr*)
 			stackalloc
 				IntPtr[1];
 		// A null storage is sent as a zero pointer.
@@ -495,5 +486,13 @@ public unsafe partial class VRC_DataStorageInternal : VRCNetworkBehaviour
 		// for null first.
 		return
 			(deinitializeAsyncEnumerator == IntPtr.Zero) ? null! : new Il2CppSystem.Collections.IEnumerator(deinitializeAsyncEnumerator);
+	}
+
+	private sealed class MethodInfoStoreGeneric_Method_Public_T_VrcDataElement_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Public_T_VrcDataElement_0, Il2CppClassPointerStore<VRC_DataStorageInternal>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		}))));
 	}
 }

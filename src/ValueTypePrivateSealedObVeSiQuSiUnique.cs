@@ -147,6 +147,25 @@ public partial struct ValueTypePrivateSealedObVeSiQuSiUnique
         }
     }
 
+    [CallerCount(0)]
+    public unsafe Quaternion Method_Public_get_Quaternion_0()
+    {
+        IntPtr exception = IntPtr.Zero;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_get_Quaternion_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [CallerCount(0)]
+    public unsafe void Method_Public_set_Void_Quaternion_0(Quaternion value)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &value;
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_set_Void_Quaternion_0, (IntPtr)Unsafe.AsPointer(ref this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     /// <summary>
     /// Order matters: the class pointer must be resolved first, since class init and every field
     /// and method lookup below read it. Class init runs before the lookups so the native type is

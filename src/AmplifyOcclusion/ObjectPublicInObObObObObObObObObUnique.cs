@@ -294,6 +294,11 @@ namespace AmplifyOcclusion
 				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnumPublicSealedvaOkSeInLoNoInCoNoApUnique_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr, false, "BeginInvoke", "Il2CppSystem.IAsyncResult", new string[] { "EnumPublicSealedvaOkSeInLoNoInCoNoApUnique", "Il2CppSystem.AsyncCallback", "System.Object" });
 				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr, false, "EndInvoke", "System.Void", new string[] { "Il2CppSystem.IAsyncResult" });
 			}
+
+			public MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5(IntPtr pointer)
+				: base(pointer)
+			{
+			}
 		}
 	}
 }

@@ -25,9 +25,9 @@ public sealed class ObjectPrivateAbstractSealedUnique : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Method_Public_Static_T_Stack_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
 		// A native exception is rethrown here as a managed one before the result pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		// The result pointer is converted to T; the isArray flag is passed as shown and, like
-		// isWeakRef, affects how a reference result is wrapped.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isWeakRef: false, isArray: true);
+		// The result pointer is converted to T: it is not a field pointer, and a value-type result
+		// comes back boxed.
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	[CallerCount(0)]
@@ -38,7 +38,7 @@ public sealed class ObjectPrivateAbstractSealedUnique : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stack);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Method_Public_Static_T_Stack_1_T_1<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, isWeakRef: false, isArray: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	static ObjectPrivateAbstractSealedUnique()

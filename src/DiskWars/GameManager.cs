@@ -151,7 +151,7 @@ namespace DiskWars
             IntPtr ptr = default;
             // Two slots in parameter order: the GameObject pointer first, then the converted
             // native string. The block lives on the stack only for the length of the invoke.
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[2];
+            IntPtr* args = stackalloc IntPtr[2];
             *(IntPtr*)(args + 0) = gameObject != null ? gameObject.Pointer : IntPtr.Zero;
             *(IntPtr*)(args + 1) = IL2CPP.ManagedStringToIl2Cpp(text);
             // The native method reads the slots by position. Swapping the two assignments above
@@ -165,7 +165,7 @@ namespace DiskWars
         {
             var __this = (GameManager)this;
             IntPtr ptr = default;
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[2];
+            IntPtr* args = stackalloc IntPtr[2];
             *(IntPtr*)(args + 0) = gameObject != null ? gameObject.Pointer : IntPtr.Zero;
             *(IntPtr*)(args + 1) = IL2CPP.ManagedStringToIl2Cpp(text);
             IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Method_Public_Void_GameObject_String_PDM_1, __this.Pointer, (void**)args, ref ptr);
@@ -177,7 +177,7 @@ namespace DiskWars
         {
             var __this = (GameManager)this;
             IntPtr ptr = default;
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*)(args + 0) = player != null ? player.Pointer : IntPtr.Zero;
             IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnPlayerLeft_Private_Void_VRCPlayerApi_0, __this.Pointer, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -215,7 +215,7 @@ namespace DiskWars
         {
             var __this = (GameManager)this;
             IntPtr ptr = default;
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*)(args + 0) = player != null ? player.Pointer : IntPtr.Zero;
             IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_OnPlayerJoined_Private_Void_VRCPlayerApi_0, __this.Pointer, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -255,7 +255,7 @@ namespace DiskWars
         {
             var __this = (GameManager)this;
             IntPtr ptr = default;
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*)(args + 0) = action != null ? action.Pointer : IntPtr.Zero;
             IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Method_Public_rem_Void_Action_PDM_0, __this.Pointer, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -339,7 +339,7 @@ namespace DiskWars
         {
             var __this = (GameManager)this;
             IntPtr ptr = default;
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*)(args + 0) = player != null ? player.Pointer : IntPtr.Zero;
             IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Method_Private_Void_VRCPlayerApi_PDM_0, __this.Pointer, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -355,7 +355,7 @@ namespace DiskWars
         {
             var __this = (GameManager)this;
             IntPtr ptr = default;
-            IntPtr* args = (IntPtr*)stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*)(args + 0) = action != null ? action.Pointer : IntPtr.Zero;
             IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(GameManager.NativeMethodInfoPtr_Method_Public_add_Void_Action_PDM_0, __this.Pointer, (void**)args, ref ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);

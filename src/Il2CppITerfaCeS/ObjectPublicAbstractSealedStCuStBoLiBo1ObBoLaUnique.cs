@@ -7,6 +7,13 @@ namespace Il2CppITerfaCeS;
 
 public sealed partial class ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique : Il2CppSystem.Object
 {
+	static ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Il2CppITerfaCeS", "ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr);
+	}
+
 	public sealed partial class ObjectNPrivateSealedLi1StFu2BoStVoBoSt1 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15;

@@ -12,6 +12,13 @@ namespace PrivateAbstractSealedJsUnique
     public sealed partial class
         ObjectPrivateAbstractSealedJsUnique : Il2CppSystem.Object
     {
+        static ObjectPrivateAbstractSealedJsUnique()
+        {
+            // Binds the native class.
+            Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PrivateAbstractSealedJsUnique", "ObjectPrivateAbstractSealedJsUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr);
+        }
+
         public unsafe partial class JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique : Newtonsoft.Json.JsonConverter 
         {
             private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_11;
@@ -43,6 +50,11 @@ namespace PrivateAbstractSealedJsUnique
                 NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "CanConvert", "System.Boolean", new string[] { "System.Type" });
                 NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "ReadJson", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
                 NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
+            }
+
+            public JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique(IntPtr pointer)
+                : base(pointer)
+            {
             }
 
             /// <summary>

@@ -23,6 +23,11 @@ namespace UIWidgets
 			NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ListViewGameObjects>.NativeClassPtr, "field_Private_Boolean_0");
 		}
 
+		public ListViewGameObjects(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe UnityEvent2Int32GameObjectPublicUnique OnPointerEnterObject
 		{
 			get

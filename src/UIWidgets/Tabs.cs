@@ -11,6 +11,13 @@ namespace UIWidgets
 {
     public partial class Tabs : UnityEngine.MonoBehaviour
     {
+        static Tabs()
+        {
+            // Binds the native class.
+            Il2CppClassPointerStore<Tabs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UIWidgets", "Tabs");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Tabs>.NativeClassPtr);
+        }
+
         public Tabs(IntPtr pointer) : base(pointer) { }
 
         public sealed partial class ObjectNPrivateSealedStTaUnique : Il2CppSystem.Object

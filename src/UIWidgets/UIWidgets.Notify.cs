@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 namespace UIWidgets {
 	public partial class Notify : MonoBehaviour {
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe static void Method_Public_Static_Void_String_PDM_2(string text)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -22,7 +22,7 @@ namespace UIWidgets {
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe static void Method_Public_Static_Void_String_PDM_3(string text)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -32,7 +32,7 @@ namespace UIWidgets {
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe static void Method_Public_Static_Void_PDM_0()
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -40,7 +40,7 @@ namespace UIWidgets {
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe static Notify Method_Public_Static_Notify_String_PDM_2(string text)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -53,7 +53,7 @@ namespace UIWidgets {
 			return (intPtr2 == IntPtr.Zero) ? null : new Notify(intPtr2);
 		}
 
-		[Attributes.CallerCount(7)]
+		[CallerCount(7)]
 		public unsafe static void Method_Public_Static_Void_RectTransform_0(RectTransform rectTransform)
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -64,7 +64,7 @@ namespace UIWidgets {
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe Notify() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Notify>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
@@ -74,7 +74,7 @@ namespace UIWidgets {
 
 		public unsafe bool prop_Boolean_0
 		{
-			[Attributes.CallerCount(1)]
+			[CallerCount(1)]
 			get
 			{
 				// Throws early if this wrapper no longer points at a native object, before any
@@ -91,7 +91,7 @@ namespace UIWidgets {
 			}
 		}
 
-		[Attributes.CallerCount(924) , System.Runtime.CompilerServices.SpecialName]
+		[CallerCount(924) , System.Runtime.CompilerServices.SpecialName]
 		public unsafe string Method_Public_Virtual_Final_New_String_3()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -103,7 +103,7 @@ namespace UIWidgets {
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 
-		[Attributes.CallerCount(3)]
+		[CallerCount(3)]
 		[System.Runtime.CompilerServices.SpecialName]
 		public unsafe static ObjectPublicDi2StT1Di2StBoTUnique<Notify> Method_Public_Static_ObjectPublicDi2StT1Di2StBoTUnique_1_Notify_PDM_1()
 		{
@@ -113,7 +113,7 @@ namespace UIWidgets {
 			return (intPtr2 == IntPtr.Zero) ? null : new ObjectPublicDi2StT1Di2StBoTUnique<Notify>(intPtr2);
 		}
 
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe void Method_Private_Void_PDM_3()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -122,7 +122,7 @@ namespace UIWidgets {
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[Attributes.CallerCount(0)]
+		[CallerCount(0)]
 		public unsafe void Method_Public_Void_PDM_3()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -455,6 +455,8 @@ public partial class Object1PublicBoStBoLi1ObStSiInSiUnique : ObjectPublicAbstra
 		NativeMethodInfoPtr_Method_Public_Virtual_Void_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicBoStBoLi1ObStSiInSiUnique>.NativeClassPtr, false, "Method_Public_Virtual_Void_12", "System.Void", new string[0]);
 	}
 
+	public Object1PublicBoStBoLi1ObStSiInSiUnique(IntPtr pointer) : base(pointer) { }
+
 	/// <summary>
 	/// Returns an int from the native method. The method is looked up on the object's runtime type,
 	/// so a native override in a derived class is the one that runs.

@@ -13,6 +13,8 @@ namespace VRC
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRC_EventLog>.NativeClassPtr);
 		}
 
+		public VRC_EventLog(IntPtr pointer) : base(pointer) { }
+
 		public partial class ObjectNPublicInVrInStSiObSiByVrBoUnique : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;

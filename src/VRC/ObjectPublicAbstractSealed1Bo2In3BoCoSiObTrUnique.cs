@@ -4,6 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine.Events;
 using Valve.VR;
+using static ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique;
 
 namespace VRC;
 

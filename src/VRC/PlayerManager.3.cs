@@ -262,7 +262,7 @@ namespace VRC
                 void** _temp_stackptr_0 = stackalloc void*[1];
                 // A null serializer is passed as a null native pointer. The wrapper itself does no
                 // null check on it.
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
                 // The instance pointer uses the NotNull conversion, so calling this on a detached
                 // wrapper fails here, before the native call runs.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_FlatBufferNetworkSerializer_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
@@ -279,7 +279,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -290,7 +290,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // A boolean result is unboxed and read as a single byte. Any nonzero byte counts
@@ -303,7 +303,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // An object result is not boxed. A zero pointer becomes null, and any other
@@ -316,7 +316,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(serializer);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_FlatBufferNetworkSerializer_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -327,7 +327,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Boolean_Player_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -338,7 +338,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Single_Player_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -349,7 +349,7 @@ namespace VRC
             {
                 IntPtr il2CppException = default;
                 void** _temp_stackptr_0 = stackalloc void*[1];
-                _temp_stackptr_0[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+                _temp_stackptr_0[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_FlatBufferNetworkSerializer_Player_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)_temp_stackptr_0, ref il2CppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 return intPtr == IntPtr.Zero ? null : new VRC.Networking.FlatBufferNetworkSerializer(intPtr);

@@ -490,5 +490,15 @@ namespace VRTK
         private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_PDM_2;
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_SDK_BaseBoundaries_PDM_1;
+
+        private sealed class MethodInfoStoreGeneric_Method_Private_Static_Void_String_VRTK_SDKInfo_IEnumerable_1_VRTK_SDKInfo_0<BaseType>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Private_Static_Void_String_VRTK_SDKInfo_IEnumerable_1_VRTK_SDKInfo_0, Il2CppClassPointerStore<VRTK_SDKSetup>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<BaseType>.NativeClassPtr)) }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_Method_Private_Static_String_String_VRTK_SDKInfo_IEnumerable_1_VRTK_SDKInfo_0<BaseType>
+        {
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Private_Static_String_String_VRTK_SDKInfo_IEnumerable_1_VRTK_SDKInfo_0, Il2CppClassPointerStore<VRTK_SDKSetup>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<BaseType>.NativeClassPtr)) }))));
+        }
     }
 }

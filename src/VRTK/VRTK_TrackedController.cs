@@ -5,6 +5,12 @@ namespace VRTK {
     using UnhollowerBaseLib.Attributes;
 
     public partial class VRTK_TrackedController : UnityEngine.MonoBehaviour {
+        static VRTK_TrackedController() {
+            // Binds the native class.
+            Il2CppClassPointerStore<VRTK_TrackedController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRTK", "VRTK_TrackedController");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRTK_TrackedController>.NativeClassPtr);
+        }
+
         public VRTK_TrackedController(IntPtr pointer) : base(pointer) { }
 
         [ObfuscatedName("VRTK.VRTK_TrackedController/ǄǄǅǅǄǅǄǄǅǅǅǅǅǅǅǅǅǄǄǄǅǄǄǅǅǅǅǄǄǄǄǅǄǅǅǄǅǄǄǅǄǄǅǄǅǅǄ")]

@@ -12,6 +12,10 @@ namespace VRC.Core
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedIDisposableInGC32LiIn1EvOb10>.NativeClassPtr);
 		}
 
+		public ObjectPublicSealedIDisposableInGC32LiIn1EvOb10(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public sealed partial class ObjectNPrivateSealedEv185ObVoVoVoVoVoVoUnique : Object
 		{
 			private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_EventHandler_1_EventArgsPublicSealedInStInUnique_0;

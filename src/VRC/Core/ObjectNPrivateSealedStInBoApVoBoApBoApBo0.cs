@@ -2,9 +2,8 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
+using VRC.Core;
 
-namespace VRC.Core
-{
 	public partial class UserController : UnityEngine.ScriptableObject
 	{
 		[ObfuscatedName("UserController/ǄǅǄǅǅǅǅǄǄǅǄǄǄǅǅǅǅǅǄǅǄǅǄǅǄǄǄǄǅǅǄǅǄǄǄǄǄǅǄǅǄǄǄǅǅǄǅ")]
@@ -341,4 +340,3 @@ namespace VRC.Core
 			}
 		}
 	}
-}

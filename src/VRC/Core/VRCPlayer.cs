@@ -5,6 +5,13 @@ namespace VRC.Core
 {
     public partial class VRCPlayer : VRCNetworkBehaviour
     {
+        static VRCPlayer()
+        {
+            // Binds the native class.
+            Il2CppClassPointerStore<VRCPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.Core", "VRCPlayer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCPlayer>.NativeClassPtr);
+        }
+
         public VRCPlayer(IntPtr pointer) : base(pointer) { }
 
         public sealed partial class ObjectNPrivateSealedInVRUnique : Il2CppSystem.Object

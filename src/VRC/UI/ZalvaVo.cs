@@ -1,6 +1,7 @@
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib;
 using System;
+using static UnhollowerBaseLib.IL2CPP;
 
 namespace VRC.UI
 {

@@ -163,7 +163,7 @@ namespace VRTK.GrabAttachMechanics
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
 			// One pointer-sized slot per argument, in declaration order; stack memory lasts only
 			// for this call, so the native side must not keep it.
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			// The event accessor is called directly, not looked up through the virtual table, so
 			// an override in a subclass is not reached.
@@ -180,7 +180,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			// Resolved through the object's virtual table so an override in the runtime type runs
 			// instead of this class's version.
@@ -231,7 +231,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -246,10 +246,10 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)3) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[3];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(grabbingObject);
-			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(grabbedObject);
-			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)2) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(attachPoint);
+			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(grabbedObject);
+			*(IntPtr*)(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(attachPoint);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_Virtual_Boolean_GameObject_GameObject_Rigidbody_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native boolean is boxed; unboxing reads its single byte as a C# bool.
@@ -304,7 +304,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -330,7 +330,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -380,7 +380,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_Virtual_New_Void_ValueTypePublicSealedGaSiVeSiUnique_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -410,7 +410,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_rem_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -426,7 +426,7 @@ namespace VRTK.GrabAttachMechanics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((UIntPtr)0);
-			void** ptr = stackalloc void*[checked(unchecked((UIntPtr)1) * (UIntPtr)sizeof(void*))];
+			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + checked(unchecked((UIntPtr)0) * (UIntPtr)sizeof(void*))) = IL2CPP.Il2CppObjectBaseToPtr(handler);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VRTK_RotateTransformGrabAttach.NativeMethodInfoPtr_Method_Public_add_Void_MulticastDelegatePublicSealedVoOb43InVoObBeIn43IAUnique_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

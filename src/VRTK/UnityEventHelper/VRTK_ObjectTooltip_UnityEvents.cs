@@ -96,7 +96,7 @@ namespace VRTK.UnityEventHelper
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The argument array lives on the stack for this call only. Its slots must follow the
             // native parameter order: sender first, then the value-type data.
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             // Reference arguments are passed as raw object pointers. A null sender is passed as a
             // null pointer rather than rejected, so the native method decides what null means.
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
@@ -124,7 +124,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_0(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             // Only a reference argument here, so no unboxing is needed, and a null tooltip is
             // passed through as a null pointer.
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
@@ -142,7 +142,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_1(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -155,7 +155,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_2(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -168,7 +168,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_1(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -180,7 +180,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_3(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -193,7 +193,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_4(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -206,7 +206,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_5(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -219,7 +219,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_6(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -232,7 +232,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_2(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_2), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -244,7 +244,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_3(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_3), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -256,7 +256,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_4(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -268,7 +268,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_5(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_5), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -280,7 +280,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_7(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -293,7 +293,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_6(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_6), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -305,7 +305,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_8(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -318,7 +318,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_9(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -331,7 +331,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_7(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_7), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -343,7 +343,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_10(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -356,7 +356,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_8(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_8), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -368,7 +368,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_9(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_9), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -380,7 +380,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_10(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_10), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -392,7 +392,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_11(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -405,7 +405,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_12(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -418,7 +418,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_13(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -431,7 +431,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_11(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_11), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -443,7 +443,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_12(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_12), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -455,7 +455,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_14(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -468,7 +468,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_13(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_13), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -480,7 +480,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_15(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -493,7 +493,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_16(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -506,7 +506,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_17(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -519,7 +519,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_14(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_14), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -531,7 +531,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_15(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_15), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -543,7 +543,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_18(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -556,7 +556,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_16(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_16), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -568,7 +568,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_19(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -581,7 +581,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_20(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -594,7 +594,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_17(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_17), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -606,7 +606,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_21(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -619,7 +619,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_22(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -632,7 +632,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Private_Void_Object_ValueTypePublicSealedStUnique_PDM_23(Il2CppSystem.Object sender, ValueTypePublicSealedStUnique eventArgs)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[2];
+            var __args = stackalloc System.IntPtr[2];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sender);
             __args[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(eventArgs));
             System.IntPtr __exception = default;
@@ -657,7 +657,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_18(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_18), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);
@@ -669,7 +669,7 @@ namespace VRTK.UnityEventHelper
         public unsafe void Method_Protected_Virtual_Void_VRTK_ObjectTooltip_19(VRTK_ObjectTooltip tooltip)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __args = stackalloc void*[1];
+            var __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(tooltip);
             System.IntPtr __exception = default;
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), VRTK_ObjectTooltip_UnityEvents.NativeMethodInfoPtr_Method_Protected_Virtual_Void_VRTK_ObjectTooltip_19), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exception);

@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using static VRCSearchableUiPage;
 
 namespace ZalmeRix.UI
 {

@@ -7,6 +7,13 @@ namespace ZalmeRix.Udon;
 
 public partial class AssetBundleDownloadManager : UnityEngine.MonoBehaviour
 {
+	static AssetBundleDownloadManager()
+	{
+		// Binds the native class.
+		Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ZalmeRix.Udon", "AssetBundleDownloadManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr);
+	}
+
 	public AssetBundleDownloadManager(IntPtr pointer) : base(pointer) { }
 
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique : Il2CppSystem.Object

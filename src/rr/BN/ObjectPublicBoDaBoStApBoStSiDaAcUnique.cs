@@ -8,6 +8,13 @@ namespace rr.BN
 {
     public partial class ObjectPublicBoDaBoStApBoStSiDaAcUnique : Il2CppSystem.Object
     {
+        static ObjectPublicBoDaBoStApBoStSiDaAcUnique()
+        {
+            // Binds the native class.
+            Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "rr.BN", "ObjectPublicBoDaBoStApBoStSiDaAcUnique");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr);
+        }
+
         public sealed partial class ObjectNPrivateSealedAc1StVoAc1StApVoAp2 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_34;

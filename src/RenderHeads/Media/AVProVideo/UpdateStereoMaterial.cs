@@ -323,8 +323,8 @@ public class UpdateStereoMaterial : MonoBehaviour
 		// order of material first, then camera, must match the native signature; swapping them
 		// passes each object as the wrong type.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(material);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Material_Camera_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -424,8 +424,8 @@ public class UpdateStereoMaterial : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(material);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Material_Camera_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -466,8 +466,8 @@ public class UpdateStereoMaterial : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(material);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Material_Camera_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -512,8 +512,8 @@ public class UpdateStereoMaterial : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(material);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Material_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -298,6 +298,11 @@ namespace SYRINOR2.Validation.Performance.Scanners
 		{
 		}
 
+		private sealed class MethodInfoStoreGeneric_Method_Protected_IEnumerator_GameObject_List_1_T_0<T>
+		{
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Method_Protected_IEnumerator_GameObject_List_1_T_0, Il2CppClassPointerStore<AbstractPerformanceScanner>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		}
+
 		[UnhollowerBaseLib.Attributes.ObfuscatedName("SYRINOR2.Validation.Performance.Scanners.AbstractPerformanceScanner/ǅǅǅǅǅǄǄǄǄǅǅǄǅǄǅǄǄǄǄǅǄǄǅǄǅǅǅǅǄǅǄǄǅǅǅǄǅǄǄǄǄǄǅǄǅǄǅ")]
 		public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAbLi1CoGaTyObObUnique : Il2CppSystem.Object
 		{

@@ -221,13 +221,13 @@ namespace VRC.SDK.Internal.ModularPieces
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_firstDataElement;
 
-		public unsafe VrcDataElement firstDataElement
+		public unsafe VRC_DataStorage.VrcDataElement firstDataElement
 		{
 			get
 			{
 				IntPtr obj;
 				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_firstDataElement, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new VrcDataElement(obj) : null;
+				return (obj != IntPtr.Zero) ? new VRC_DataStorage.VrcDataElement(obj) : null;
 			}
 			set
 			{
@@ -239,13 +239,13 @@ namespace VRC.SDK.Internal.ModularPieces
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_secondDataElement;
 
-		public unsafe VrcDataElement secondDataElement
+		public unsafe VRC_DataStorage.VrcDataElement secondDataElement
 		{
 			get
 			{
 				IntPtr obj;
 				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_secondDataElement, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new VrcDataElement(obj) : null;
+				return (obj != IntPtr.Zero) ? new VRC_DataStorage.VrcDataElement(obj) : null;
 			}
 			set
 			{
@@ -300,7 +300,7 @@ namespace VRC.SDK.Internal.ModularPieces
 			// only for this wrapper.
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(GameManager.NativeFieldInfoPtr_instance, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(GameManager.NativeFieldInfoPtr_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -361,13 +361,13 @@ namespace VRC.SDK.Internal.ModularPieces
 
 		private unsafe static readonly IntPtr NativeFieldInfoPtr_combatSystem;
 
-		public unsafe VRC_CombatSystem combatSystem
+		public unsafe SYRINOR2.VRC_CombatSystem combatSystem
 		{
 			get
 			{
 				IntPtr obj;
 				IL2CPP.il2cpp_field_get_value(base.Pointer, GameManager.NativeFieldInfoPtr_combatSystem, (void*)(&obj));
-				return (obj != IntPtr.Zero) ? new VRC_CombatSystem(obj) : null;
+				return (obj != IntPtr.Zero) ? new SYRINOR2.VRC_CombatSystem(obj) : null;
 			}
 			set
 			{

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
+using VRC.SDK.Internal.Shootout;
 
 namespace VRC.SDK.Internal.ModularPieces
 {

@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using VRC.SDKBase;
+using VRC.SDK.Internal.Shootout;
 
 namespace VRC.SDK.Internal.ModularPieces
 {

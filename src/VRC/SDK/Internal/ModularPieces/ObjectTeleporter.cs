@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
+using VRC.SDK.Internal.Shootout;
 
 namespace VRC.SDK.Internal.ModularPieces
 {

@@ -3,6 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
+using VRC.SDK.Internal.Shootout;
 
 namespace VRC.SDK.Internal.ModularPieces
 {

@@ -7,6 +7,7 @@ using UnityEngine;
 using VRC.SDK3.Network;
 using VRC.Udon;
 using VRC.Udon.Wrapper.Modules;
+using VRC.SDK.Internal.Shootout;
 
 namespace VRC.SDK.Internal.ModularPieces;
 

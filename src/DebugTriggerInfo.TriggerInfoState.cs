@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public partial class DebugTriggerInfo : MonoBehaviour
+{
+    public enum TriggerInfoState
+    {
+    }
+}
