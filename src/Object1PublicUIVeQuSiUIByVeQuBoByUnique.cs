@@ -66,7 +66,7 @@ public partial class Object1PublicUIVeQuSiUIByVeQuBoByUnique : ObjectPublicAbstr
 
 	static Object1PublicUIVeQuSiUIByVeQuBoByUnique()
 	{
-		// Binds the native class, then its fields by name.
+		// Binds the native class, then its fields and methods by name.
 		Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Object1PublicUIVeQuSiUIByVeQuBoByUnique");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr);
 		NativeFieldInfoPtr_field_Public_Object1PublicByVeQuVeBoInPiBoByInUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_Object1PublicByVeQuVeBoInPiBoByInUnique_0");
@@ -97,6 +97,8 @@ public partial class Object1PublicUIVeQuSiUIByVeQuBoByUnique : ObjectPublicAbstr
 		NativeFieldInfoPtr_field_Public_ArrayOf_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Single_2");
 		NativeFieldInfoPtr_field_Public_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Boolean_0");
 		NativeFieldInfoPtr_field_Public_ArrayOf_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, "field_Public_ArrayOf_Single_3");
+		NativeMethodInfoPtr_Method_Public_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, false, "Method_Public_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1", "System.Void", new string[] { "Object1PublicUIVeQuSiUIByVeQuBoByUnique", "Object1PublicUIVeQuSiUIByVeQuBoByUnique" });
+		NativeMethodInfoPtr_Method_Public_get_UInt16_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, false, "Method_Public_get_UInt16_1", "System.UInt16", new string[0]);
 	}
 
 	/// <summary>

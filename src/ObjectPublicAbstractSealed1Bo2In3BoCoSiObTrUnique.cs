@@ -4,6 +4,10 @@ using UnhollowerBaseLib.Attributes;
 
 public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : Il2CppSystem.Object
 {
+	/// <summary>
+	/// Field handles for the outer class's static events; they identify native static fields and
+	/// hold no event values themselves.
+	/// </summary>
 	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_0;
 
 	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent2T0T1NPublicUnique_2_Int32_Boolean_0;
@@ -32,6 +36,9 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
 
 	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent2T0T1NPublicUnique_2_SteamVR_RenderModel_Boolean_0;
 
+	/// <summary>
+	/// Handle for a private static map from headset system event type to the event raised for it.
+	/// </summary>
 	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EVREventType_UnityEvent1TNPublicUnique_1_VREvent_t_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_ObjectNPublicAbstractBoUnique_UnityAction_1_Boolean_PDM_0;

@@ -122,35 +122,6 @@ public sealed partial class ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15;
         private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_16;
 
-        static ObjectNPrivateSealedLi1StFu2BoStVoBoSt0()
-        {
-            // Binds the native class, then its fields and methods by name.
-            Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr, "ǅǄǅǄǅǄǄǄǅǄǅǅǅǄǅǅǄǅǅǅǅǄǅǄǄǅǅǄǅǅǄǄǅǄǄǅǅǅǄǅǄǅǅǄǅǄǅ");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr);
-            NativeFieldInfoPtr_field_Public_List_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, "field_Public_List_1_String_0");
-            NativeFieldInfoPtr_field_Public_Func_2_String_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, "field_Public_Func_2_String_Boolean_0");
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_0", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_1", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_2", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_3", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_4", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_5", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_6", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_7", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_8", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_9", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_10", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_11", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_12", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_13", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_14", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_15", "System.Boolean", new string[] { "System.String" });
-            NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_16", "System.Boolean", new string[] { "System.String" });
-        }
-
-        public ObjectNPrivateSealedLi1StFu2BoStVoBoSt0(IntPtr pointer) : base(pointer) { }
-
         [CallerCount(0)]
         public unsafe bool Method_Internal_Boolean_String_PDM_0(string value)
         {

@@ -6,7 +6,7 @@ public partial class ObjectPublicCaUnique : Il2CppSystem.Object
 	static ObjectPublicCaUnique()
 	{
 		// Binds the native class.
-		Il2CppClassPointerStore<ObjectPublicCaUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectPublicCaUnique");
+		Il2CppClassPointerStore<ObjectPublicCaUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ǅǅǄǅǅǅǅǄǄǅǄǅǄǄǄǅǅǅǄǅǅǅǄǄǄǄǄǄǄǅǄǅǄǅǄǄǄǅǄǄǅǅǅǄǄǄǄ");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicCaUnique>.NativeClassPtr);
 	}
 

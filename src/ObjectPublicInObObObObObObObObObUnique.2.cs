@@ -6,14 +6,6 @@ public partial class ObjectPublicInObObObObObObObObObUnique : Il2CppSystem.Objec
 {
 	public sealed partial class MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5 : Il2CppSystem.MulticastDelegate
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EnumPublicSealedvaOkSeInLoNoInCoNoApUnique_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnumPublicSealedvaOkSeInLoNoInCoNoApUnique_AsyncCallback_Object_0;
-
 		[CallerCount(1)]
 		public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
 		{

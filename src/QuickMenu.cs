@@ -127,9 +127,34 @@ public partial class QuickMenu : MonoBehaviour
 		NativeMethodInfoPtr_Method_Private_Void_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Private_Void_11", "System.Void", new string[0]);
 		NativeMethodInfoPtr_Method_Public_Void_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_29", "System.Void", new string[0]);
 		NativeMethodInfoPtr_Method_Public_Void_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, false, "Method_Public_Void_PDM_30", "System.Void", new string[0]);
+		NativeFieldInfoPtr_field_Internal_DefaultTalkController_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_DefaultTalkController_0");
+		NativeFieldInfoPtr_AttentionSound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "AttentionSound");
+		NativeFieldInfoPtr_excellentPerformanceIconSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "excellentPerformanceIconSprite");
+		NativeFieldInfoPtr_goodPerformanceIconSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "goodPerformanceIconSprite");
+		NativeFieldInfoPtr_mediumPerformanceIconSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "mediumPerformanceIconSprite");
+		NativeFieldInfoPtr_poorPerformanceIconSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "poorPerformanceIconSprite");
+		NativeFieldInfoPtr_veryPoorPerformanceIconSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "veryPoorPerformanceIconSprite");
+		NativeFieldInfoPtr_field_Internal_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_Boolean_0");
+		NativeFieldInfoPtr_field_Internal_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Internal_Boolean_1");
+		NativeFieldInfoPtr_field_Private_GameObject_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_0");
+		NativeFieldInfoPtr_field_Private_GameObject_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_1");
+		NativeFieldInfoPtr_field_Private_GameObject_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_2");
+		NativeFieldInfoPtr_field_Private_QuickMenuContextualDisplay_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_QuickMenuContextualDisplay_0");
+		NativeFieldInfoPtr_field_Private_GameObject_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_3");
+		NativeFieldInfoPtr_field_Private_GameObject_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_4");
+		NativeFieldInfoPtr_field_Private_GameObject_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_5");
+		NativeFieldInfoPtr_field_Private_GameObject_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_6");
+		NativeFieldInfoPtr_field_Private_GameObject_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_7");
+		NativeFieldInfoPtr_field_Private_GameObject_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_8");
+		NativeFieldInfoPtr_field_Private_GameObject_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_9");
+		NativeFieldInfoPtr_field_Private_GameObject_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_10");
+		NativeFieldInfoPtr_field_Private_GameObject_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_11");
+		NativeFieldInfoPtr_field_Private_GameObject_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_12");
+		NativeFieldInfoPtr_field_Private_GameObject_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_13");
+		NativeFieldInfoPtr_field_Private_GameObject_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_14");
+		NativeFieldInfoPtr_field_Private_GameObject_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_15");
+		NativeFieldInfoPtr_field_Private_GameObject_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuickMenu>.NativeClassPtr, "field_Private_GameObject_16");
 	}
-
-	public QuickMenu(IntPtr pointer) : base(pointer) { }
 
 	[CallerCount(0)]
 	public unsafe void Method_Private_Void_PDM_19()

@@ -7,4 +7,12 @@ public unsafe partial class USpeaker
     public enum EnumPublicSealedvaNoDeFu4vUnique
     {
     }
+
+    public enum EnumNInternalSealedvaNoPhStCo5vUnique
+    {
+    }
+
+    public enum EnumPublicSealedvaNoSpFu4vUnique
+    {
+    }
 }

@@ -8,19 +8,6 @@ public partial class VRCPlayer : VRCNetworkBehaviour
 {
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_2_String_Texture2D_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Action_1_String_0;
-
-		static ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique()
-		{
-			// Binds the native class, then its fields by name.
-			Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRCPlayer>.NativeClassPtr, "ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique>.NativeClassPtr);
-			NativeFieldInfoPtr_field_Public_Action_2_String_Texture2D_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique>.NativeClassPtr, "field_Public_Action_2_String_Texture2D_0");
-			NativeFieldInfoPtr_field_Public_Action_1_String_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique>.NativeClassPtr, "field_Public_Action_1_String_0");
-		}
-
 		public unsafe Il2CppSystem.Action<string, Texture2D> field_Public_Action_2_String_Texture2D_0
 		{
 			get

@@ -5,9 +5,22 @@ public partial class VRCSearchableUiPage : VRCUiPage
 {
     static VRCSearchableUiPage()
     {
-        // Binds the native class.
+        // Binds the native class, then its methods by name.
         Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "VRCSearchableUiPage");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr);
+        NativeMethodInfoPtr_Method_Private_String_String_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_String_String_PDM_4", "System.String", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Public_Void_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Public_IEnumerator_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Public_IEnumerator_PDM_0", "System.Collections.IEnumerator", new string[0]);
+        NativeMethodInfoPtr_Method_Private_List_1_SavedSearch_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_List_1_SavedSearch_0", "System.Collections.Generic.List`1[VRCSearchableUiPage+SavedSearch]", new string[0]);
+        NativeMethodInfoPtr_Method_Private_String_String_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_String_String_PDM_5", "System.String", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Public_Void_String_ArrayOf_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Public_Void_String_ArrayOf_PDM_2", "System.Void", new string[] { "System.String", "System.String[]" });
+        NativeMethodInfoPtr_Method_Public_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Public_Void_3", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_String_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_Void_String_PDM_1", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_String_String_0", "System.String", new string[] { "System.String" });
+        NativeMethodInfoPtr_Method_Private_List_1_SavedSearch_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_List_1_SavedSearch_PDM_2", "System.Collections.Generic.List`1[VRCSearchableUiPage+SavedSearch]", new string[0]);
+        NativeMethodInfoPtr_Method_Public_Void_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Public_Void_PDM_2", "System.Void", new string[0]);
+        NativeMethodInfoPtr_Method_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "Method_Private_Void_String_0", "System.Void", new string[] { "System.String" });
+        NativeMethodInfoPtr_SelectSearchOptions_Public_Void_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCSearchableUiPage>.NativeClassPtr, false, "SelectSearchOptions", "System.Void", new string[0]);
     }
 
     public VRCSearchableUiPage(IntPtr pointer) : base(pointer) { }

@@ -16,17 +16,4 @@ public unsafe partial class VRC_EventLog
         {
         }
     }
-
-    public class ObjectNPublicInVrInStSiObSiByVrBoUnique : Il2CppSystem.Object
-    {
-        static ObjectNPublicInVrInStSiObSiByVrBoUnique()
-        {
-            Il2CppClassPointerStore<ObjectNPublicInVrInStSiObSiByVrBoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VRC_EventLog>.NativeClassPtr, "ObjectNPublicInVrInStSiObSiByVrBoUnique");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPublicInVrInStSiObSiByVrBoUnique>.NativeClassPtr);
-        }
-
-        public ObjectNPublicInVrInStSiObSiByVrBoUnique(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
 }

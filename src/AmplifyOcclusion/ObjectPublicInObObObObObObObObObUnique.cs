@@ -3,17 +3,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace AmplifyOcclusion
-{
 	public partial class ObjectPublicInObObObObObObObObObUnique : Il2CppSystem.Object
 	{
-		static ObjectPublicInObObObObObObObObObUnique()
-		{
-			// Binds the native class.
-			Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AmplifyOcclusion", "ObjectPublicInObObObObObObObObObUnique");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr);
-		}
-
 		public sealed partial class MulticastDelegateNPublicSealedVo2993ObVoInBeIn29932 : Il2CppSystem.MulticastDelegate
 		{
 			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_ValueTypePublicSealedInObStInUIBoUnique_IAsyncResult_0;
@@ -283,22 +274,5 @@ namespace AmplifyOcclusion
 			private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnumPublicSealedvaOkSeInLoNoInCoNoApUnique_AsyncCallback_Object_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
-
-			static MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5()
-			{
-				// Binds the native class, then its methods by name.
-				Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicInObObObObObObObObObUnique>.NativeClassPtr, "ǅǄǅǅǄǄǅǄǄǄǄǄǅǅǄǅǄǅǄǄǅǅǅǅǄǄǅǄǅǄǄǅǄǅǄǅǅǄǄǄǄǄǅǅǄǄǅ");
-				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr);
-				NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr, false, "Method_Public_Void_Object_IntPtr_0", "System.Void", new string[] { "System.Object", "System.IntPtr" });
-				NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_EnumPublicSealedvaOkSeInLoNoInCoNoApUnique_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "EnumPublicSealedvaOkSeInLoNoInCoNoApUnique" });
-				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_EnumPublicSealedvaOkSeInLoNoInCoNoApUnique_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr, false, "BeginInvoke", "Il2CppSystem.IAsyncResult", new string[] { "EnumPublicSealedvaOkSeInLoNoInCoNoApUnique", "Il2CppSystem.AsyncCallback", "System.Object" });
-				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5>.NativeClassPtr, false, "EndInvoke", "System.Void", new string[] { "Il2CppSystem.IAsyncResult" });
-			}
-
-			public MulticastDelegateNPublicSealedVo29ObVoInBeIn29IAAs5(IntPtr pointer)
-				: base(pointer)
-			{
-			}
 		}
 	}
-}

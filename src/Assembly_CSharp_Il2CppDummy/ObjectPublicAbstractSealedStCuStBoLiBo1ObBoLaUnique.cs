@@ -4,59 +4,10 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace Assembly_CSharp_Il2CppDummy;
-
 public sealed partial class ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique : Il2CppSystem.Object
 {
-	static ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique()
-	{
-		// Binds the native class.
-		Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assembly_CSharp_Il2CppDummy", "ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr);
-	}
-
 	public sealed partial class ObjectNPrivateSealedLi1StFu2BoStVoBoSt0 : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_List_1_String_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Func_2_String_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_2;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_3;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_4;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_5;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_6;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_7;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_8;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_9;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_10;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_11;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_12;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_13;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_14;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_16;
-
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
 		public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt0>.NativeClassPtr));
 

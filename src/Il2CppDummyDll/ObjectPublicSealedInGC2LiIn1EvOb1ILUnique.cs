@@ -1,4 +1,3 @@
-using Il2CppDummyDll;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
@@ -6,37 +5,10 @@ using UnhollowerBaseLib.StructArrays;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 
-namespace Il2CppDummyDll;
-
 public sealed partial class ObjectPublicSealedInGC2LiIn1EvOb1ILUnique : Il2CppSystem.Object
 {
-	static ObjectPublicSealedInGC2LiIn1EvOb1ILUnique()
-	{
-		// Binds the native class.
-		Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Il2CppDummyDll", "ObjectPublicSealedInGC2LiIn1EvOb1ILUnique");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr);
-	}
-
-	public ObjectPublicSealedInGC2LiIn1EvOb1ILUnique(IntPtr pointer) : base(pointer) { }
-
 	public sealed partial class ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC32LiIn1Ev391Unique_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_0;
-
-		static ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique()
-		{
-			// Binds the native class, then its fields by name.
-			Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicSealedInGC2LiIn1EvOb1ILUnique>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr);
-			NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0");
-			NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC32LiIn1Ev391Unique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC32LiIn1Ev391Unique_0");
-			NativeFieldInfoPtr_field_Public_Static_Func_2_IntPtr_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObFu2InObFu2InObFuUnique>.NativeClassPtr, "field_Public_Static_Func_2_IntPtr_ObjectPublicSealedIDisposableInGC32LiIn1EvOb10_0");
-		}
-
 		public unsafe static Il2CppSystem.Func<IntPtr, ObjectPublicSealedInGC2LiIn1EvOb1SiUnique> field_Public_Static_Func_2_IntPtr_ObjectPublicSealedInGC2LiIn1EvOb1SiUnique_0
 		{
 			get

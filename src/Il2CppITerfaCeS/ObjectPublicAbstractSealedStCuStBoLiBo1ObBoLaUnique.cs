@@ -3,79 +3,10 @@ using System.Runtime;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Il2CppITerfaCeS;
-
 public sealed partial class ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique : Il2CppSystem.Object
 {
-	static ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique()
-	{
-		// Binds the native class.
-		Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Il2CppITerfaCeS", "ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr);
-	}
-
 	public sealed partial class ObjectNPrivateSealedLi1StFu2BoStVoBoSt1 : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_16;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_17;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_18;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_19;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_20;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_21;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_22;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_23;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_24;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_25;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_26;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_27;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_28;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_29;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_30;
-
-		static ObjectNPrivateSealedLi1StFu2BoStVoBoSt1()
-		{
-			// Binds the native class, then its methods by name.
-			Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealedStCuStBoLiBo1ObBoLaUnique>.NativeClassPtr, "ObjectNPrivateSealedLi1StFu2BoStVoBoSt1");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr);
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_15", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_16", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_17", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_18", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_19", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_20", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_21", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_22", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_23", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_24", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_25", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_26", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_27", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_28", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_29", "System.Boolean", new string[] { "System.String" });
-			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
-			NativeMethodInfoPtr_Method_Internal_Boolean_String_PDM_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedLi1StFu2BoStVoBoSt1>.NativeClassPtr, false, "Method_Internal_Boolean_String_PDM_30", "System.Boolean", new string[] { "System.String" });
-		}
-
-		public ObjectNPrivateSealedLi1StFu2BoStVoBoSt1(IntPtr pointer) : base(pointer) { }
-
 		[CallerCount(0)]
 		public unsafe bool Method_Internal_Boolean_String_PDM_15(string text)
 		{

@@ -7,18 +7,9 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace PrivateAbstractSealedJsUnique
-{
     public sealed partial class
         ObjectPrivateAbstractSealedJsUnique : Il2CppSystem.Object
     {
-        static ObjectPrivateAbstractSealedJsUnique()
-        {
-            // Binds the native class.
-            Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PrivateAbstractSealedJsUnique", "ObjectPrivateAbstractSealedJsUnique");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr);
-        }
-
         public unsafe partial class JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique : Newtonsoft.Json.JsonConverter 
         {
             private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_11;
@@ -36,26 +27,6 @@ namespace PrivateAbstractSealedJsUnique
             private static readonly IntPtr NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_14;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8;
-
-            static JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique()
-            {
-                // Binds the native class, then its methods by name.
-                Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPrivateAbstractSealedJsUnique>.NativeClassPtr, "JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr);
-                NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "WriteJson", "System.Void", new string[] { "Newtonsoft.Json.JsonWriter", "System.Object", "Newtonsoft.Json.JsonSerializer" });
-                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_5", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
-                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_6", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
-                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_7", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
-                NativeMethodInfoPtr_Method_Public_Virtual_Boolean_Type_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Boolean_Type_5", "System.Boolean", new string[] { "System.Type" });
-                NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "CanConvert", "System.Boolean", new string[] { "System.Type" });
-                NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "ReadJson", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
-                NativeMethodInfoPtr_Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique>.NativeClassPtr, false, "Method_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_8", "System.Object", new string[] { "Newtonsoft.Json.JsonReader", "System.Type", "System.Object", "Newtonsoft.Json.JsonSerializer" });
-            }
-
-            public JsonConverterNInternalVoJsObTyJsVoObBoWrJsUnique(IntPtr pointer)
-                : base(pointer)
-            {
-            }
 
             /// <summary>
             /// Forwards the converter's write to native code; it returns nothing, so errors are the
@@ -276,4 +247,3 @@ namespace PrivateAbstractSealedJsUnique
             }
         }
     }
-}

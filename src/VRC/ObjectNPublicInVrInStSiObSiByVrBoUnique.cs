@@ -2,19 +2,8 @@ using System;
 using UnhollowerBaseLib;
 using VRC.SDKBase;
 
-namespace VRC
-{
 	public partial class VRC_EventLog : VRCNetworkBehaviour
 	{
-		static VRC_EventLog()
-		{
-			// Binds the native class.
-			Il2CppClassPointerStore<VRC_EventLog>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "VRC_EventLog");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRC_EventLog>.NativeClassPtr);
-		}
-
-		public VRC_EventLog(IntPtr pointer) : base(pointer) { }
-
 		public partial class ObjectNPublicInVrInStSiObSiByVrBoUnique : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
@@ -311,4 +300,3 @@ namespace VRC
 			}
 		}
 	}
-}

@@ -4,9 +4,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine.Events;
 using Valve.VR;
-using static ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique;
-
-namespace VRC;
 
 public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : Il2CppSystem.Object
 {
@@ -74,129 +71,6 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
 	[Serializable]
 	public partial class ActionNoArgs : ObjectNPublicAbstractBoUnique
 	{
-		private static readonly IntPtr NativeFieldInfoPtr__event;
-
-		private static readonly IntPtr NativeFieldInfoPtr_action;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_1;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_UnityEventNPublicUnique_UnityAction_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_2;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_3;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_4;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_5;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_6;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_7;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_8;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_9;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_10;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_11;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_12;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_13;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_14;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_15;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_16;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_17;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_18;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_19;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_20;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_21;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_22;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_23;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_24;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_25;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_26;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_27;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_28;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_29;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_30;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_31;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_32;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_33;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_34;
-
-		static ActionNoArgs()
-		{
-			// Binds the native class, then its fields and methods by name.
-			Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "ActionNoArgs");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr);
-			NativeFieldInfoPtr__event = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, "_event");
-			NativeFieldInfoPtr_action = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, "action");
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_0", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_1", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Void_UnityEventNPublicUnique_UnityAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Void_UnityEventNPublicUnique_UnityAction_0", "System.Void", new string[] { "ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique+UnityEventNPublicUnique", "UnityEngine.Events.UnityAction" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_2", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_3", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_4", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_5", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_6 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_6", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_7", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_8", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_9 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_9", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_10 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_10", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_11 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_11", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_12 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_12", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_13 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_13", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_14 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_14", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_15", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_16", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_17", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_18", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_19", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_20", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_21", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_22", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_23", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_24", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_25 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_25", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_26 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_26", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_27 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_27", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_28 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_28", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_29 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_29", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_30 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_30", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_31 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_31", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_32 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_32", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_33 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_33", "System.Void", new string[] { "System.Boolean" });
-			NativeMethodInfoPtr_Method_Public_Virtual_Void_Boolean_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActionNoArgs>.NativeClassPtr, false, "Method_Public_Virtual_Void_Boolean_34", "System.Void", new string[] { "System.Boolean" });
-		}
-
-		public ActionNoArgs(IntPtr pointer) : base(pointer) { }
-
 		/// <summary>
 		/// Wraps a new native instance that binds a parameterless event to a callback; the pair is
 		/// handed to the native constructor in one call.
@@ -220,44 +94,6 @@ public sealed partial class ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique : 
 			// after the native object has already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-	}
-
-	/// <summary>
-	/// Field handles for the outer class's static events; they identify native static fields and
-	/// hold no event values themselves.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_4;
-
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Single_0;
-
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Single_1;
-
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_ArrayOf_TrackedDevicePose_t_0;
-
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEventNPublicUnique_1;
-
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_5;
-
-	private static readonly IntPtr NativeFieldInfoPtr_field_Public_Static_UnityEvent2T0T1NPublicUnique_2_SteamVR_RenderModel_Boolean_0;
-
-	/// <summary>
-	/// Handle for a private static map from headset system event type to the event raised for it.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EVREventType_UnityEvent1TNPublicUnique_1_VREvent_t_0;
-
-	static ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique()
-	{
-		// Binds the native class, then its fields by name.
-		Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr);
-		NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_4");
-		NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEvent1TNPublicUnique_1_Single_0");
-		NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Single_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEvent1TNPublicUnique_1_Single_1");
-		NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_ArrayOf_TrackedDevicePose_t_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEvent1TNPublicUnique_1_ArrayOf_TrackedDevicePose_t_0");
-		NativeFieldInfoPtr_field_Public_Static_UnityEventNPublicUnique_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEventNPublicUnique_1");
-		NativeFieldInfoPtr_field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_5");
-		NativeFieldInfoPtr_field_Public_Static_UnityEvent2T0T1NPublicUnique_2_SteamVR_RenderModel_Boolean_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Public_Static_UnityEvent2T0T1NPublicUnique_2_SteamVR_RenderModel_Boolean_0");
-		NativeFieldInfoPtr_field_Private_Static_Dictionary_2_EVREventType_UnityEvent1TNPublicUnique_1_VREvent_t_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectPublicAbstractSealed1Bo2In3BoCoSiObTrUnique>.NativeClassPtr, "field_Private_Static_Dictionary_2_EVREventType_UnityEvent1TNPublicUnique_1_VREvent_t_0");
 	}
 
 	public unsafe static UnityEvent1TNPublicUnique<bool> field_Public_Static_UnityEvent1TNPublicUnique_1_Boolean_4

@@ -4,19 +4,8 @@ using UnityEngine.Events;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace VRC
-{
 	public partial class VRC_StationInternal : VRCNetworkBehaviour
 	{
-		static VRC_StationInternal()
-		{
-			// Binds the native class.
-			Il2CppClassPointerStore<VRC_StationInternal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC", "VRC_StationInternal");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRC_StationInternal>.NativeClassPtr);
-		}
-
-		public VRC_StationInternal(IntPtr pointer) : base(pointer) { }
-
 		public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRPlObObUnique : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
@@ -300,4 +289,3 @@ namespace VRC
 			}
 		}
 	}
-}

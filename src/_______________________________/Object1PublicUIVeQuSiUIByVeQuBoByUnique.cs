@@ -3,22 +3,11 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace ǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅ
-{
 	public partial class Object1PublicUIVeQuSiUIByVeQuBoByUnique : ObjectPublicAbstractSiTSiBoTUITBoTSiUnique<Object1PublicUIVeQuSiUIByVeQuBoByUnique>
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_get_UInt16_1;
-
-		static Object1PublicUIVeQuSiUIByVeQuBoByUnique()
-		{
-			// Binds the native class, then its methods by name.
-			Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅ", "Object1PublicUIVeQuSiUIByVeQuBoByUnique");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr);
-			NativeMethodInfoPtr_Method_Public_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, false, "Method_Public_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1", "System.Void", new string[] { "ǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅ.Object1PublicUIVeQuSiUIByVeQuBoByUnique", "ǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅ.Object1PublicUIVeQuSiUIByVeQuBoByUnique" });
-			NativeMethodInfoPtr_Method_Public_get_UInt16_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Object1PublicUIVeQuSiUIByVeQuBoByUnique>.NativeClassPtr, false, "Method_Public_get_UInt16_1", "System.UInt16", new string[0]);
-		}
 
 		[CallerCount(1)]
 		public unsafe void Method_Public_Void_Object1PublicUIVeQuSiUIByVeQuBoByUnique_Object1PublicUIVeQuSiUIByVeQuBoByUnique_1(Object1PublicUIVeQuSiUIByVeQuBoByUnique first, Object1PublicUIVeQuSiUIByVeQuBoByUnique second)
@@ -52,4 +41,3 @@ namespace ǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅǅ
 			}
 		}
 	}
-}

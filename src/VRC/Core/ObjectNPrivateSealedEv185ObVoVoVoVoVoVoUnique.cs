@@ -93,7 +93,7 @@ namespace VRC.Core
 			/// Gives direct access to the native event-handler field of this object. There is no
 			/// managed backing store, so every read and write goes to native memory.
 			/// </summary>
-			public unsafe global::Il2CppSystem.EventHandler<global::VRC.Core.EventArgsPublicSealedInStInUnique> field_Public_EventHandler_1_EventArgsPublicSealedInStInUnique_0
+			public unsafe global::Il2CppSystem.EventHandler<global::EventArgsPublicSealedInStInUnique> field_Public_EventHandler_1_EventArgsPublicSealedInStInUnique_0
 			{
 				get
 				{
@@ -104,7 +104,7 @@ namespace VRC.Core
 					// Reads the pointer stored in the field. A zero pointer means the field is
 					// empty.
 					global::System.IntPtr intPtr = *(global::System.IntPtr*)(void*)value;
-					global::Il2CppSystem.EventHandler<global::VRC.Core.EventArgsPublicSealedInStInUnique> result;
+					global::Il2CppSystem.EventHandler<global::EventArgsPublicSealedInStInUnique> result;
 					// An empty native field maps to null instead of a wrapper around a zero
 					// pointer.
 					if (intPtr == global::System.IntPtr.Zero)
@@ -116,7 +116,7 @@ namespace VRC.Core
 						// Each read builds a fresh managed wrapper around the same native pointer.
 						// Two reads give different managed objects, so compare the native
 						// pointers, not the references.
-						result = new global::Il2CppSystem.EventHandler<global::VRC.Core.EventArgsPublicSealedInStInUnique>(intPtr);
+						result = new global::Il2CppSystem.EventHandler<global::EventArgsPublicSealedInStInUnique>(intPtr);
 					}
 					return result;
 				}

@@ -1,19 +1,8 @@
 using System;
 using UnhollowerBaseLib;
 
-namespace VRC.Core
-{
     public partial class VRCPlayer : VRCNetworkBehaviour
     {
-        static VRCPlayer()
-        {
-            // Binds the native class.
-            Il2CppClassPointerStore<VRCPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.Core", "VRCPlayer");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCPlayer>.NativeClassPtr);
-        }
-
-        public VRCPlayer(IntPtr pointer) : base(pointer) { }
-
         public sealed partial class ObjectNPrivateSealedInVRUnique : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
@@ -36,20 +25,20 @@ namespace VRC.Core
                 // field's location, so the 4-byte read follows the native layout rather than any
                 // managed one. For example, an offset of 16 reads bytes 16 to 19 past the object's
                 // base address.
-                get => *(int*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRC.Core.VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_Int32_0));
+                get => *(int*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_Int32_0));
                 // The write goes straight into native memory, so the new value is seen by native
                 // code at once, with no managed copy to sync.
-                set => *(int*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRC.Core.VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_Int32_0)) = value;
+                set => *(int*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_Int32_0)) = value;
             }
-            public unsafe VRC.Core.VRCPlayer field_Public_VRCPlayer_0
+            public unsafe VRCPlayer field_Public_VRCPlayer_0
             {
                 // A zero pointer in the field maps to null. Any other value gets a fresh wrapper
                 // on each read, so two reads of the same player may give different managed
                 // instances, and reference equality between them should not be relied on.
-                get { IntPtr objectPointer = *(IntPtr*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRC.Core.VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_VRCPlayer_0)); return objectPointer == IntPtr.Zero ? null : new VRC.Core.VRCPlayer(objectPointer); }
+                get { IntPtr objectPointer = *(IntPtr*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_VRCPlayer_0)); return objectPointer == IntPtr.Zero ? null : new VRCPlayer(objectPointer); }
                 // Il2CppObjectBaseToPtr is used for the value, not the NotNull variant, so
                 // assigning null stores a zero pointer and clears the field.
-                set => *(IntPtr*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRC.Core.VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_VRCPlayer_0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(IntPtr*)(((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(VRCPlayer.ObjectNPrivateSealedInVRUnique.NativeFieldInfoPtr_field_Public_VRCPlayer_0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -147,7 +136,7 @@ namespace VRC.Core
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
                 // il2cpp_object_get_virtual_method picks the override for the object's real class,
                 // so a subclass implementation runs, not necessarily the one behind the handle.
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 // A native exception is rethrown here as a managed one. Nothing after this line
                 // runs when the call failed.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -163,7 +152,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -176,7 +165,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_2), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -187,7 +176,7 @@ namespace VRC.Core
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
                 // For a bool result the runtime hands back a boxed value, so ret is an object
                 // pointer, not the bool itself.
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 // This check must come before the unbox, because ret is not a valid boxed value
                 // when the call threw.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -207,7 +196,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 // A zero return maps to null. Any other value is wrapped as a plain
@@ -221,7 +210,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_3), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -230,7 +219,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -239,7 +228,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_5), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -249,7 +238,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -261,7 +250,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_2), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -279,7 +268,7 @@ namespace VRC.Core
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
                 // The call is dispatched virtually like the other members, so the routine's own
                 // step logic runs on the native side.
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 // An exception thrown inside a step surfaces here, before the result is unboxed.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
@@ -294,7 +283,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_3), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -305,7 +294,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
@@ -323,7 +312,7 @@ namespace VRC.Core
                 {
                     UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                    System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                    System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                     
                     // A zero result comes back as null, which can happen before the routine has
@@ -343,7 +332,7 @@ namespace VRC.Core
                 {
                     UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                    System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                    System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Object_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                     UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                     
                     return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -356,7 +345,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -367,7 +356,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_6), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -377,7 +366,7 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Object_5), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 
                 return ret == IntPtr.Zero ? null : new Il2CppSystem.Object(ret);
@@ -392,10 +381,9 @@ namespace VRC.Core
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = new(); System.IntPtr* eh_ptr = null;
-                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRC.Core.VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
+                System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)VRCPlayer.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObStInAc2TeSt1AcUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_7), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)eh_ptr, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
     }
-}

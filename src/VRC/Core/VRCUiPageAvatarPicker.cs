@@ -7,70 +7,8 @@ using UnityEngine.UI;
 using VRC;
 using VRC.Core;
 
-namespace VRC.Core
-{
     public partial class VRCUiPageAvatarPicker : VRCUiPage
     {
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_3;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_15;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_3;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_16;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_17;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_18;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_19;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_20;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_21;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_24;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Public_Virtual_Void_24;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_4;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_22;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_5;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_4;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Virtual_Void_23;
-
-        static VRCUiPageAvatarPicker()
-        {
-            // Binds the native class, then its methods by name.
-            Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.Core", "VRCUiPageAvatarPicker");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr);
-            NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_3", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_15 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_15", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Private_Void_ApiAvatar_PDM_3", "System.Void", new string[] { "VRC.Core.ApiAvatar" });
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_16 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_16", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_17 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_17", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_18 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_18", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_19 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_19", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_20 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_20", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_21 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_21", "System.Void", new string[0]);
-            NativeMethodInfoPtr_OnEnable_Public_Virtual_Void_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
-            NativeMethodInfoPtr_OnDisable_Public_Virtual_Void_24 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "OnDisable", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Void_0", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Private_Void_ApiAvatar_PDM_4", "System.Void", new string[] { "VRC.Core.ApiAvatar" });
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_22 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_22", "System.Void", new string[0]);
-            NativeMethodInfoPtr_Method_Private_Void_ApiAvatar_PDM_5 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Private_Void_ApiAvatar_PDM_5", "System.Void", new string[] { "VRC.Core.ApiAvatar" });
-            NativeMethodInfoPtr_Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_4 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_4", "System.Void", new string[] { "System.Collections.Generic.IEnumerable`1[VRC.Core.ApiAvatar]" });
-            NativeMethodInfoPtr_Method_Public_Virtual_Void_23 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<VRCUiPageAvatarPicker>.NativeClassPtr, false, "Method_Public_Virtual_Void_23", "System.Void", new string[0]);
-        }
-
-        public VRCUiPageAvatarPicker(IntPtr pointer) : base(pointer) { }
-
         [CallerCount(0)]
         public unsafe void Method_Private_Void_IEnumerable_1_ApiAvatar_PDM_3(Il2CppSystem.Collections.Generic.IEnumerable<ApiAvatar> avatars)
         {
@@ -343,4 +281,3 @@ namespace VRC.Core
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
-}

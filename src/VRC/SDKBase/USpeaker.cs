@@ -4,8 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
 
-namespace VRC.SDKBase
-{
     public partial class USpeaker : UnityEngine.MonoBehaviour
     {
         private static readonly IntPtr NativeFieldInfoPtr_field_Private_EnumPublicSealedvaBi15BiBiBiBiBiBiBiUnique_0;
@@ -83,51 +81,6 @@ namespace VRC.SDKBase
         private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_25;
 
         private static readonly IntPtr NativeFieldInfoPtr_field_Private_Single_26;
-
-        static USpeaker()
-        {
-            // Binds the native class, then its fields by name.
-            Il2CppClassPointerStore<USpeaker>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.SDKBase", "USpeaker");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<USpeaker>.NativeClassPtr);
-            NativeFieldInfoPtr_field_Private_EnumPublicSealedvaBi15BiBiBiBiBiBiBiUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_EnumPublicSealedvaBi15BiBiBiBiBiBiBiUnique_0");
-            NativeFieldInfoPtr_field_Private_EnumPublicSealedvaNoSpFu4vUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_EnumPublicSealedvaNoSpFu4vUnique_0");
-            NativeFieldInfoPtr_field_Private_Int32_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Int32_13");
-            NativeFieldInfoPtr_field_Private_Single_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_9");
-            NativeFieldInfoPtr_field_Private_UInt32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_UInt32_0");
-            NativeFieldInfoPtr_field_Private_Single_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_10");
-            NativeFieldInfoPtr_field_Private_UInt32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_UInt32_1");
-            NativeFieldInfoPtr_field_Private_Static_Single_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Static_Single_2");
-            NativeFieldInfoPtr_field_Internal_Static_Single_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Internal_Static_Single_3");
-            NativeFieldInfoPtr_field_Private_Static_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Static_Int32_1");
-            NativeFieldInfoPtr_field_Private_Int32_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Int32_14");
-            NativeFieldInfoPtr_field_Private_Boolean_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Boolean_1");
-            NativeFieldInfoPtr_field_Private_ArrayOf_Single_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_ArrayOf_Single_0");
-            NativeFieldInfoPtr_field_Private_PhotonView_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_PhotonView_0");
-            NativeFieldInfoPtr_field_Private_UInt32_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_UInt32_2");
-            NativeFieldInfoPtr_field_Internal_Static_Dictionary_2_EnumNInternalSealedvaNoPhStCo5vUnique_Nullable_1_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Internal_Static_Dictionary_2_EnumNInternalSealedvaNoPhStCo5vUnique_Nullable_1_Int32_0");
-            NativeFieldInfoPtr_field_Private_Static_EnumNInternalSealedvaNoPhStCo5vUnique_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Static_EnumNInternalSealedvaNoPhStCo5vUnique_0");
-            NativeFieldInfoPtr_field_Private_Static_Nullable_1_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Static_Nullable_1_Int32_0");
-            NativeFieldInfoPtr_field_Private_Int32_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Int32_15");
-            NativeFieldInfoPtr_field_Private_Single_27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_27");
-            NativeFieldInfoPtr_field_Private_Single_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_11");
-            NativeFieldInfoPtr_field_Private_Single_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_12");
-            NativeFieldInfoPtr_field_Private_Single_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_13");
-            NativeFieldInfoPtr_field_Private_Single_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_14");
-            NativeFieldInfoPtr_field_Private_Single_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_15");
-            NativeFieldInfoPtr_field_Private_Single_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_16");
-            NativeFieldInfoPtr_field_Private_Single_17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_17");
-            NativeFieldInfoPtr_field_Private_Single_18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_18");
-            NativeFieldInfoPtr_field_Private_Single_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_19");
-            NativeFieldInfoPtr_field_Private_Single_20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_20");
-            NativeFieldInfoPtr_field_Private_Single_21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_21");
-            NativeFieldInfoPtr_field_Private_Single_22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_22");
-            NativeFieldInfoPtr_field_Private_Boolean_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Boolean_2");
-            NativeFieldInfoPtr_field_Private_Single_23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_23");
-            NativeFieldInfoPtr_field_Private_Single_24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_24");
-            NativeFieldInfoPtr_field_Private_Boolean_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Boolean_3");
-            NativeFieldInfoPtr_field_Private_Single_25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_25");
-            NativeFieldInfoPtr_field_Private_Single_26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<USpeaker>.NativeClassPtr, "field_Private_Single_26");
-        }
 
         /// <summary>
         /// Each instance property reads or writes straight into the native object at this.Pointer
@@ -670,4 +623,3 @@ namespace VRC.SDKBase
             }
         }
     }
-}

@@ -1,103 +1,10 @@
 using System;
 using UnhollowerBaseLib;
 
-namespace VRC.UI
-{
     public partial class ObjectPublicTyLi1ObStAcObLi1InUnique : Il2CppSystem.Object
     {
-        static ObjectPublicTyLi1ObStAcObLi1InUnique()
-        {
-            // Binds the native class.
-            Il2CppClassPointerStore<ObjectPublicTyLi1ObStAcObLi1InUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "VRC.UI", "ObjectPublicTyLi1ObStAcObLi1InUnique");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicTyLi1ObStAcObLi1InUnique>.NativeClassPtr);
-        }
-
         public sealed partial class ObjectNPrivateSealedStUnique : Il2CppSystem.Object
         {
-            private static readonly IntPtr NativeFieldInfoPtr_field_Public_String_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_1;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_2;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_3;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_4;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_5;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_6;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_7;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_8;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_9;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_10;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_11;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_12;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_13;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_14;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_15;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_16;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_17;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_18;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_19;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_20;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_21;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_22;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_23;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_24;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_25;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_26;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_27;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_28;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_29;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_30;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_31;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_32;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_33;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_34;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_35;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_36;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_37;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_38;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_ObjectPublicStInStBoInStStStStUnique_PDM_39;
-
             /// <summary>
             /// Runs once, before the first use of the type. It stores the native class pointer, the
             /// handle for the single text field and the handles for forty-one native methods.
@@ -204,4 +111,3 @@ namespace VRC.UI
             }
         }
     }
-}

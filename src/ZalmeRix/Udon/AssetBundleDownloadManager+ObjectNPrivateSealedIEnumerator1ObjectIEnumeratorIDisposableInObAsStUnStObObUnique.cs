@@ -3,19 +3,8 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace ZalmeRix.Udon;
-
 public partial class AssetBundleDownloadManager : UnityEngine.MonoBehaviour
 {
-	static AssetBundleDownloadManager()
-	{
-		// Binds the native class.
-		Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ZalmeRix.Udon", "AssetBundleDownloadManager");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AssetBundleDownloadManager>.NativeClassPtr);
-	}
-
-	public AssetBundleDownloadManager(IntPtr pointer) : base(pointer) { }
-
 	public sealed partial class ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObAsStUnStObObUnique : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_field_Private_Object_0;

@@ -4,8 +4,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-namespace ZalmeRix.Udon;
-
 public partial class AssetBundleDownloadManager : UnityEngine.MonoBehaviour
 {
 	[ObfuscatedName("AssetBundleDownloadManager/ǄǄǅǅǅǅǅǄǅǄǅǄǅǅǅǅǅǅǅǅǅǅǄǅǄǄǅǅǅǄǅǄǅǅǅǅǅǅǄǄǄǄǄǅǄǄǄ")]

@@ -4,17 +4,8 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 
-namespace rr.BN
-{
     public partial class ObjectPublicBoDaBoStApBoStSiDaAcUnique : Il2CppSystem.Object
     {
-        static ObjectPublicBoDaBoStApBoStSiDaAcUnique()
-        {
-            // Binds the native class.
-            Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "rr.BN", "ObjectPublicBoDaBoStApBoStSiDaAcUnique");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr);
-        }
-
         public sealed partial class ObjectNPrivateSealedAc1StVoAc1StApVoAp2 : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_34;
@@ -30,20 +21,6 @@ namespace rr.BN
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_39;
 
             private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_40;
-
-            static ObjectNPrivateSealedAc1StVoAc1StApVoAp2()
-            {
-                // Binds the native class, then its methods by name.
-                Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ObjectPublicBoDaBoStApBoStSiDaAcUnique>.NativeClassPtr, "ObjectNPrivateSealedAc1StVoAc1StApVoAp2");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr);
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_34 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_34", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_35 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_35", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_36 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_36", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_37 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_37", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_38 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_38", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_39 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_39", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-                NativeMethodInfoPtr_Method_Internal_Void_ApiContainer_PDM_40 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNPrivateSealedAc1StVoAc1StApVoAp2>.NativeClassPtr, false, "Method_Internal_Void_ApiContainer_PDM_40", "System.Void", new string[] { "VRC.Core.ApiContainer" });
-            }
 
             /// <summary>
             /// Passes one container to native routine 34 on this instance; throws if the instance
@@ -157,4 +134,3 @@ namespace rr.BN
             }
         }
     }
-}

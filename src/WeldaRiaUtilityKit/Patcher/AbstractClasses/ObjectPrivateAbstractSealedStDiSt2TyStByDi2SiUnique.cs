@@ -4,18 +4,9 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace WeldaRiaUtilityKit.Patcher.AbstractClasses;
-
 [ObfuscatedName("ǄǄǄǅǅǅǄǅǅǅǅǅǅǄǄǄǅǄǄǄǅǅǅǅǅǅǅǅǅǅǅǄǄǅǅǅǅǄǄǄǄǅǄǅǄǅǅ")]
 public sealed partial class ObjectPrivateAbstractSealedStDiSt2TyStByDi2SiUnique : Il2CppSystem.Object
 {
-    static ObjectPrivateAbstractSealedStDiSt2TyStByDi2SiUnique()
-    {
-        // Binds the native class.
-        Il2CppClassPointerStore<ObjectPrivateAbstractSealedStDiSt2TyStByDi2SiUnique>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WeldaRiaUtilityKit.Patcher.AbstractClasses", "ǄǄǄǅǅǅǄǅǅǅǅǅǅǄǄǄǅǄǄǄǅǅǅǅǅǅǅǅǅǅǅǄǄǅǅǅǅǄǄǄǄǅǄǅǄǅǅ");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedStDiSt2TyStByDi2SiUnique>.NativeClassPtr);
-    }
-
     [ObfuscatedName("ǄǄǄǅǅǅǄǅǅǅǅǅǅǄǄǄǅǄǄǄǅǅǅǅǅǅǅǅǅǅǅǄǄǅǅǅǅǄǄǄǄǅǄǅǄǅǅ/ǄǅǄǄǅǄǄǄǅǅǅǅǄǄǄǅǄǅǅǅǄǅǅǄǄǅǅǅǅǄǄǅǄǅǅǄǅǄǅǄǅǅǄǅǅǅǅ")]
     public sealed partial class ObjectNPrivateSealedIEnumerable1KeyValuePair2Int32List1StringIEnumerableIEnumerator1KeyValuePair2Int32List1StringIEnumeratorIDisposableInKe2LiIn1StDiOb2Unique : Il2CppSystem.Object
     {

@@ -1,4 +1,3 @@
-// Stand-in of the headset vendor's engine integration scripts: OVRManager.
 using System;
 using UnhollowerBaseLib;
 

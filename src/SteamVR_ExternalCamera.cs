@@ -1,4 +1,3 @@
-// Stand-in of the VR runtime's engine plugin scripts: SteamVR_ExternalCamera.
 using System;
 using UnhollowerBaseLib;
 
