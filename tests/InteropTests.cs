@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnhollowerBaseLib;
 using UnityEngine;
 using Xunit;
@@ -45,7 +47,22 @@ public unsafe class InteropTests
         Assert.Equal(new Color(0.1f, 0.2f, 0.3f, 0.4f), bar.field_Private_Color_0);
         Assert.Equal(fill.Pointer, bar.fill.Pointer);
 
-        // The helper-based accessors, on classes whose fields follow their base class's.
+        // No two fields of an object overlap, its base class's included: each keeps its own value.
+        var overlay = Existing<SteamVRLoadingOverlay>();
+        var written = new List<(PropertyInfo Field, object Value)>();
+        foreach (var p in typeof(SteamVRLoadingOverlay).GetProperties().Where(p => p.CanWrite && p.DeclaringType.GetField("NativeFieldInfoPtr_" + p.Name, BindingFlags.Static | BindingFlags.NonPublic) != null))
+        {
+            object value = p.PropertyType == typeof(float) ? written.Count + 0.5f
+                : typeof(Il2CppObjectBase).IsAssignableFrom(p.PropertyType) && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(p.PropertyType) ? Activator.CreateInstance(p.PropertyType, Existing<Il2CppSystem.Object>().Pointer) : null;
+            if (value == null) continue;
+            p.SetValue(overlay, value);
+            written.Add((p, value));
+        }
+        Assert.Contains(written, w => w.Field.DeclaringType == typeof(AbstractVRLoadingOverlay));
+        foreach (var (field, value) in written)
+            Assert.Equal(value is Il2CppObjectBase o ? o.Pointer : value, field.GetValue(overlay) is Il2CppObjectBase r ? r.Pointer : field.GetValue(overlay));
+
+        // The helper-based accessors.
         var hands = new VRCTrackingHandProxy();
         var left = Existing<Transform>();
         hands.left = left;

@@ -23,8 +23,6 @@ namespace UnhollowerBaseLib
 
         public int Length => (int)*(long*)(Pointer + 24);
 
-        public int Count => Length;
-
         protected IntPtr ElementAddress(int index, int elementSize)
         {
             if (index < 0 || index >= Length) throw new IndexOutOfRangeException();

@@ -83,9 +83,6 @@ namespace UnhollowerBaseLib
             return (IntPtr)proxy.GetField("NativeMethodInfoPtr_" + name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
         }
 
-        /// <summary>The name a method handle is kept under by its proxy.</summary>
-        public static string NameOf(IntPtr method) { lock (Gate) return Methods.TryGetValue(method, out var m) ? Describe(m) : "0x" + method.ToInt64().ToString("x"); }
-
         private static IntPtr NewHandle()
         {
             var p = Marshal.AllocHGlobal(16);

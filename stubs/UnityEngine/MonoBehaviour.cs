@@ -51,8 +51,5 @@ namespace UnityEngine
                 if (!c.Routine.MoveNext()) lock (Running) Running.Remove(c);
             }
         }
-
-        /// <summary>The number of coroutines kept running.</summary>
-        public static int RunningCount { get { lock (Running) return Running.Count; } }
     }
 }
