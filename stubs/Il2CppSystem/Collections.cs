@@ -5,20 +5,16 @@ using Object = Il2CppSystem.Object;
 
 namespace Il2CppSystem.Collections
 {
-    /// <summary>A native enumerator (a game coroutine among them), walked through its native MoveNext, Current and Reset.</summary>
+    /// <summary>A native enumerator (a game coroutine among them), walked through its native MoveNext.</summary>
     public unsafe class IEnumerator : Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0;
-        private static readonly IntPtr NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_Object_0;
-        private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0;
 
         static IEnumerator()
         {
             Il2CppClassPointerStore<IEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr);
             NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
-            NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "get_Current", "System.Object", new string[0]);
-            NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "Reset", "System.Void", new string[0]);
         }
 
         public IEnumerator(IntPtr pointer) : base(pointer) { }
@@ -29,24 +25,6 @@ namespace Il2CppSystem.Collections
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_MoveNext_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        public Object Current
-        {
-            get
-            {
-                IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Current_Public_Abstract_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-                return result == IntPtr.Zero ? null : new Object(result);
-            }
-        }
-
-        public void Reset()
-        {
-            IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 

@@ -72,10 +72,6 @@ namespace Il2CppSystem
         }
 
         public String(IntPtr pointer) : base(pointer) { }
-
-        public static implicit operator string(String value) => value == null ? null : IL2CPP.Il2CppStringToManaged(value.Pointer);
-
-        public static implicit operator String(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
     }
 
     public class Enum : ValueType

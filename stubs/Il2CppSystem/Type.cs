@@ -25,10 +25,6 @@ namespace Il2CppSystem
 
         public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = *(IntPtr*)(Pointer + NativeRuntime.HeaderSize) };
 
-        public string FullName => NativeRuntime.ClassOfType(TypeHandle.value)?.FullName;
-
-        public string Name => NativeRuntime.ClassOfType(TypeHandle.value)?.Name;
-
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             var definition = NativeRuntime.ClassOfType(TypeHandle.value);

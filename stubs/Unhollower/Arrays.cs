@@ -112,7 +112,5 @@ namespace UnhollowerBaseLib
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, 8));
             set => *(IntPtr*)ElementAddress(index, 8) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] array) => array == null ? null : new Il2CppStringArray(array);
     }
 }

@@ -16,8 +16,5 @@ namespace UnityEngine
         public Screen(IntPtr pointer) : base(pointer) { }
 
         public static int height => screenHeight;
-
-        /// <summary>The host's part sets the screen size the way the engine's API does.</summary>
-        public static void SetResolution(int width, int height, bool fullscreen) => screenHeight = height;
     }
 }

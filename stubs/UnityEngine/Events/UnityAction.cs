@@ -8,18 +8,13 @@ namespace UnityEngine.Events
 {
     public sealed class UnityAction : MulticastDelegate
     {
-        internal static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static UnityAction()
         {
             Il2CppClassPointerStore<UnityAction>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAction>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAction>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { });
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
-
-        public static implicit operator UnityAction(System.Action @delegate) => DelegateSupport.ConvertDelegate<UnityAction>(@delegate);
     }
 
     public sealed class UnityAction<T0> : MulticastDelegate
@@ -40,49 +35,34 @@ namespace UnityEngine.Events
 
     public sealed class UnityAction<T0, T1> : MulticastDelegate
     {
-        internal static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static UnityAction()
         {
             Il2CppClassPointerStore<UnityAction<T0, T1>>.NativeClassPtr = NativeGeneric.Make("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction`2", NativeSlot<T0>.Class, NativeSlot<T1>.Class);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAction<T0, T1>>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAction<T0, T1>>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "T0", "T1" });
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
-
-        public static implicit operator UnityAction<T0, T1>(System.Action<T0, T1> @delegate) => DelegateSupport.ConvertDelegate<UnityAction<T0, T1>>(@delegate);
     }
 
     public sealed class UnityAction<T0, T1, T2> : MulticastDelegate
     {
-        internal static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static UnityAction()
         {
             Il2CppClassPointerStore<UnityAction<T0, T1, T2>>.NativeClassPtr = NativeGeneric.Make("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction`3", NativeSlot<T0>.Class, NativeSlot<T1>.Class, NativeSlot<T2>.Class);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAction<T0, T1, T2>>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAction<T0, T1, T2>>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "T0", "T1", "T2" });
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
-
-        public static implicit operator UnityAction<T0, T1, T2>(System.Action<T0, T1, T2> @delegate) => DelegateSupport.ConvertDelegate<UnityAction<T0, T1, T2>>(@delegate);
     }
 
     public sealed class UnityAction<T0, T1, T2, T3> : MulticastDelegate
     {
-        internal static readonly IntPtr NativeMethodInfoPtr_Invoke;
-
         static UnityAction()
         {
             Il2CppClassPointerStore<UnityAction<T0, T1, T2, T3>>.NativeClassPtr = NativeGeneric.Make("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityAction`4", NativeSlot<T0>.Class, NativeSlot<T1>.Class, NativeSlot<T2>.Class, NativeSlot<T3>.Class);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityAction<T0, T1, T2, T3>>.NativeClassPtr);
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityAction<T0, T1, T2, T3>>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "T0", "T1", "T2", "T3" });
         }
 
         public UnityAction(IntPtr pointer) : base(pointer) { }
-
-        public static implicit operator UnityAction<T0, T1, T2, T3>(System.Action<T0, T1, T2, T3> @delegate) => DelegateSupport.ConvertDelegate<UnityAction<T0, T1, T2, T3>>(@delegate);
     }
 }

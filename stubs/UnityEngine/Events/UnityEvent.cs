@@ -19,52 +19,14 @@ namespace UnityEngine.Events
 
     public class UnityEvent : UnityEventBase
     {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor;
-        private static readonly IntPtr NativeMethodInfoPtr_AddListener;
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveListener;
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
 
         static UnityEvent()
         {
             Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr);
-            NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
-            NativeMethodInfoPtr_AddListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "AddListener", "System.Void", new string[] { "UnityEngine.Events.UnityAction" });
-            NativeMethodInfoPtr_RemoveListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "RemoveListener", "System.Void", new string[] { "UnityEngine.Events.UnityAction" });
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "Invoke", "System.Void", new string[] {  });
-            InvokableCalls.Attach(NativeMethodInfoPtr_AddListener, NativeMethodInfoPtr_RemoveListener, NativeMethodInfoPtr_Invoke, UnityAction.NativeMethodInfoPtr_Invoke);
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public unsafe UnityEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr))
-        {
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public unsafe void AddListener(UnityAction call) => Call(NativeMethodInfoPtr_AddListener, call);
-
-        public unsafe void RemoveListener(UnityAction call) => Call(NativeMethodInfoPtr_RemoveListener, call);
-
-        public unsafe void Invoke()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** args = null;
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        private unsafe void Call(IntPtr method, UnityAction call)
-        {
-            void** args = stackalloc void*[1];
-            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(call);
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
 
     public class UnityEvent<T0> : UnityEventBase
@@ -96,12 +58,8 @@ namespace UnityEngine.Events
 
         public unsafe void AddListener(UnityAction<T0> call) => Call(NativeMethodInfoPtr_AddListener, call);
 
-        public unsafe void RemoveListener(UnityAction<T0> call) => Call(NativeMethodInfoPtr_RemoveListener, call);
-
         /// <summary>A managed method as listener (a method group converts to it, not to the native delegate type).</summary>
         public void AddListener(System.Action<T0> call) => AddListener((UnityAction<T0>)call);
-
-        public void RemoveListener(System.Action<T0> call) => RemoveListener((UnityAction<T0>)call);
 
         public unsafe void Invoke(T0 arg0)
         {
@@ -126,19 +84,12 @@ namespace UnityEngine.Events
     public class UnityEvent<T0, T1> : UnityEventBase
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor;
-        private static readonly IntPtr NativeMethodInfoPtr_AddListener;
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveListener;
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
 
         static UnityEvent()
         {
             Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr = NativeGeneric.Make("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`2", NativeSlot<T0>.Class, NativeSlot<T1>.Class);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr);
             NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
-            NativeMethodInfoPtr_AddListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr, false, "AddListener", "System.Void", new string[] { "UnityEngine.Events.UnityAction`2[T0,T1]" });
-            NativeMethodInfoPtr_RemoveListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr, false, "RemoveListener", "System.Void", new string[] { "UnityEngine.Events.UnityAction`2[T0,T1]" });
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "T0", "T1" });
-            InvokableCalls.Attach(NativeMethodInfoPtr_AddListener, NativeMethodInfoPtr_RemoveListener, NativeMethodInfoPtr_Invoke, UnityAction<T0, T1>.NativeMethodInfoPtr_Invoke);
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
@@ -149,82 +100,17 @@ namespace UnityEngine.Events
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
-
-        public unsafe void AddListener(UnityAction<T0, T1> call) => Call(NativeMethodInfoPtr_AddListener, call);
-
-        public unsafe void RemoveListener(UnityAction<T0, T1> call) => Call(NativeMethodInfoPtr_RemoveListener, call);
-
-        public unsafe void Invoke(T0 arg0, T1 arg1)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** args = stackalloc void*[2];
-            args[0] = NativeSlot<T0>.Arg(ref arg0);
-            args[1] = NativeSlot<T1>.Arg(ref arg1);
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        private unsafe void Call(IntPtr method, UnityAction<T0, T1> call)
-        {
-            void** args = stackalloc void*[1];
-            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(call);
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
 
     public class UnityEvent<T0, T1, T2> : UnityEventBase
     {
-        private static readonly IntPtr NativeMethodInfoPtr__ctor;
-        private static readonly IntPtr NativeMethodInfoPtr_AddListener;
-        private static readonly IntPtr NativeMethodInfoPtr_RemoveListener;
-        private static readonly IntPtr NativeMethodInfoPtr_Invoke;
 
         static UnityEvent()
         {
             Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr = NativeGeneric.Make("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`3", NativeSlot<T0>.Class, NativeSlot<T1>.Class, NativeSlot<T2>.Class);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr);
-            NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
-            NativeMethodInfoPtr_AddListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr, false, "AddListener", "System.Void", new string[] { "UnityEngine.Events.UnityAction`3[T0,T1,T2]" });
-            NativeMethodInfoPtr_RemoveListener = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr, false, "RemoveListener", "System.Void", new string[] { "UnityEngine.Events.UnityAction`3[T0,T1,T2]" });
-            NativeMethodInfoPtr_Invoke = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr, false, "Invoke", "System.Void", new string[] { "T0", "T1", "T2" });
-            InvokableCalls.Attach(NativeMethodInfoPtr_AddListener, NativeMethodInfoPtr_RemoveListener, NativeMethodInfoPtr_Invoke, UnityAction<T0, T1, T2>.NativeMethodInfoPtr_Invoke);
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer) { }
-
-        public unsafe UnityEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr))
-        {
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        public unsafe void AddListener(UnityAction<T0, T1, T2> call) => Call(NativeMethodInfoPtr_AddListener, call);
-
-        public unsafe void RemoveListener(UnityAction<T0, T1, T2> call) => Call(NativeMethodInfoPtr_RemoveListener, call);
-
-        public unsafe void Invoke(T0 arg0, T1 arg1, T2 arg2)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** args = stackalloc void*[3];
-            args[0] = NativeSlot<T0>.Arg(ref arg0);
-            args[1] = NativeSlot<T1>.Arg(ref arg1);
-            args[2] = NativeSlot<T2>.Arg(ref arg2);
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
-
-        private unsafe void Call(IntPtr method, UnityAction<T0, T1, T2> call)
-        {
-            void** args = stackalloc void*[1];
-            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(call);
-            IntPtr exc = default;
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-        }
     }
 }
