@@ -310,23 +310,22 @@ namespace UnhollowerBaseLib
 
         // ---- exceptions ----------------------------------------------------------------------
 
-        internal static IntPtr NewException(string message)
-        {
-            var c = ClassByName("mscorlib.dll", "System", "Exception");
-            var f = FieldByName(c, "_message");
-            f.Resolved = true;
-            var e = NewObject(c, 16);
-            if (f.Offset < 0) Offset(f);
-            *(IntPtr*)(e + f.Offset) = NewString(message);
-            return e;
-        }
-
-        internal static string ExceptionMessage(IntPtr e)
+        private static NativeField MessageField()
         {
             var f = FieldByName(ClassByName("mscorlib.dll", "System", "Exception"), "_message");
             f.Resolved = true;
-            return ReadString(*(IntPtr*)(e + Offset(f)));
+            return f;
         }
+
+        internal static IntPtr NewException(string message)
+        {
+            var f = MessageField();
+            var e = NewObject(f.Owner, 16);
+            *(IntPtr*)(e + Offset(f)) = NewString(message);
+            return e;
+        }
+
+        internal static string ExceptionMessage(IntPtr e) => ReadString(*(IntPtr*)(e + Offset(MessageField())));
 
         // ---- methods -------------------------------------------------------------------------
 
@@ -466,13 +465,7 @@ namespace UnhollowerBaseLib
             if (t == typeof(string)) return ReadString(p);
             if (t.IsValueType)
             {
-                var size = ValueSize(t);
-                var boxed = Activator.CreateInstance(t.IsEnum ? Enum.GetUnderlyingType(t) : t);
-                var bytes = new byte[size];
-                Marshal.Copy(p, bytes, 0, size);
-                var h = GCHandle.Alloc(bytes, GCHandleType.Pinned);
-                try { boxed = Marshal.PtrToStructure(h.AddrOfPinnedObject(), t.IsEnum ? Enum.GetUnderlyingType(t) : t == typeof(bool) ? typeof(byte) : t); }
-                finally { h.Free(); }
+                var boxed = Marshal.PtrToStructure(p, t.IsEnum ? Enum.GetUnderlyingType(t) : t == typeof(bool) ? typeof(byte) : t);
                 if (t == typeof(bool)) boxed = (byte)boxed != 0;
                 return t.IsEnum ? Enum.ToObject(t, boxed) : boxed;
             }
