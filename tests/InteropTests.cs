@@ -47,20 +47,24 @@ public unsafe class InteropTests
         Assert.Equal(new Color(0.1f, 0.2f, 0.3f, 0.4f), bar.field_Private_Color_0);
         Assert.Equal(fill.Pointer, bar.fill.Pointer);
 
-        // No two fields of an object overlap, its base class's included: each keeps its own value.
+        // No two fields of an object overlap, its base class's and those bound under a hidden name included: each keeps its own value.
         var overlay = Existing<SteamVRLoadingOverlay>();
-        var written = new List<(PropertyInfo Field, object Value)>();
-        foreach (var p in typeof(SteamVRLoadingOverlay).GetProperties().Where(p => p.CanWrite && p.DeclaringType.GetField("NativeFieldInfoPtr_" + p.Name, BindingFlags.Static | BindingFlags.NonPublic) != null))
-        {
-            object value = p.PropertyType == typeof(float) ? written.Count + 0.5f
-                : typeof(Il2CppObjectBase).IsAssignableFrom(p.PropertyType) && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(p.PropertyType) ? Activator.CreateInstance(p.PropertyType, Existing<Il2CppSystem.Object>().Pointer) : null;
-            if (value == null) continue;
-            p.SetValue(overlay, value);
-            written.Add((p, value));
-        }
+        var snap = Existing<VRTK.VRTK_SnapDropZone.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObVRGaSiVeTrVRSiQuUnique>();
+        var written = new List<(Il2CppObjectBase Owner, PropertyInfo Field, object Value)>();
+        foreach (var owner in new Il2CppObjectBase[] { overlay, snap })
+            foreach (var p in owner.GetType().GetProperties().Where(p => p.CanWrite && p.DeclaringType.GetField("NativeFieldInfoPtr_" + p.Name, BindingFlags.Static | BindingFlags.NonPublic) != null))
+            {
+                object value = p.PropertyType == typeof(float) ? written.Count + 0.5f
+                    : p.PropertyType == typeof(int) ? written.Count + 35258
+                    : typeof(Il2CppObjectBase).IsAssignableFrom(p.PropertyType) && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(p.PropertyType) ? Activator.CreateInstance(p.PropertyType, Existing<Il2CppSystem.Object>().Pointer) : null;
+                if (value == null) continue;
+                p.SetValue(owner, value);
+                written.Add((owner, p, value));
+            }
         Assert.Contains(written, w => w.Field.DeclaringType == typeof(AbstractVRLoadingOverlay));
-        foreach (var (field, value) in written)
-            Assert.Equal(value is Il2CppObjectBase o ? o.Pointer : value, field.GetValue(overlay) is Il2CppObjectBase r ? r.Pointer : field.GetValue(overlay));
+        Assert.Contains(written, w => w.Field.Name == "field_Private_Int32_0");
+        foreach (var (owner, field, value) in written)
+            Assert.Equal(value is Il2CppObjectBase o ? o.Pointer : value, field.GetValue(owner) is Il2CppObjectBase r ? r.Pointer : field.GetValue(owner));
 
         // The helper-based accessors.
         var hands = new VRCTrackingHandProxy();

@@ -9,7 +9,7 @@ public unsafe class LoggerTests
 {
     private static readonly VRTK_Logger.CommonMessageKeys Key = (VRTK_Logger.CommonMessageKeys)1;
 
-    /// <summary>The logger as the engine starts it, with the lines it logs kept by the host's part.</summary>
+    /// <summary>The logger as the engine starts it, its inspector values set before Awake, with the lines it logs kept by the host's part.</summary>
     private static List<string> Started(VRTK_Logger.Level minLevel, bool throwExceptions = false)
     {
         var logged = new List<string>();
@@ -18,9 +18,9 @@ public unsafe class LoggerTests
         var gameObject = new UnityEngine.GameObject(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.GameObject>.NativeClassPtr));
         Host.Attach<UnityEngine.Component>("get_gameObject", (self, args) => gameObject.Pointer);
         Host.Attach<UnityEngine.Object>("get_name", (self, args) => IL2CPP.ManagedStringToIl2Cpp("Logger"));
-        Host.Message(logger, "Awake");
         logger.minLevel = minLevel;
         logger.throwExceptions = throwExceptions;
+        Host.Message(logger, "Awake");
         VRTK_Logger.commonMessages[Key] = "{0} needs {1}";
         VRTK_Logger.commonMessageParts[Key] = 2;
         return logged;

@@ -4,9 +4,10 @@ using Xunit;
 
 public class SpinnerTests
 {
-    private static Spinner Started(int min = 0, int max = 100, int step = 1)
+    private static Spinner Started(int min = 0, int max = 100, int step = 1, int value = 0)
     {
         var spinner = new Spinner();
+        spinner._value = value;
         Host.Message(spinner, "Start");
         spinner.mMin = min;
         spinner.mMax = max;
@@ -28,6 +29,11 @@ public class SpinnerTests
         spinner.mValue = 50;
         spinner.mMax = 30;
         Assert.Equal(30, spinner.mValue);
+
+        // The snapped value is clamped too when max - min is not a multiple of the step.
+        spinner = Started(min: 0, max: 10, step: 6);
+        spinner.mValue = 10;
+        Assert.InRange(spinner.mValue, 0, 10);
     }
 
     [Fact]
@@ -83,5 +89,11 @@ public class SpinnerTests
         spinner.onEndEdit.Invoke(spinner.text);
         Assert.Null(ended);
         Assert.Equal(100, spinner.mValue);
+
+        // A value set before Start is shown, so ending the edit keeps it.
+        spinner = Started(value: 7);
+        Assert.Equal("7", spinner.text);
+        spinner.onEndEdit.Invoke(spinner.text);
+        Assert.Equal(7, spinner.GetValue());
     }
 }

@@ -200,9 +200,7 @@ namespace UIWidgets
 		protected override void Start()
 		{
 			contentType = ContentType.Integer;
-			// The field starts showing "0" regardless of _value, until the first assignment to
-			// mValue.
-			text = "0";
+			text = _value.ToString();
 			onEndEdit.AddListener(ValueEndEdit);
 		}
 
@@ -249,10 +247,10 @@ namespace UIWidgets
 			var increased = (int)Mathf.Round((float)(value - _min) / _step) * _step + _min;
 			var decreased = increased - _step;
 
-			// Picks whichever of increased and decreased is nearer, and ties go to increased.
-			// Neither candidate is clamped again, so when max - min is not a multiple of the step
-			// the result can land above max or below min.
-			return ((value - decreased) >= (increased - value)) ? increased : decreased;
+			// Picks whichever of increased and decreased is nearer, and ties go to increased; the
+			// pick is clamped again, since it can pass max or min when max - min is not a multiple
+			// of the step.
+			return Mathf.Min(_max, Mathf.Max(_min, ((value - decreased) >= (increased - value)) ? increased : decreased));
 		}
 
 		/// <summary>

@@ -94,10 +94,6 @@ namespace VRTK
 
         protected virtual void Awake()
         {
-            // Awake always sets the threshold to NEVER, overriding any inspector value, so Log
-            // prints only levels at or above NEVER; the static helpers stay quiet unless minLevel
-            // is lowered after Awake.
-            minLevel = Level.NEVER;
             // The most recent Awake takes over instance, so with several loggers the last one to
             // wake handles all static calls.
             instance = this;

@@ -168,7 +168,8 @@ namespace UnhollowerBaseLib
         {
             lock (Gate)
             {
-                var f = c.Fields.FirstOrDefault(x => x.Name == name);
+                // A field asked for under an empty name (its name hidden) is a field of its own.
+                var f = name == "" ? null : c.Fields.FirstOrDefault(x => x.Name == name);
                 if (f == null)
                 {
                     f = new NativeField { Handle = NewHandle(), Owner = c, Name = name };
