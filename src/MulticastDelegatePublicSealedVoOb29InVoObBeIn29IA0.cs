@@ -43,7 +43,7 @@ public sealed class MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA0 : Il2CppS
         System.IntPtr exc = default (System.IntPtr);
         // Argument slots hold pointers in declaration order, matching the native Invoke signature;
         // reordering them passes values to the wrong parameters.
-        var 선vars0 = stackalloc System.IntPtr[2];
+        var 선vars0 = stackalloc byte[2 * sizeof(System.IntPtr)];
         *(System.IntPtr*) (선vars0 + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
         *(System.IntPtr*) (선vars0 + 1 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2));
         // The virtual method is resolved on this instance first, so an override in the runtime
@@ -59,7 +59,7 @@ public sealed class MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA0 : Il2CppS
     {
         global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default (System.IntPtr);
-        var 선vars0 = stackalloc System.IntPtr[4];
+        var 선vars0 = stackalloc byte[4 * sizeof(System.IntPtr)];
         *(System.IntPtr*) (선vars0 + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
         *(System.IntPtr*) (선vars0 + 1 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2));
         *(System.IntPtr*) (선vars0 + 2 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_3);
