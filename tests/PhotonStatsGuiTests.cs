@@ -99,5 +99,6 @@ public class PhotonStatsGuiTests
         Assert.Contains("7000", GUI.Drawn);
         Assert.Contains("4", GUI.Drawn);
         Assert.Contains("87", GUI.Drawn);
+        Assert.DoesNotContain("Rel sent:", GUI.Drawn);
     }
 }

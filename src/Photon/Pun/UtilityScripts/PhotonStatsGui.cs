@@ -107,11 +107,12 @@ namespace Photon.Pun.UtilityScripts
             text = text + "\nsf: " + PhotonNetwork.MessageQueuedLimit + " rt: " + PhotonNetwork.MessageQueuedLimitHitCount;
             GUILayout.Box(text, Array.Empty<GUILayoutOption>());
             // This window appears only while health or traffic is on, which includes the moments
-            // when F5 or F6 is held.
-            if (this.statsOn && (this.healthStatsVisible || this.trafficStatsOn))
+            // when F5 or F6 is held, and the stats window is closed.
+            if (this.statsOn && !this.statsWindowOn && (this.healthStatsVisible || this.trafficStatsOn))
             {
-                // Both window calls below use the same WindowId and the same statsRect. The rect
-                // returned by each call is written back so that dragging persists.
+                // Both window calls use the same WindowId and the same statsRect, so only one of
+                // them is drawn in a pass. The rect returned is written back so that dragging
+                // persists.
                 this.statsRect = GUILayout.Window(this.WindowId, this.statsRect, new GUI.WindowFunction(this.TrafficStatsWindow), "Stats", Array.Empty<GUILayoutOption>());
             }
 
