@@ -200,12 +200,12 @@ public partial class PlayerNet : VRCNetworkBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			bool result;
-			// The native call returns a boxed bool. It is unboxed before the exception check, so
-			// if the call threw, the unbox runs on whatever pointer came back.
-			result = *(bool*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerNet.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoVoBoObVoUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value));
-			// The error is checked only after the result was read. Keep this order in mind if the
+			// The native call returns a boxed bool. It is unboxed only after the exception check.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerNet.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoVoBoObVoUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			// The error is checked before the result is read. Keep this order in mind if the
 			// lines are rearranged.
 			Il2CppException.RaiseExceptionIfNecessary(value);
+			result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			return result;
 		}
 
@@ -215,9 +215,10 @@ public partial class PlayerNet : VRCNetworkBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			bool result;
-			// This follows the same box, unbox and then check pattern as the method above.
-			result = *(bool*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerNet.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoVoBoObVoUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value));
+			// This follows the same pattern as the method above.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerNet.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoVoBoObVoUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
+			result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			return result;
 		}
 
@@ -229,8 +230,9 @@ public partial class PlayerNet : VRCNetworkBehaviour
 			bool result;
 			// This follows the same pattern again. CallerCount is zero, so no native caller of
 			// this method was recorded.
-			result = *(bool*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerNet.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoVoBoObVoUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value));
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerNet.ObjectNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObPlVoObMoVoBoObVoUnique.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
+			result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			return result;
 		}
 	}
