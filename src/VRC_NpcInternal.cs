@@ -299,14 +299,14 @@ public class VRC_NpcInternal : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		// Slots are IntPtr here because every argument is turned into a native object pointer, the
-		// float included.
+		// Slots are IntPtr here. The strings are passed as native object pointers, and the float
+		// as the address of its raw value.
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(firstText);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(secondText);
-		// Value types must be boxed for runtime_invoke. This boxes a copy of the local parameter,
-		// so its address only has to be valid during this call.
-		ptr[2] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)((void*)(&number)));
+		// Value types are passed to runtime_invoke by address, unboxed. This is the address of the
+		// local parameter, so it only has to be valid during this call.
+		ptr[2] = (IntPtr)((void*)(&number));
 		IL2CPP.il2cpp_runtime_invoke(VRC_NpcInternal.NativeMethodInfoPtr_Method_Public_Void_String_String_Single_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
