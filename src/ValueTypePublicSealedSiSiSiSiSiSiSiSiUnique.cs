@@ -9,10 +9,10 @@ using UnhollowerBaseLib.Runtime;
 #nullable enable
 
 /// <summary>
-/// Explicit layout with size one gives the managed struct no real fields of its own; the four
-/// floats live only on the native side and are reached through the property calls.
+/// Explicit layout sized for four floats gives the managed struct room for the native fields,
+/// which are reached through the property calls.
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Size=1)]
+[StructLayout(LayoutKind.Explicit, Size=16)]
 [ObfuscatedName("ǄǅǅǄǅǅǅǄǅǅǄǄǅǄǄǅǅǄǄǅǄǄǅǅǅǄǅǅǄǅǄǅǄǅǅǅǅǅǅǅǅǄǅǄǄǄǅ")]
 public struct ValueTypePublicSealedSiSiSiSiSiSiSiSiUnique
 {
