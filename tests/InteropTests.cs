@@ -82,6 +82,15 @@ public unsafe class InteropTests
         Assert.True(vive.field_Private_Boolean_0);
         Assert.False(vive.field_Private_Boolean_1);
         Assert.Equal(record.Pointer, vive.field_Private_ObjectPublicStSiBoSiObBoSiObStSiUnique_0.Pointer);
+
+        // A blittable struct stored inline is copied whole: a value set through its native setter survives the copy out and back.
+        Host.Attach<ValueTypePublicSealedSiSiSiSiSiSiSiSiUnique>("Method_Public_set_Void_Single_3", (self, args) => { ((float*)self)[3] = *(float*)args[0]; return IntPtr.Zero; });
+        Host.Attach<ValueTypePublicSealedSiSiSiSiSiSiSiSiUnique>("Method_Public_get_Single_3", (self, args) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<float>.NativeClassPtr, (IntPtr)((float*)self + 3)));
+        var bodies = Existing<BodySourceManager>();
+        var plane = bodies.FloorClipPlane;
+        plane.prop_Single_3 = 1.75f;
+        bodies.FloorClipPlane = plane;
+        Assert.Equal(1.75f, bodies.FloorClipPlane.prop_Single_3);
     }
 
     [Fact]
@@ -139,6 +148,13 @@ public unsafe class InteropTests
         Host.Attach<ONSPReflectionZone>("Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_0", (self, args) => { passed = (IntPtr)args[0]; return IntPtr.Zero; });
         zone.Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_0(ref state);
         Assert.Equal(state.Pointer, passed);
+
+        // A float argument reaches the native side as the address of its value.
+        var npc = Existing<VRC_NpcInternal>();
+        float said = 0f;
+        Host.Attach<VRC_NpcInternal>("Method_Public_Void_String_String_Single_PDM_0", (self, args) => { said = *(float*)args[2]; return IntPtr.Zero; });
+        npc.Method_Public_Void_String_String_Single_PDM_0("hello", "there", 1.5f);
+        Assert.Equal(1.5f, said);
     }
 
     [Fact]
@@ -167,6 +183,14 @@ public unsafe class InteropTests
         });
         handler.Invoke(sender, value);
         Assert.Equal(new[] { sender.Pointer, gameObject.Pointer }, received);
+
+        // A struct argument after an object one lands in its own slot.
+        var hit = Existing<ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique>();
+        hit.field_Public_Single_0 = 2.5f;
+        float distance = 0f;
+        MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA0 onHit = (Action<Il2CppSystem.Object, ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique>)((o, v) => distance = v.field_Public_Single_0);
+        onHit.Invoke(sender, hit);
+        Assert.Equal(2.5f, distance);
     }
 
     [Fact]
