@@ -43,12 +43,12 @@ public sealed class MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA0 : Il2CppS
         System.IntPtr exc = default (System.IntPtr);
         // Argument slots hold pointers in declaration order, matching the native Invoke signature;
         // reordering them passes values to the wrong parameters.
-        var 선vars0 = stackalloc byte[2 * sizeof(System.IntPtr)];
-        *(System.IntPtr*) (선vars0 + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
-        *(System.IntPtr*) (선vars0 + 1 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2));
+        var args = stackalloc byte[2 * sizeof(System.IntPtr)];
+        *(System.IntPtr*) (args + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
+        *(System.IntPtr*) (args + 1 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2));
         // The virtual method is resolved on this instance first, so an override in the runtime
         // type is the one invoked.
-        System.IntPtr ret0 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 선vars0, ref exc);
+        System.IntPtr ret0 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         // A non-zero exception pointer from the runtime is rethrown as a managed exception; a call
         // that reports none returns normally.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,12 +59,12 @@ public sealed class MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA0 : Il2CppS
     {
         global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default (System.IntPtr);
-        var 선vars0 = stackalloc byte[4 * sizeof(System.IntPtr)];
-        *(System.IntPtr*) (선vars0 + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
-        *(System.IntPtr*) (선vars0 + 1 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2));
-        *(System.IntPtr*) (선vars0 + 2 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_3);
-        *(System.IntPtr*) (선vars0 + 3 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_4);
-        System.IntPtr ret0 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_AsyncCallback_Object_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 선vars0, ref exc);
+        var args = stackalloc byte[4 * sizeof(System.IntPtr)];
+        *(System.IntPtr*) (args + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
+        *(System.IntPtr*) (args + 1 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(param_2));
+        *(System.IntPtr*) (args + 2 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_3);
+        *(System.IntPtr*) (args + 3 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_4);
+        System.IntPtr ret0 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_ValueTypePublicSealedSiTrRaVeNu1QuBoObBoUnique_AsyncCallback_Object_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         System.IntPtr res = ret0;
         // A zero result maps to null instead of a wrapper around a null pointer.
@@ -76,9 +76,9 @@ public sealed class MulticastDelegatePublicSealedVoOb29InVoObBeIn29IA0 : Il2CppS
     {
         global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default (System.IntPtr);
-        var 선vars0 = stackalloc System.IntPtr[1];
-        *(System.IntPtr*) (선vars0 + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
-        System.IntPtr ret0 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) 선vars0, ref exc);
+        var args = stackalloc System.IntPtr[1];
+        *(System.IntPtr*) (args + 0 * sizeof(System.IntPtr)) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(param_1);
+        System.IntPtr ret0 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
