@@ -104,7 +104,7 @@ public class ONSPProfiler : MonoBehaviour
 		{
 			// The converted native string is stored by pointer. What the native side sees
 			// afterwards depends on how the conversion handles a null or empty managed value.
-			IL2CPP.il2cpp_field_static_set_value(ONSPProfiler.NativeFieldInfoPtr_strONSPS, (void*)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_field_static_set_value(ONSPProfiler.NativeFieldInfoPtr_strONSPS, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

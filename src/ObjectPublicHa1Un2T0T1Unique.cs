@@ -124,7 +124,7 @@ public class ObjectPublicHa1Un2T0T1Unique<T0, T1> : Object
 		IntPtr zero = IntPtr.Zero;
 		// A single pointer slot for the one reference argument; the buffer lives on the stack and
 		// is valid only for this call.
-		void** argsPtr = stackalloc void*[(int)1];
+		void** argsPtr = stackalloc void*[1];
 		*(IntPtr*)((byte*)(void*)(IntPtr)argsPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
 		// Reference arguments are passed as object pointers, so a null action is forwarded as zero
 		// and handling it is left to the native method.
@@ -180,7 +180,7 @@ public class ObjectPublicHa1Un2T0T1Unique<T0, T1> : Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		void** argsPtr = stackalloc void*[(int)1];
+		void** argsPtr = stackalloc void*[1];
 		*(IntPtr*)((byte*)(void*)(IntPtr)argsPtr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_UnityAction_2_T0_T1_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argsPtr, ref zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);

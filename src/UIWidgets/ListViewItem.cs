@@ -331,7 +331,7 @@ namespace UIWidgets
             // One argument slot on the stack holds the native pointer of the event data. The
             // native call reads its arguments from this array, which stays valid until this method
             // returns.
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             // Receives the native exception pointer. It starts at zero, which
             // RaiseExceptionIfNecessary treats as success.
@@ -351,7 +351,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_0(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_0), this.Pointer, (void**) intPtr, ref num);
@@ -365,7 +365,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_1(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_1), this.Pointer, (void**) intPtr, ref num);
@@ -379,7 +379,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_0(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_0), this.Pointer, (void**) intPtr, ref num);
@@ -404,7 +404,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_2(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_2), this.Pointer, (void**) intPtr, ref num);
@@ -417,7 +417,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_3(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_3), this.Pointer, (void**) intPtr, ref num);
@@ -431,7 +431,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_1(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_1), this.Pointer, (void**) intPtr, ref num);
@@ -457,7 +457,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_4(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_4), this.Pointer, (void**) intPtr, ref num);
@@ -470,7 +470,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_2(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_2), this.Pointer, (void**) intPtr, ref num);
@@ -483,7 +483,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_3(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_3), this.Pointer, (void**) intPtr, ref num);
@@ -496,7 +496,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_4(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_4), this.Pointer, (void**) intPtr, ref num);
@@ -509,7 +509,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_5(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_5), this.Pointer, (void**) intPtr, ref num);
@@ -523,7 +523,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnSubmit(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnSubmit_Public_Virtual_Final_New_Void_BaseEventData_19), this.Pointer, (void**) intPtr, ref num);
@@ -536,7 +536,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnMove(UnityEngine.EventSystems.AxisEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnMove_Public_Virtual_Final_New_Void_AxisEventData_1), this.Pointer, (void**) intPtr, ref num);
@@ -561,7 +561,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnPointerExit(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnPointerExit_Public_Virtual_Final_New_Void_PointerEventData_13), this.Pointer, (void**) intPtr, ref num);
@@ -585,7 +585,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnCancel(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnCancel_Public_Virtual_Final_New_Void_BaseEventData_19), this.Pointer, (void**) intPtr, ref num);
@@ -609,7 +609,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_6(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_6), this.Pointer, (void**) intPtr, ref num);
@@ -622,7 +622,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_7(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_7), this.Pointer, (void**) intPtr, ref num);
@@ -646,7 +646,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_5(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_5), this.Pointer, (void**) intPtr, ref num);
@@ -659,7 +659,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_8(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_8), this.Pointer, (void**) intPtr, ref num);
@@ -672,7 +672,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_9(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_9), this.Pointer, (void**) intPtr, ref num);
@@ -685,7 +685,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_6(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_6), this.Pointer, (void**) intPtr, ref num);
@@ -698,7 +698,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_10(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_10), this.Pointer, (void**) intPtr, ref num);
@@ -711,7 +711,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_11(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_11), this.Pointer, (void**) intPtr, ref num);
@@ -724,7 +724,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_12(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_12), this.Pointer, (void**) intPtr, ref num);
@@ -748,7 +748,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnDeselect(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_19), this.Pointer, (void**) intPtr, ref num);
@@ -761,7 +761,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_13(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_13), this.Pointer, (void**) intPtr, ref num);
@@ -774,7 +774,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_14(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_14), this.Pointer, (void**) intPtr, ref num);
@@ -804,7 +804,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_7(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_7), this.Pointer, (void**) intPtr, ref num);
@@ -828,7 +828,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnSelect(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_19), this.Pointer, (void**) intPtr, ref num);
@@ -841,7 +841,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_15(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_15), this.Pointer, (void**) intPtr, ref num);
@@ -854,7 +854,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void OnPointerClick(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_13), this.Pointer, (void**) intPtr, ref num);
@@ -867,7 +867,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_16(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_16), this.Pointer, (void**) intPtr, ref num);
@@ -880,7 +880,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_8(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_8), this.Pointer, (void**) intPtr, ref num);
@@ -893,7 +893,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_AxisEventData_0(UnityEngine.EventSystems.AxisEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_AxisEventData_0), this.Pointer, (void**) intPtr, ref num);
@@ -906,7 +906,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_9(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_9), this.Pointer, (void**) intPtr, ref num);
@@ -930,7 +930,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_10(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_10), this.Pointer, (void**) intPtr, ref num);
@@ -943,7 +943,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_11(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_11), this.Pointer, (void**) intPtr, ref num);
@@ -956,7 +956,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_17(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_17), this.Pointer, (void**) intPtr, ref num);
@@ -969,7 +969,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_PointerEventData_12(UnityEngine.EventSystems.PointerEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_PointerEventData_12), this.Pointer, (void**) intPtr, ref num);
@@ -982,7 +982,7 @@ namespace UIWidgets
         [CallerCount(0)]
         public void Method_Public_Virtual_Final_New_Void_BaseEventData_18(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            void** intPtr = stackalloc void*[(int)1];
+            void** intPtr = stackalloc void*[1];
             *(IntPtr*) ((IntPtr*) intPtr + (ulong) 0 * (ulong) 8) = IL2CPP.Il2CppObjectBaseToPtr(eventData);
             IntPtr num = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ListViewItem.NativeMethodInfoPtr_Method_Public_Virtual_Final_New_Void_BaseEventData_18), this.Pointer, (void**) intPtr, ref num);

@@ -124,7 +124,7 @@ namespace VRC
             {
                 // The static setter goes through the runtime with the raw object pointer.
                 // Assigning null stores a zero pointer, which later reads report as null.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Private_Static_VRCWorker_0, (void*)(void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Private_Static_VRCWorker_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
         /// <summary>
@@ -137,7 +137,7 @@ namespace VRC
                 // The wrapper is passed through the not-null conversion and then unboxed, so a
                 // null wrapper raises an error instead of clearing the static. The raw value
                 // bytes, not a boxed pointer, are what get copied into the static slot.
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Private_Static_Nullable_1_Int32_0, (void*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Private_Static_Nullable_1_Int32_0, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)));
             }
         }
         public unsafe ObjectPublicIDisposableObInBoUnique field_Private_ObjectPublicIDisposableObInBoUnique_0

@@ -35,12 +35,12 @@ namespace VRC.SDK.Internal.Tutorial
             {
                 // The field address is the object base plus the runtime-reported offset; the base
                 // call throws for a null or collected native object before any memory is touched.
-                IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_enableDistance));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_enableDistance));
                 return *(float*)(void*)intPtr;
             }
             set
             {
-                IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_enableDistance));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_enableDistance));
                 *(float*)(void*)intPtr = value;
             }
         }
@@ -64,7 +64,7 @@ namespace VRC.SDK.Internal.Tutorial
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_objectToEnable));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_objectToEnable));
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 GameObject result;
                 if (intPtr2 == IntPtr.Zero)
@@ -81,7 +81,7 @@ namespace VRC.SDK.Internal.Tutorial
             {
                 // Assigning null writes a zero pointer, leaving the component with no target
                 // object.
-                IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_objectToEnable));
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DistanceEnabler.NativeFieldInfoPtr_objectToEnable));
                 *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }

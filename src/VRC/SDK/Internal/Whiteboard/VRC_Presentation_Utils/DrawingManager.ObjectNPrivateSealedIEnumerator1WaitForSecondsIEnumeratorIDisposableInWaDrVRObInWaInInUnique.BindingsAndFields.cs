@@ -28,7 +28,7 @@ namespace VRC.SDK.Internal.Whiteboard.VRC_Presentation_Utils
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique.NativeFieldInfoPtr_field_Private_InkStroke_0));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique.NativeFieldInfoPtr_field_Private_InkStroke_0));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     InkStroke result;
                     // A zero native pointer means no stroke is held; it maps to null instead of a
@@ -46,7 +46,7 @@ namespace VRC.SDK.Internal.Whiteboard.VRC_Presentation_Utils
                 set
                 {
                     // Writing null stores a zero pointer, clearing the field on the native object.
-                    IntPtr intPtr = (IntPtr)(IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique.NativeFieldInfoPtr_field_Private_InkStroke_0));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectNPrivateSealedIEnumerator1WaitForSecondsIEnumeratorIDisposableInWaDrVRObInWaInInUnique.NativeFieldInfoPtr_field_Private_InkStroke_0));
                     *(IntPtr*)(void*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
