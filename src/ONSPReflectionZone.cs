@@ -242,7 +242,7 @@ public class ONSPReflectionZone : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(ONSPReflectionZone.NativeMethodInfoPtr_Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -317,7 +317,7 @@ public class ONSPReflectionZone : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(ONSPReflectionZone.NativeMethodInfoPtr_Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -378,7 +378,7 @@ public class ONSPReflectionZone : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(ONSPReflectionZone.NativeMethodInfoPtr_Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -458,7 +458,7 @@ public class ONSPReflectionZone : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(ONSPReflectionZone.NativeMethodInfoPtr_Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -485,7 +485,7 @@ public class ONSPReflectionZone : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(ONSPReflectionZone.NativeMethodInfoPtr_Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -542,7 +542,7 @@ public class ONSPReflectionZone : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 		IntPtr intPtr = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(ONSPReflectionZone.NativeMethodInfoPtr_Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

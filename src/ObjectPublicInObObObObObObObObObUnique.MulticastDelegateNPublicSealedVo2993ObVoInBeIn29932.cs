@@ -30,7 +30,7 @@ using UnhollowerRuntimeLib;
 				// Slot 0 holds the by-ref result and slot 1 the async handle, matching the native
 				// parameter order; swapping them would pass the wrong objects.
 				IntPtr* ptr = stackalloc IntPtr[2];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
+				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(result));
 				*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
 				// The native virtual method is resolved on this instance's own class, not taken
 				// straight from the cached pointer, so an override in a derived native delegate is

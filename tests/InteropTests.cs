@@ -141,13 +141,18 @@ public unsafe class InteropTests
         Host.Attach<VRCVrCameraGoogle>("Method_Public_Virtual_Vector3_0", (self, args) => { var v = new Vector3(1f, 2f, 3f); return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Vector3>.NativeClassPtr, (IntPtr)(&v)); });
         Assert.Equal(new Vector3(1f, 2f, 3f), camera.Method_Public_Virtual_Vector3_0());
 
-        // A struct passed by reference: the native side sees the caller's value and changes it in place.
+        // A struct passed by reference, a delegate's EndInvoke result too: the native side gets the address of the caller's value and changes it in place.
+        NativeMethodBody setSeven = (self, args) => { *(int*)args[0] = 7; return IntPtr.Zero; };
         var zone = Existing<ONSPReflectionZone>();
         var state = Existing<ValueTypePublicSealedAuSiUnique>();
-        IntPtr passed = IntPtr.Zero;
-        Host.Attach<ONSPReflectionZone>("Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_0", (self, args) => { passed = (IntPtr)args[0]; return IntPtr.Zero; });
+        Host.Attach<ONSPReflectionZone>("Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_0", setSeven);
         zone.Method_Private_Void_byref_ValueTypePublicSealedAuSiUnique_PDM_0(ref state);
-        Assert.Equal(state.Pointer, passed);
+        Assert.Equal(7, *(int*)IL2CPP.il2cpp_object_unbox(state.Pointer));
+        var ending = Existing<ObjectPublicInObObObObObObObObObUnique.MulticastDelegateNPublicSealedVo2993ObVoInBeIn29932>();
+        var result = Existing<ValueTypePublicSealedInObStInUIBoUnique>();
+        Host.Attach<ObjectPublicInObObObObObObObObObUnique.MulticastDelegateNPublicSealedVo2993ObVoInBeIn29932>("EndInvoke_Public_Virtual_New_Void_byref_ValueTypePublicSealedInObStInUIBoUnique_IAsyncResult_0", setSeven);
+        ending.EndInvoke(ref result, null);
+        Assert.Equal(7, *(int*)IL2CPP.il2cpp_object_unbox(result.Pointer));
 
         // A float argument reaches the native side as the address of its value.
         var npc = Existing<VRC_NpcInternal>();
