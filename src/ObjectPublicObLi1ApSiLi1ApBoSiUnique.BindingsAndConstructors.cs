@@ -271,7 +271,7 @@ public partial class ObjectPublicObLi1ApSiLi1ApBoSiUnique : Il2CppSystem.Object
       // field. Reordering these lines is harmless, because each lookup stands alone once the class
       // pointer is set.
       NativeFieldInfoPtr_field_Private_List_1_ApiModeration_0 = IL2CPP.GetIl2CppField(classPtr, "ǅǄǄǄǅǄǄǄǅǄǅǅǅǅǄǅǄǅǅǅǄǄǄǄǅǅǅǄǅǅǄǅǄǅǅǅǅǄǅǄǅǄǄǅǅǅǅ");
-      NativeFieldInfoPtr_field_Private_List_1_ApiPlayerModeration_0 = IL2CPP.GetIl2CppField(classPtr, "ǅǅǄǅǅǅǅǅǄǄǅǄǄǅǄǅǄǅǅǄǅǄǅǅǅǅǄǄǄǄǄǅǄǄǅǅǄǅǅǄǄǅǅǄǄǅǄ");
+      NativeFieldInfoPtr_field_Private_List_1_ApiPlayerModeration_0 = IL2CPP.GetIl2CppField(classPtr, "ǅǅǄǅǅǅǅǅǅǄǄǅǄǄǅǄǅǄǅǅǄǅǄǅǅǅǅǄǄǄǄǄǅǄǄǅǅǄǅǅǄǄǅǅǄǄǅǄ");
       NativeFieldInfoPtr_field_Private_Static_Single_0 = IL2CPP.GetIl2CppField(classPtr, "ǄǅǅǅǅǄǄǄǄǄǅǄǄǄǅǄǄǄǅǄǅǄǅǄǅǄǅǅǅǅǄǅǅǅǄǄǅǅǄǄǄǄǄǄǅǄǄ");
       NativeFieldInfoPtr_field_Private_Single_0 = IL2CPP.GetIl2CppField(classPtr, "ǅǅǄǄǅǄǅǄǄǅǄǄǄǅǄǅǄǅǅǅǅǄǄǅǄǄǄǄǅǅǅǄǅǅǅǄǄǄǄǄǅǅǄǄǄǄǄ");
       NativeFieldInfoPtr_field_Private_Boolean_0 = IL2CPP.GetIl2CppField(classPtr, "ǅǅǄǅǅǄǄǅǅǅǄǅǄǄǅǄǅǅǅǄǄǅǄǄǅǄǄǄǄǄǄǄǅǄǄǅǄǅǄǄǄǄǄǄǅǅǅ");

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
 using Xunit;
 
 public class BindTests
@@ -29,6 +30,8 @@ public class BindTests
             var classPtr = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
             if (classPtr == IntPtr.Zero) failures.Add($"{type.FullName}: no class");
             failures.AddRange(handles.Where(f => (IntPtr)f.GetValue(null) == IntPtr.Zero).Select(f => $"{type.FullName}.{f.Name}: unresolved"));
+            // A field is looked up under the native name declared on its handle.
+            failures.AddRange(handles.Where(f => f.GetCustomAttribute<ObfuscatedNameAttribute>() is { } named && IL2CPP.GetIl2CppField(classPtr, named.ObfuscatedName) != (IntPtr)f.GetValue(null)).Select(f => $"{type.FullName}.{f.Name}: looked up under another name"));
         }
         Assert.True(failures.Count == 0, string.Join("\n", failures.Take(50)) + $"\n({failures.Count} in all)");
     }
