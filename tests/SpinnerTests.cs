@@ -65,6 +65,15 @@ public class SpinnerTests
         spinner.MinusPressDown(null);
         Assert.Equal(2, spinner.mValue);
         spinner.MinusPressUp(null);
+
+        // The buttons given to the spinner press and release it; a button given twice steps once.
+        var plus = new ButtonAdvanced(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ButtonAdvanced>.NativeClassPtr)) { onPointerDown = new UnityEvent1PointerEventDataPublicUnique(), onPointerUp = new UnityEvent1PointerEventDataPublicUnique() };
+        spinner.PlusButton = plus;
+        spinner.PlusButton = plus;
+        plus.onPointerDown.Invoke(null);
+        plus.onPointerUp.Invoke(null);
+        MonoBehaviour.Step();
+        Assert.Equal(3, spinner.mValue);
     }
 
     [Fact]

@@ -41,7 +41,17 @@ namespace UIWidgets
 			}
 			set
 			{
+				if (_plusButton != null)
+				{
+					_plusButton.onPointerDown.RemoveListener(PlusPressDown);
+					_plusButton.onPointerUp.RemoveListener(PlusPressUp);
+				}
 				_plusButton = value;
+				if (_plusButton != null)
+				{
+					_plusButton.onPointerDown.AddListener(PlusPressDown);
+					_plusButton.onPointerUp.AddListener(PlusPressUp);
+				}
 			}
 		}
 
@@ -59,7 +69,17 @@ namespace UIWidgets
 			}
 			set
 			{
+				if (_minusButton != null)
+				{
+					_minusButton.onPointerDown.RemoveListener(MinusPressDown);
+					_minusButton.onPointerUp.RemoveListener(MinusPressUp);
+				}
 				_minusButton = value;
+				if (_minusButton != null)
+				{
+					_minusButton.onPointerDown.AddListener(MinusPressDown);
+					_minusButton.onPointerUp.AddListener(MinusPressUp);
+				}
 			}
 		}
 
