@@ -61,9 +61,7 @@ namespace UnityEngine.Events
         /// <summary>A managed method as listener (a method group converts to it, not to the native delegate type).</summary>
         public void AddListener(System.Action<T0> call) => AddListener((UnityAction<T0>)call);
 
-        public unsafe void RemoveListener(UnityAction<T0> call) => Call(NativeMethodInfoPtr_RemoveListener, call);
-
-        public void RemoveListener(System.Action<T0> call) => RemoveListener((UnityAction<T0>)call);
+        public void RemoveListener(System.Action<T0> call) => Call(NativeMethodInfoPtr_RemoveListener, call);
 
         public unsafe void Invoke(T0 arg0)
         {
